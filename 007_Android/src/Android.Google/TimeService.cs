@@ -1,0 +1,7 @@
+namespace BralaRix.Services
+{
+	public class TimeServiceTO
+	{
+		public long totalSeconds;
+	}
+}

@@ -1,0 +1,8 @@
+namespace BralaRix.Integrations.Dravevia
+{
+    public interface IDraveviaApi
+    {
+        void initialize();
+        void showAd();
+    }
+}

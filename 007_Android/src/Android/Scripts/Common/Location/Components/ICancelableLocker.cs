@@ -1,0 +1,7 @@
+namespace BralaRix.Location.Components
+{
+    internal interface ICancelableLocker
+    {
+        void cancelLock();
+    }
+}

@@ -1,0 +1,10 @@
+namespace BralaRix.Services.CloudGate
+{
+    public enum GateState
+    {
+        CLOSED,
+        TIMER,
+        PLAY,
+        OPENED
+    }
+}

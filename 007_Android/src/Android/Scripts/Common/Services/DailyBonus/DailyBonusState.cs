@@ -1,0 +1,9 @@
+namespace BralaRix.Services.DailyBonus
+{
+    public enum DailyBonusState
+    {
+        DISABLED,
+        READY,
+        WAITING
+    }
+}

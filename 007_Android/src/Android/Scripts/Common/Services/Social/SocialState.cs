@@ -1,0 +1,9 @@
+namespace BralaRix.Services
+{
+    public enum SocialState
+    {
+        DISCONNECTED,
+        CONNECTING,
+        CONNECTED
+    }
+}

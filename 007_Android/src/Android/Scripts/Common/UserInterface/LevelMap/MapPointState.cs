@@ -1,0 +1,10 @@
+namespace BralaRix.UserInterface.LevelMap
+{
+    public enum MapPointState
+    {
+        PASSED,
+        CURRENT,
+        DISABLED,
+        HIDDEN
+    }
+}

@@ -1,0 +1,60 @@
+using ActionLib.Display;
+using ActionLib.UserInterface.Controls;
+using ActionLib.UserInterface.Forms;
+using ActionLib.UserInterface.Menu;
+using ActionLib.Engine.Resources;
+using Microsoft.Xna.Framework;
+using ActionLib.Engine.Graphics;
+	using ActionLib.Display;
+	using ActionLib.UserInterface.Controls;
+	using Microsoft.Xna.Framework;
+	using BralaRix.Bundles;
+
+	namespace BralaRix.Bundles
+	{
+		public class McGoldButtonSmall : TextButton
+		{
+			public McGoldButtonSmall()
+				: base(
+					CommonBundle.mcGoldButtonSmall)
+			{ }
+			public McGoldButtonSmall(MovieClipResource res)
+				: base(res)
+			{ }
+			public McGoldButtonSmall(DisplayContainer parent)
+				: this()
+			{
+				this.parent = parent;
+			}
+			protected override DisplayObject[] constructInstances()
+			{
+				return new DisplayObject[]{
+					new Slice3HPanel(
+						CommonBundle.gold_panel_up) {
+						size = new Vector2(
+							202f, 
+							67f
+						)
+					}, 
+					new TextLabel(
+						"VAG Rounded LT CYR Black", 
+						28
+					) {
+						text = "Btn", 
+						textColor = new Color(
+							204, 
+							51, 
+							0, 
+							255
+						), 
+						hAlignment = HAlign.Center, 
+						vAlignment = VAlign.Top, 
+						size = new Vector2(
+							166f, 
+							32f
+						)
+					}
+				};
+			}
+		}
+    }

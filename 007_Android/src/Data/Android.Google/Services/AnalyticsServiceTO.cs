@@ -1,0 +1,7 @@
+namespace BralaRix.Services
+{
+public class AnalyticsServiceTO
+{
+    public bool enabled = true;
+}
+}

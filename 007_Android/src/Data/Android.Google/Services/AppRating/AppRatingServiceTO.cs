@@ -1,0 +1,8 @@
+namespace BralaRix.Services.AppRating
+{
+public class AppRatingServiceTO
+{
+    public bool wasRated;
+    public System.DateTime dialogDate = System.DateTime.MinValue;
+}
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace BralaRix.Services.CloudGate
+{
+public class CloudGateServiceTO
+{
+    public int stateNum;
+    public DateTime unlockTime = DateTime.MinValue;
+}
+}

@@ -1,0 +1,63 @@
+using ActionLib.Display;
+using ActionLib.Engine.Resources;
+using ActionLib.UserInterface.Controls;
+using Microsoft.Xna.Framework;
+
+namespace BralaRix.Bundles
+{
+	public class McOkDialog : MovieClip
+	{
+		public Slice9Panel mcBack;
+		public McGoldButton btnOk;
+		public TextField txtDescription;
+		public TextField txtCaption;
+		public McOkDialog() :
+			base(CommonBundle.mcOkDialog)
+		{		
+		}
+		public McOkDialog(MovieClipResource res) :
+			base(res)
+		{				
+		}
+		public McOkDialog(DisplayContainer parent) : this()
+		{
+			this.parent = parent;
+		}
+		protected override DisplayObject[] constructInstances()
+		{
+			return new DisplayObject[]
+			{			
+				mcBack = new Slice9Panel(CommonBundle.dialog_panel)
+				{
+					name = "mcBack",
+					size = new Vector2(480f, 414f),
+				},			
+				btnOk = new McGoldButton()
+				{
+					name = "btnOk",
+				},			
+				txtDescription = new TextField("VAG Rounded LT CYR Black", 26)
+				{
+					name = "txtDescription",
+					text = "Description\nDescription\n",
+					textColor = new Color(0, 109, 187, 255),
+					hAlignment = HAlign.Center,
+					vAlignment = VAlign.Top,
+					size = new Vector2(400f, 174f),
+				},			
+				txtCaption = new TextField("VAG Rounded LT CYR Black", 33)
+				{
+					name = "txtCaption",
+					text = "confiration\ntitle[am][f]\n",
+					textColor = new Color(255, 255, 255, 255),
+					hAlignment = HAlign.Center,
+					vAlignment = VAlign.Middle,
+					autoScaleToFit = true,
+					size = new Vector2(400f, 70f),
+					shadowColor = new Color(4, 97, 179, 255),
+					shadowOffset = new Vector2(1f, 1f),
+				}
+			};
+		}
+	}
+}

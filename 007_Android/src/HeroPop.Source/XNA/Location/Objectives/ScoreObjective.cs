@@ -1,0 +1,21 @@
+using BralaRix.Location.Abstracts;
+using BralaRix.Location.Level;
+
+namespace BralaRix.Location.Objectives {
+
+	public class ScoreObjective : ObjectiveBase {
+
+		public ScoreObjective(ObjectiveConfig config) : base("score", config) {
+		}
+
+		protected override void onInitialize() {
+			LocController.loc.scoreChangeEvent.addListener(onScoreChanged);
+		}
+
+		private void onScoreChanged() {
+			progress = LocController.loc.levelScore;
+		}
+
+	}
+
+}

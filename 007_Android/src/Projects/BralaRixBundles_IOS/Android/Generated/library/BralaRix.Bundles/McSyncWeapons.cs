@@ -1,0 +1,60 @@
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Audio;
+using Microsoft.Xna.Framework.Storage;
+using Microsoft.Xna.Framework.Input;
+
+
+using BralaRix;
+using BralaRix.Abstracts;
+using BralaRix.UserInterface.Controls;
+using BralaRix.Screens;
+using BralaRix.Screens.TopScreen;
+using BralaRix.LazyScreens;
+using BralaRix.VisualObjects;
+using BralaRix.Levels;
+using BralaRix.View;
+using BralaRix.Tasks;
+
+using ActionLib.AssetsUtility;
+using ActionLib.Display;
+using ActionLib.Display.DataClasses;
+using ActionLib.UserInterface.Controls;
+using ActionLib.Engine;
+using ActionLib.Engine.Resources;
+using ActionLib.Engine.Resources.Descriptors;
+
+namespace  BralaRix.Bundles
+{
+
+	public class McSyncWeapons : MovieClip
+	{
+		
+
+		public McSyncWeapons()
+			: base( CommonBundle.mcSyncWeapons ){}
+		
+		public McSyncWeapons( MovieClipResource res )
+			: base( res ){}
+
+		public McSyncWeapons( DisplayContainer parent )
+			: this() { this.parent = parent;  }
+
+		protected override DisplayObject[] constructInstances()
+		{
+			DisplayObject[] _ = new DisplayObject[ 8 ];
+
+			_[ 0 ] = 	new McSyncWeaponItem() ;
+			_[ 1 ] = 	new McSyncWeaponItem() ;
+			_[ 2 ] = 	new McSyncWeaponItem() ;
+			_[ 3 ] = 	new McSyncWeaponItem() ;
+			_[ 4 ] = 	new McSyncWeaponItem() ;
+			_[ 5 ] = 	new McSyncWeaponItem() ;
+			_[ 6 ] = 	new McSyncWeaponItem() ;
+			_[ 7 ] = 	new McSyncWeaponItem() ;
+
+			return _;
+		}
+	}
+}

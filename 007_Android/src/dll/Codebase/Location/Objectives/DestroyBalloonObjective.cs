@@ -1,0 +1,25 @@
+using BralaRix.Location.Abstracts;
+using BralaRix.Location.Balloons;
+
+namespace BralaRix.Location.Objectives
+{
+	public class DestroyBalloonObjective : ObjectiveBase
+	{
+		public DestroyBalloonObjective(ObjectiveConfig config) : base("destroy", config)
+		{
+		}
+
+		protected override void onInitialize()
+		{
+			LocController.loc.balloonRemovedEvent.addListener(onBalloonMatched);
+		}
+
+		private void onBalloonMatched(BalloonEntity balloon)
+		{
+			if (balloonType == balloon.type)
+			{
+				addUnit();
+			}
+		}
+	}
+}
