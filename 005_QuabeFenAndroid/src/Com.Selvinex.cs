@@ -145,6 +145,15 @@ namespace Com.Selvinex {
 	}
 
 
+	public class OfferAcceptedCrossPromoWithImageUrlEventArgs : global::System.EventArgs {
+		private string p0;
+
+		public OfferAcceptedCrossPromoWithImageUrlEventArgs (string p0) {
+			this.p0 = p0;
+		}
+	}
+
+
 	public class PurchaseVerificationEventArgs : global::System.EventArgs {
 		private int p0;
 		private string p1;

@@ -178,6 +178,15 @@ namespace Com.Selvinex {
 				__h (sender, new global::System.EventArgs ());
 		}
 
+		public System.EventHandler<OfferAcceptedCrossPromoWithImageUrlEventArgs> OfferAcceptedCrossPromoWithImageUrlHandler;
+
+		public void OfferAcceptedCrossPromoWithImageUrl (string p0)
+		{
+			var __h = OfferAcceptedCrossPromoWithImageUrlHandler;
+			if (__h != null)
+				__h (sender, new OfferAcceptedCrossPromoWithImageUrlEventArgs (p0));
+		}
+
 		public System.EventHandler<PurchaseVerificationEventArgs> PurchaseVerificationHandler;
 
 		public void PurchaseVerification (int p0, string p1, string p2)
@@ -234,7 +243,7 @@ namespace Com.Selvinex {
 
 		internal static bool __IsEmpty (IFuseSDKListenerImplementor value)
 		{
-			return value.IAPOfferAcceptedWithObjectHandler == null && value.AccountLoginCompleteHandler == null && value.AccountLoginErrorHandler == null && value.AdAvailabilityResponseHandler == null && value.AdDidShowHandler == null && value.AdFailedToDisplayHandler == null && value.AdWillCloseHandler == null && value.DidRecieveGCMRegistrationTokenHandler == null && value.FriendAcceptedHandler == null && value.FriendAddedHandler == null && value.FriendRejectedHandler == null && value.FriendRemovedHandler == null && value.FriendsListErrorHandler == null && value.FriendsListUpdatedHandler == null && value.FriendsMigratedHandler == null && value.GameConfigurationReceivedHandler == null && value.NotificationActionHandler == null && value.NotificationWillCloseHandler == null && value.PurchaseVerificationHandler == null && value.RewardedAdCompleteWithObjectHandler == null && value.SessionLoginErrorHandler == null && value.SessionStartReceivedHandler == null && value.TimeUpdatedHandler == null && value.VirtualGoodsOfferAcceptedWithObjectHandler == null;
+			return value.IAPOfferAcceptedWithObjectHandler == null && value.AccountLoginCompleteHandler == null && value.AccountLoginErrorHandler == null && value.AdAvailabilityResponseHandler == null && value.AdDidShowHandler == null && value.AdFailedToDisplayHandler == null && value.AdWillCloseHandler == null && value.DidRecieveGCMRegistrationTokenHandler == null && value.FriendAcceptedHandler == null && value.FriendAddedHandler == null && value.FriendRejectedHandler == null && value.FriendRemovedHandler == null && value.FriendsListErrorHandler == null && value.FriendsListUpdatedHandler == null && value.FriendsMigratedHandler == null && value.GameConfigurationReceivedHandler == null && value.NotificationActionHandler == null && value.NotificationWillCloseHandler == null && value.OfferAcceptedCrossPromoWithImageUrlHandler == null && value.PurchaseVerificationHandler == null && value.RewardedAdCompleteWithObjectHandler == null && value.SessionLoginErrorHandler == null && value.SessionStartReceivedHandler == null && value.TimeUpdatedHandler == null && value.VirtualGoodsOfferAcceptedWithObjectHandler == null;
 		}
 	}
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
+using Java.Util;
 
 namespace Com.Selvinex.Util {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.selvinex.util']/class[@name='InAppItem']"

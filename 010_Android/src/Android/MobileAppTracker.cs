@@ -3,7 +3,6 @@ using System;
 
 namespace MobileAppTrackerBindings {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mobileapptracker']/class[@name='MobileAppTracker']"
-	[Register("com/mobileapptracker/MobileAppTracker", DoNotGenerateAcw=true)]
 	public partial class MobileAppTracker : global::Java.Lang.Object {
 #pragma warning disable 0169
 		static IntPtr n_GetEventAttribute5 (IntPtr jnienv, IntPtr native__this)

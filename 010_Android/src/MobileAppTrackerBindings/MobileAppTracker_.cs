@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace MobileAppTrackerBindings {
 	public partial class MobileAppTracker {
 
-		static Delegate cb_measureAction_ILjava_util_List_DLjava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetMeasureAction_ILjava_util_List_DLjava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{
@@ -25,7 +24,6 @@ namespace MobileAppTrackerBindings {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_measureAction_ILjava_util_List_DLjava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 		[Register ("measureAction", "(ILjava/util/List;DLjava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "GetMeasureAction_ILjava_util_List_DLjava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
 		public virtual unsafe void MeasureAction (int p0, global::System.Collections.IList p1, double p2, string p3, string p4, string p5, string p6)
 		{
@@ -47,7 +45,6 @@ namespace MobileAppTrackerBindings {
 			JNIEnv.DeleteLocalRef (native_p6);
 		}
 
-		static Delegate cb_measureAction_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetMeasureAction_Ljava_lang_String_Handler ()
 		{
@@ -64,7 +61,6 @@ namespace MobileAppTrackerBindings {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_measureAction_Ljava_lang_String_;
 		[Register ("measureAction", "(Ljava/lang/String;)V", "GetMeasureAction_Ljava_lang_String_Handler")]
 		public virtual unsafe void MeasureAction (string p0)
 		{
@@ -78,7 +74,6 @@ namespace MobileAppTrackerBindings {
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate cb_measureAction_Ljava_lang_String_DLjava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetMeasureAction_Ljava_lang_String_DLjava_lang_String_Handler ()
 		{
@@ -96,7 +91,6 @@ namespace MobileAppTrackerBindings {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_measureAction_Ljava_lang_String_DLjava_lang_String_;
 		[Register ("measureAction", "(Ljava/lang/String;DLjava/lang/String;)V", "GetMeasureAction_Ljava_lang_String_DLjava_lang_String_Handler")]
 		public virtual unsafe void MeasureAction (string p0, double p1, string p2)
 		{
@@ -112,7 +106,6 @@ namespace MobileAppTrackerBindings {
 			JNIEnv.DeleteLocalRef (native_p2);
 		}
 
-		static Delegate cb_measureAction_Ljava_lang_String_DLjava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetMeasureAction_Ljava_lang_String_DLjava_lang_String_Ljava_lang_String_Handler ()
 		{
@@ -131,7 +124,6 @@ namespace MobileAppTrackerBindings {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_measureAction_Ljava_lang_String_DLjava_lang_String_Ljava_lang_String_;
 		[Register ("measureAction", "(Ljava/lang/String;DLjava/lang/String;Ljava/lang/String;)V", "GetMeasureAction_Ljava_lang_String_DLjava_lang_String_Ljava_lang_String_Handler")]
 		public virtual unsafe void MeasureAction (string p0, double p1, string p2, string p3)
 		{
@@ -149,7 +141,6 @@ namespace MobileAppTrackerBindings {
 			JNIEnv.DeleteLocalRef (native_p3);
 		}
 
-		static Delegate cb_measureAction_Ljava_lang_String_Ljava_util_List_DLjava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetMeasureAction_Ljava_lang_String_Ljava_util_List_DLjava_lang_String_Ljava_lang_String_Handler ()
 		{
@@ -169,7 +160,6 @@ namespace MobileAppTrackerBindings {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_measureAction_Ljava_lang_String_Ljava_util_List_DLjava_lang_String_Ljava_lang_String_;
 		[Register ("measureAction", "(Ljava/lang/String;Ljava/util/List;DLjava/lang/String;Ljava/lang/String;)V", "GetMeasureAction_Ljava_lang_String_Ljava_util_List_DLjava_lang_String_Ljava_lang_String_Handler")]
 		public virtual unsafe void MeasureAction (string p0, global::System.Collections.IList p1, double p2, string p3, string p4)
 		{
@@ -189,7 +179,6 @@ namespace MobileAppTrackerBindings {
 			JNIEnv.DeleteLocalRef (native_p4);
 		}
 
-		static Delegate cb_measureAction_Ljava_lang_String_Ljava_util_List_DLjava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetMeasureAction_Ljava_lang_String_Ljava_util_List_DLjava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{
@@ -211,7 +200,6 @@ namespace MobileAppTrackerBindings {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_measureAction_Ljava_lang_String_Ljava_util_List_DLjava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 		[Register ("measureAction", "(Ljava/lang/String;Ljava/util/List;DLjava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "GetMeasureAction_Ljava_lang_String_Ljava_util_List_DLjava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
 		public virtual unsafe void MeasureAction (string p0, global::System.Collections.IList p1, double p2, string p3, string p4, string p5, string p6)
 		{
@@ -235,7 +223,6 @@ namespace MobileAppTrackerBindings {
 			JNIEnv.DeleteLocalRef (native_p6);
 		}
 
-		static Delegate cb_measureSession;
 #pragma warning disable 0169
 		static Delegate GetMeasureSessionHandler ()
 		{
@@ -251,7 +238,6 @@ namespace MobileAppTrackerBindings {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_measureSession;
 		[Register ("measureSession", "()V", "GetMeasureSessionHandler")]
 		public virtual unsafe void MeasureSession ()
 		{
@@ -263,7 +249,6 @@ namespace MobileAppTrackerBindings {
 				JNIEnv.CallNonvirtualVoidMethod  (this.Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "measureSession", "()V"));
 		}
 
-		static Delegate cb_setAdvertiserSubAd_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetAdvertiserSubAd_Ljava_lang_String_Handler ()
 		{
@@ -280,7 +265,6 @@ namespace MobileAppTrackerBindings {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setAdvertiserSubAd_Ljava_lang_String_;
 		[Register ("setAdvertiserSubAd", "(Ljava/lang/String;)V", "GetSetAdvertiserSubAd_Ljava_lang_String_Handler")]
 		public virtual unsafe void SetAdvertiserSubAd (string p0)
 		{
@@ -294,7 +278,6 @@ namespace MobileAppTrackerBindings {
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate cb_setAdvertiserSubAdgroup_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetAdvertiserSubAdgroup_Ljava_lang_String_Handler ()
 		{
@@ -311,7 +294,6 @@ namespace MobileAppTrackerBindings {
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_setAdvertiserSubAdgroup_Ljava_lang_String_;
 		[Register ("setAdvertiserSubAdgroup", "(Ljava/lang/String;)V", "GetSetAdvertiserSubAdgroup_Ljava_lang_String_Handler")]
 		public virtual unsafe void SetAdvertiserSubAdgroup (string p0)
 		{
@@ -325,7 +307,6 @@ namespace MobileAppTrackerBindings {
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate cb_setAdvertiserSubCampaign_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetSetAdvertiserSubCampaign_Ljava_lang_String_Handler ()
 		{

@@ -7,8 +7,6 @@ using Org.Json;
 using Java.Lang;
 using Android.Content.PM;
 using Java.Util;
-using Java.Security;
-using Java.Net;
 
 namespace MobileAppTrackerBindings
 {

@@ -389,5 +389,17 @@ namespace MobileAppTrackerBindings {
 			__this.SetEventDate2 (p0);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mobileapptracker']/class[@name='MobileAppTracker']/method[@name='setEventDate2' and count(parameter)=1 and parameter[1][@type='java.util.Date']]"
+		[Register ("setEventDate2", "(Ljava/util/Date;)V", "GetSetEventDate2_Ljava_util_Date_Handler")]
+		public virtual unsafe void SetEventDate2 (global::Java.Util.Date p0)
+		{
+			if (id_setEventDate2_Ljava_util_Date_ == IntPtr.Zero)
+				id_setEventDate2_Ljava_util_Date_ = JNIEnv.GetMethodID (class_ref, "setEventDate2", "(Ljava/util/Date;)V");
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod  (Handle, id_setEventDate2_Ljava_util_Date_, new JValue (p0));
+			else
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEventDate2", "(Ljava/util/Date;)V"), new JValue (p0));
+		}
+
 	}
 }

@@ -2,18 +2,18 @@ using System;
 
 using Android.Runtime;
 
-namespace Com.Selvinex.Fuseapi {
+namespace QuabeFenBindings {
 	[global::Android.Runtime.RegisterAttribute ("com/selvinex/fuseapi/FuseAPI", DoNotGenerateAcw=true)]
 	public class FuseAPI : Java.Lang.Object {
 		static IntPtr FuseApiImpl_jfieldId;
 
 		[Register ("FuseApiImpl")]
-		public static Com.Selvinex.Fuseapi.FuseAPI FuseApiImpl {
+		public static QuabeFenBindings.FuseAPI FuseApiImpl {
 			get {
 				if (FuseApiImpl_jfieldId == IntPtr.Zero)
 					FuseApiImpl_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "FuseApiImpl", "Lcom/selvinex/fuseapi/FuseAPI;");
 				IntPtr __ret = JNIEnv.GetStaticObjectField (class_ref, FuseApiImpl_jfieldId);
-				return global::Java.Lang.Object.GetObject<Com.Selvinex.Fuseapi.FuseAPI> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<QuabeFenBindings.FuseAPI> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (FuseApiImpl_jfieldId == IntPtr.Zero)
@@ -1009,7 +1009,7 @@ namespace Com.Selvinex.Fuseapi {
 
 		static IntPtr id_displayAd_Ljava_lang_String_Lcom_selvinex_util_FuseCallback_Ljava_util_HashMap_;
 		[Register ("displayAd", "(Ljava/lang/String;Lcom/selvinex/util/FuseCallback;Ljava/util/HashMap;)V", "")]
-		public static unsafe void DisplayAd (string p0, Com.Selvinex.Util.FuseCallback p1, Java.Util.HashMap p2)
+		public static unsafe void DisplayAd (string p0, Com.Selvinex.Util.FuseCallback p1, Java.Util.HashMap p2 = null)
 		{
 			if (id_displayAd_Ljava_lang_String_Lcom_selvinex_util_FuseCallback_Ljava_util_HashMap_ == IntPtr.Zero)
 				id_displayAd_Ljava_lang_String_Lcom_selvinex_util_FuseCallback_Ljava_util_HashMap_ = JNIEnv.GetStaticMethodID (class_ref, "displayAd", "(Ljava/lang/String;Lcom/selvinex/util/FuseCallback;Ljava/util/HashMap;)V");
@@ -1723,7 +1723,7 @@ namespace Com.Selvinex.Fuseapi {
 
 		static IntPtr id_registerEvent_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_util_HashMap_;
 		[Register ("registerEvent", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/util/HashMap;)V", "")]
-		public static unsafe void RegisterEvent (string p0, string p1, string p2, Java.Util.HashMap p3)
+		public static unsafe void RegisterEvent (string p0, string p1, string p2, System.Collections.Generic.IDictionary<string, Java.Lang.Number> p3)
 		{
 			if (id_registerEvent_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_util_HashMap_ == IntPtr.Zero)
 				id_registerEvent_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_util_HashMap_ = JNIEnv.GetStaticMethodID (class_ref, "registerEvent", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/util/HashMap;)V");
@@ -1731,17 +1731,19 @@ namespace Com.Selvinex.Fuseapi {
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
 			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = global::Android.Runtime.JavaDictionary<string, Java.Lang.Number>.ToLocalJniHandle (p3);
 			try {
 				JValue* __args = stackalloc JValue [4];
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (native_p1);
 				__args [2] = new JValue (native_p2);
-				__args [3] = new JValue (p3);
+				__args [3] = new JValue (native_p3);
 				JNIEnv.CallStaticVoidMethod  (class_ref, id_registerEvent_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_util_HashMap_, __args);
 			} finally {
 					JNIEnv.DeleteLocalRef (native_p0);
 					JNIEnv.DeleteLocalRef (native_p1);
 					JNIEnv.DeleteLocalRef (native_p2);
+					JNIEnv.DeleteLocalRef (native_p3);
 			}
 		}
 

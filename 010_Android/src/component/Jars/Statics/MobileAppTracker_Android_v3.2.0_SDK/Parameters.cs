@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace MobileAppTrackerBindings {
 	
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mobileapptracker']/class[@name='Parameters']"
-	[global::Android.Runtime.Register ("com/mobileapptracker/Parameters", DoNotGenerateAcw=true)]
 	public partial class Parameters : global::Java.Lang.Object {
 		static Delegate? cb_setAdvertiserSubSite_Ljava_lang_String_;
 #pragma warning disable 0169

@@ -1,0 +1,27 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Selvinex.Util {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.selvinex.util']/class[@name='UserTransactionLog']"
+	[global::Android.Runtime.Register ("com/selvinex/util/UserTransactionLog", DoNotGenerateAcw=true)]
+	public class UserTransactionLog : global::Java.Lang.Object {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/selvinex/util/UserTransactionLog", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (UserTransactionLog); }
+		}
+
+		protected UserTransactionLog (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
