@@ -41,7 +41,6 @@ namespace Android.App
 
 		protected virtual void OnCreate (Bundle savedInstanceState) {}
 		protected virtual void OnStart () {}
-		protected virtual void OnRestart () {}
 		protected virtual void OnResume () {}
 		protected virtual void OnPause () {}
 		protected virtual void OnStop () {}
@@ -66,7 +65,6 @@ namespace Android.App
 		// The host's side of the lifecycle.
 		public void performCreate (Bundle savedInstanceState) { OnCreate (savedInstanceState); }
 		public void performStart () { OnStart (); }
-		public void performRestart () { OnRestart (); }
 		public void performResume () { OnResume (); }
 		public void performPause () { OnPause (); }
 		public void performStop () { OnStop (); }

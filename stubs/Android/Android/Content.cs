@@ -30,10 +30,6 @@ namespace Android.Content
 
 		readonly Dictionary<string, object> _extras = new Dictionary<string, object> ();
 
-		public Intent ()
-		{
-		}
-
 		public Intent (string action)
 		{
 			Action = action;
@@ -52,15 +48,7 @@ namespace Android.Content
 		public string Action { get; set; }
 		public Android.Net.Uri Data { get; set; }
 
-		public Intent PutExtra (string name, string value) { _extras [name] = value; return this; }
 		public Intent PutExtra (string name, int value) { _extras [name] = value; return this; }
-		public Intent PutExtra (string name, bool value) { _extras [name] = value; return this; }
-
-		public string GetStringExtra (string name)
-		{
-			object value;
-			return _extras.TryGetValue (name, out value) ? value as string : null;
-		}
 
 		public int GetIntExtra (string name, int defaultValue)
 		{

@@ -35,6 +35,8 @@ namespace Android.Views
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
 	public class View : Java.Lang.Object
 	{
+		Android.Graphics.Color _backgroundColor;
+
 		public View (Context context)
 		{
 		}
@@ -45,18 +47,17 @@ namespace Android.Views
 
 		public IViewParent Parent { get; internal set; }
 		public StatusBarVisibility SystemUiVisibility { get; set; }
-		public Android.Graphics.Color BackgroundColor { get; private set; }
 
 		public virtual void SetBackgroundColor (Android.Graphics.Color color)
 		{
-			BackgroundColor = color;
+			_backgroundColor = color;
 		}
 	}
 
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
 	public class ViewGroup : View, IViewParent
 	{
-		readonly List<View> _children = new List<View> ();
+		internal readonly List<View> children = new List<View> ();
 
 		public ViewGroup (Context context) : base (context)
 		{
@@ -66,53 +67,36 @@ namespace Android.Views
 		{
 		}
 
-		public int ChildCount
-		{
-			get { return _children.Count; }
-		}
-
-		public View GetChildAt (int index)
-		{
-			return index >= 0 && index < _children.Count ? _children [index] : null;
-		}
-
-		public virtual void AddView (View child, ViewGroup.LayoutParams layoutParams)
+		internal void addView (View child)
 		{
 			if (child.Parent != null)
 				throw new InvalidOperationException ("The specified child already has a parent.");
-			_children.Add (child);
+			children.Add (child);
 			child.Parent = this;
 		}
 
 		public virtual void RemoveView (View view)
 		{
-			if (_children.Remove (view))
+			if (children.Remove (view))
 				view.Parent = null;
 		}
 
 		[Register ("android/view/ViewGroup$LayoutParams", DoNotGenerateAcw = true)]
 		public class LayoutParams : Java.Lang.Object
 		{
-			public const int MatchParent = -1;
-			public const int WrapContent = -2;
-
 			public LayoutParams (int width, int height)
 			{
-				Width = width;
-				Height = height;
 			}
-
-			public int Width { get; set; }
-			public int Height { get; set; }
 		}
 	}
 
+	// The activity's window: its decor view holds the content views.
 	[Register ("android/view/Window", DoNotGenerateAcw = true)]
 	public class Window : Java.Lang.Object
 	{
 		readonly ViewGroup _decor;
 
-		public Window (Context context)
+		internal Window (Context context)
 		{
 			_decor = new ViewGroup (context);
 		}
@@ -124,14 +108,14 @@ namespace Android.Views
 
 		internal void setContentView (View view)
 		{
-			while (_decor.ChildCount > 0)
-				_decor.RemoveView (_decor.GetChildAt (0));
-			_decor.AddView (view, new ViewGroup.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent));
+			while (_decor.children.Count > 0)
+				_decor.RemoveView (_decor.children [0]);
+			_decor.addView (view);
 		}
 
 		public virtual void AddContentView (View view, ViewGroup.LayoutParams @params)
 		{
-			_decor.AddView (view, @params);
+			_decor.addView (view);
 		}
 	}
 }
@@ -149,11 +133,11 @@ namespace Android.Widget
 		{
 		}
 
-		public int ImageResource { get; private set; }
+		int _resId;
 
 		public virtual void SetImageResource (int resId)
 		{
-			ImageResource = resId;
+			_resId = resId;
 		}
 	}
 
@@ -178,19 +162,13 @@ namespace Android.Graphics
 {
 	public struct Color
 	{
-		public Color (int r, int g, int b, int a)
+		readonly uint _argb;
+
+		Color (uint argb)
 		{
-			R = (byte) r;
-			G = (byte) g;
-			B = (byte) b;
-			A = (byte) a;
+			_argb = argb;
 		}
 
-		public byte R { get; }
-		public byte G { get; }
-		public byte B { get; }
-		public byte A { get; }
-
-		public static Color White { get { return new Color (255, 255, 255, 255); } }
+		public static Color White { get { return new Color (0xFFFFFFFF); } }
 	}
 }

@@ -95,11 +95,6 @@ namespace Java.Lang
 		}
 
 		public static implicit operator Java.Lang.Object (int value) { return new Integer (value); }
-		public static implicit operator Java.Lang.Object (long value) { return new Long (value); }
-		public static implicit operator Java.Lang.Object (float value) { return new Float (value); }
-		public static implicit operator Java.Lang.Object (double value) { return new Double (value); }
-		public static implicit operator Java.Lang.Object (bool value) { return new Boolean (value); }
-		public static implicit operator Java.Lang.Object (string value) { return value == null ? null : new String (value); }
 	}
 
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
@@ -154,7 +149,6 @@ namespace Java.Lang
 	{
 		public Integer (int value) { this.value = value; }
 		internal Integer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-		public static Integer ValueOf (int value) { return new Integer (value); }
 	}
 
 	[Register ("java/lang/Long", DoNotGenerateAcw = true)]

@@ -75,7 +75,7 @@ namespace Android.Runtime
 				if (reg != null)
 					cls = findClass (reg.Name);
 				else {
-					cls = findClass ((type.Namespace ?? "").ToLowerInvariant ().Replace ('.', '/') + "/" + type.Name);
+					cls = findClass ((type.Namespace == null ? "" : type.Namespace.ToLowerInvariant ().Replace ('.', '/') + "/") + type.Name);
 					if (type.BaseType != null && typeof (IJavaObject).IsAssignableFrom (type.BaseType))
 						cls.super = findClass (type.BaseType);
 				}
