@@ -1,0 +1,28 @@
+// Stand-in for the ActionLib engine (headless): a display object whose size is a box of its own (not a scale).
+using System;
+using Microsoft.Xna.Framework;
+
+namespace ActionLib.Display
+{
+	public abstract class BoxObject : DisplayObject
+	{
+		private Vector2 _boxSize;
+
+		protected override Rectangle contentBounds
+		{
+			get { return new Rectangle(0, 0, (int)Math.Ceiling(_boxSize.X), (int)Math.Ceiling(_boxSize.Y)); }
+		}
+
+		public override float width
+		{
+			get { return _boxSize.X * Math.Abs(scaleX); }
+			set { _boxSize.X = value; }
+		}
+
+		public override float height
+		{
+			get { return _boxSize.Y * Math.Abs(scaleY); }
+			set { _boxSize.Y = value; }
+		}
+	}
+}

@@ -1,0 +1,229 @@
+// Stand-in for the ActionLib engine (headless): a clip with the children its constructInstances() gives and one frame;
+// any label is frame 0; playing reaches the end on a later frame, runs the frame's label actions and calls the complete handlers.
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using ActionLib.Display.Utils;
+using ActionLib.Engine.Renderers;
+using ActionLib.Engine.Resources;
+using Microsoft.Xna.Framework;
+
+namespace ActionLib.Display
+{
+	public class MovieClip : DisplayContainer
+	{
+		private static readonly Stack<MovieClip> _pool = new Stack<MovieClip>();
+
+		public event Action<DisplayObject> playCompleteEvent;
+		public bool nestedAnimationEnabled;
+
+		private MovieClipResource _resource;
+		private Action<DisplayObject> _playCompleteHandler;
+		private readonly Dictionary<int, Action> _frameActions = new Dictionary<int, Action>();
+		private int _currentFrame;
+		private int _ticksPerFrame = 1;
+		private bool _isPooled;
+
+		public MovieClip()
+		{
+			animation.completeHandler = onAnimationComplete;
+		}
+
+		public MovieClip(MovieClipResource resource)
+			: this()
+		{
+			this.resource = resource;
+		}
+
+		public MovieClip(DisplayContainer parent, MovieClipResource resource)
+			: this(resource)
+		{
+			this.parent = parent;
+		}
+
+		protected virtual DisplayObject[] constructInstances()
+		{
+			var type = _resource != null && GetType() == typeof(MovieClip) ? _resource.clipType : null;
+			if (type == null)
+			{
+				return new DisplayObject[0];
+			}
+			MovieClip generated;
+			try
+			{
+				generated = (MovieClip)Activator.CreateInstance(type, _resource);
+			}
+			catch (TargetInvocationException)
+			{
+				return new DisplayObject[0];
+			}
+			var children = generated.children;
+			generated.removeChildren();
+			return children;
+		}
+
+		public MovieClipResource resource
+		{
+			get { return _resource; }
+			set
+			{
+				_resource = value;
+				_currentFrame = 0;
+				removeChildren();
+				if (value != null)
+				{
+					foreach (var child in constructInstances())
+					{
+						if (child != null)
+						{
+							addChild(child);
+						}
+					}
+				}
+			}
+		}
+
+		//---------------------------------------------------------------
+		// pool: a pooled clip goes back to the pool when it leaves its container
+		//---------------------------------------------------------------
+
+		public static void initPool(int count)
+		{
+			for (var i = _pool.Count; i < count; i++)
+			{
+				_pool.Push(new MovieClip());
+			}
+		}
+
+		public static MovieClip getFromPool(MovieClipResource resource)
+		{
+			var clip = _pool.Count > 0 ? _pool.Pop() : new MovieClip();
+			clip._isPooled = true;
+			clip.resource = resource;
+			return clip;
+		}
+
+		internal override void setOnStage(bool value)
+		{
+			base.setOnStage(value);
+			if (_isPooled && parent == null)
+			{
+				_isPooled = false;
+				reuse();
+				_pool.Push(this);
+			}
+		}
+
+		protected override void resetState()
+		{
+			base.resetState();
+			resource = null;
+			_playCompleteHandler = null;
+			playCompleteEvent = null;
+			_frameActions.Clear();
+			nestedAnimationEnabled = false;
+			_ticksPerFrame = 1;
+		}
+
+		//---------------------------------------------------------------
+		// frames and labels
+		//---------------------------------------------------------------
+
+		public override int totalFrames
+		{
+			get { return 1; }
+		}
+
+		public override int currentFrame
+		{
+			get { return _currentFrame; }
+			set
+			{
+				_currentFrame = Math.Max(0, Math.Min(value, totalFrames - 1));
+				Action action;
+				if (FrameAnimation.isStepping && _frameActions.TryGetValue(_currentFrame, out action))
+				{
+					FrameAnimation.isStepping = false;
+					try
+					{
+						action();
+					}
+					finally
+					{
+						FrameAnimation.isStepping = true;
+					}
+				}
+			}
+		}
+
+		public override int ticksPerFrame
+		{
+			get { return _ticksPerFrame; }
+			set
+			{
+				_ticksPerFrame = value;
+				animation.ticksPerFrame = value;
+			}
+		}
+
+		public int getFrameNum(string label)
+		{
+			return 0;
+		}
+
+		public MovieClip gotoLabel(string label)
+		{
+			gotoAndStop(getFrameNum(label));
+			return this;
+		}
+
+		public void setLabelAction(string label, Action action)
+		{
+			_frameActions[getFrameNum(label)] = action;
+		}
+
+		public void setEachLabelAction(string label, Action action)
+		{
+			setLabelAction(label, action);
+		}
+
+		public MovieClip onPlayComplete(Action<DisplayObject> handler)
+		{
+			_playCompleteHandler = handler;
+			return this;
+		}
+
+		private void onAnimationComplete()
+		{
+			_playCompleteHandler?.Invoke(this);
+			playCompleteEvent?.Invoke(this);
+		}
+
+		public void playAllChildren(bool recursive = false)
+		{
+			foreach (var child in childList.ToArray())
+			{
+				var clip = child as MovieClip;
+				if (clip != null)
+				{
+					clip.play();
+					if (recursive)
+					{
+						clip.playAllChildren(true);
+					}
+				}
+			}
+		}
+
+		// A clip with no children shows its own frame: the 64x64 placeholder.
+		protected override Rectangle contentBounds
+		{
+			get { return numChildren > 0 ? getChildrenBounds() : new Rectangle(0, 0, SheetFrame.PLACEHOLDER_SIZE, SheetFrame.PLACEHOLDER_SIZE); }
+		}
+
+		public override Rectangle internalBounds
+		{
+			get { return numChildren > 0 ? getChildrenBounds() : new Rectangle(-(int)anchor.X, -(int)anchor.Y, SheetFrame.PLACEHOLDER_SIZE, SheetFrame.PLACEHOLDER_SIZE); }
+		}
+	}
+}

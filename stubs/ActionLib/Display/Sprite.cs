@@ -1,0 +1,120 @@
+// Stand-in for the ActionLib engine (headless): a display object showing a frame of a SpriteResource (a blank 64x64 placeholder).
+using System;
+using System.Collections.Generic;
+using ActionLib.Engine.Resources;
+using Microsoft.Xna.Framework;
+
+namespace ActionLib.Display
+{
+	public class Sprite : DisplayObject
+	{
+		private static readonly Stack<Sprite> _pool = new Stack<Sprite>();
+
+		public bool flipHorizontal;
+		public bool flipVertical;
+		public Rectangle? scrollRect;
+
+		private SpriteResource _resource;
+		private int _currentFrame;
+		private bool _isPooled;
+
+		public Sprite()
+		{
+		}
+
+		public Sprite(SpriteResource resource)
+		{
+			_resource = resource;
+		}
+
+		public Sprite(DisplayContainer parent)
+		{
+			this.parent = parent;
+		}
+
+		public Sprite(DisplayContainer parent, SpriteResource resource)
+			: this(resource)
+		{
+			this.parent = parent;
+		}
+
+		//---------------------------------------------------------------
+		// pool: a pooled sprite goes back to the pool when it leaves its container
+		//---------------------------------------------------------------
+
+		public static void initPool(int count)
+		{
+			for (var i = _pool.Count; i < count; i++)
+			{
+				_pool.Push(new Sprite());
+			}
+		}
+
+		public static Sprite getFromPool(SpriteResource resource)
+		{
+			var sprite = _pool.Count > 0 ? _pool.Pop() : new Sprite();
+			sprite._isPooled = true;
+			sprite.resource = resource;
+			return sprite;
+		}
+
+		internal override void setOnStage(bool value)
+		{
+			base.setOnStage(value);
+			if (_isPooled && parent == null)
+			{
+				_isPooled = false;
+				reuse();
+				_pool.Push(this);
+			}
+		}
+
+		//---------------------------------------------------------------
+		// resource, frames
+		//---------------------------------------------------------------
+
+		public SpriteResource resource
+		{
+			get { return _resource; }
+			set
+			{
+				_resource = value;
+				_currentFrame = 0;
+			}
+		}
+
+		public override int currentFrame
+		{
+			get { return _currentFrame; }
+			set { _currentFrame = Math.Max(0, Math.Min(value, totalFrames - 1)); }
+		}
+
+		public override int totalFrames
+		{
+			get { return _resource != null ? _resource.frames.Length : 1; }
+		}
+
+		protected override Rectangle contentBounds
+		{
+			get
+			{
+				if (_resource == null)
+				{
+					return Rectangle.Empty;
+				}
+				var frame = _resource.frames[_currentFrame];
+				return new Rectangle(0, 0, (int)frame.width, (int)frame.height);
+			}
+		}
+
+		protected override void resetState()
+		{
+			base.resetState();
+			_resource = null;
+			_currentFrame = 0;
+			flipHorizontal = false;
+			flipVertical = false;
+			scrollRect = null;
+		}
+	}
+}
