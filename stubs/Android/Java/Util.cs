@@ -9,6 +9,7 @@ namespace Java.Util
 	{
 		// Milliseconds since 1970-01-01 UTC.
 		public Date (long milliseconds) { value = milliseconds; }
+		public long Time { get { return (long) value; } }
 		protected Date (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 
