@@ -6,7 +6,6 @@ using ActionLib.Common.Commands;
 using ActionLib.Common.Events;
 using ActionLib.Common.Logging;
 using ActionLib.Common.Utils;
-using ActionLib.Data;
 using ActionLib.Display;
 using ActionLib.Engine.Resources;
 using ActionLib.Platforms;

@@ -1,6 +1,5 @@
 using Microsoft.Xna.Framework;
 
-using ActionLib.Builtin;
 using ActionLib.Engine.Resources;
 
 namespace BralaRix.Bundles

@@ -1,4 +1,3 @@
-using ActionLib.Utils;
 using ActionLib.Display;
 using ActionLib.Engine.Resources;
 

@@ -1,4 +1,3 @@
-using ActionLib.Bridge.Events;
 using ActionLib.Common.Data;
 using ActionLib.Display;
 using ActionLib.Engine.Media;

@@ -1,19 +1,6 @@
 using ActionLib;
-using ActionLib.Engine.TimeMachines;
-using ActionLib.Engine.Animations;
 using ActionLib.Engine.Resources;
-using ActionLib.Falls;
-using ActionLib.Falls.Actions;
-using ActionLib.Falls.Animations;
-using ActionLib.Falls.Entities;
-using ActionLib.Falls.Spells;
-using ActionLib.Falls.UI;
-using ActionLib.Falls.UI.Labels;
-using ActionLib.Falls.UI.Templates;
-using ActionLib.Falls.UI.Templates.Priests;
-using ActionLib.Falls.UI.Specific;
 using BralaRix.Effects;
-using BralaRix.Effects.PostFXs;
 using BralaRix.Effects.Particles;
 
 namespace BralaRix.Bundles

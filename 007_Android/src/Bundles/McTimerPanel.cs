@@ -3,14 +3,8 @@ using Microsoft.Xna.Framework.Graphics;
 using ActionLib.Engine;
 using ActionLib.Engine.Resources;
 using ActionLib.Display;
-using ActionLib.Display.Shapes;
-using ActionLib.Utils;
-using ActionLib.UserInterface.Components;
 using ActionLib.UserInterface.Controls;
-using ActionLib.UserInterface.DataGrids;
 using BralaRix.Abstracts;
-using BralaRix.Abstracts.Managers;
-using BralaRix.Utils;
 
 
 

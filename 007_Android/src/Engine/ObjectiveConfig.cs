@@ -1,4 +1,3 @@
-using ActionLib.Common.Collections;
 using Microsoft.Xna.Framework;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -20,9 +19,9 @@ namespace BralaRix
         
 		public static object toObject(ObjectiveConfig item)
 		{
-			return new bo<string, float, string>(item.type.name
-                , item.goal
-                , item.balloon != null ? item.balloon.name : string.Empty);
+			return new { type = item.type.name
+                , goal = item.goal
+                , balloon = item.balloon != null ? item.balloon.name : string.Empty };
 		}
 
         public static ObjectiveConfig fromObject(JObject json)

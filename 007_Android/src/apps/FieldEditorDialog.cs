@@ -10,10 +10,8 @@ using BralaRix.Location.Balloons;
 using BralaRix.Location.Balloons.Modifiers;
 using BralaRix.Location.Field;
 using BralaRix.Location.Weapons;
-using BralaRix.Model.Players;
 using BralaRix.UserInterface.Dialogs;
 using ActionLib.Display;
-using ActionLib.Display.Graphics;
 using ActionLib.Display.Utils;
 
 namespace BralaRix.Editor

@@ -1,7 +1,6 @@
 using System;
 using ActionLib.Common.Utils;
 using ActionLib.Display;
-using ActionLib.Display.Graphics;
 using ActionLib.Display.Utils;
 using ActionLib.Engine.Resources;
 using ActionLib.Projects.Debug;

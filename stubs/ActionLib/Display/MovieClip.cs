@@ -21,6 +21,7 @@ namespace ActionLib.Display
 		private Action<DisplayObject> _playCompleteHandler;
 		private readonly Dictionary<int, Action> _frameActions = new Dictionary<int, Action>();
 		private int _currentFrame;
+		private int _enteredFrame = -1;
 		private int _ticksPerFrame = 1;
 		private bool _isPooled;
 
@@ -43,8 +44,9 @@ namespace ActionLib.Display
 
 		protected virtual DisplayObject[] constructInstances()
 		{
-			var type = _resource != null && GetType() == typeof(MovieClip) ? _resource.clipType : null;
-			if (type == null)
+			// a clip whose class does not build its own children takes those of its resource's generated class
+			var type = _resource != null ? _resource.clipType : null;
+			if (type == null || type == GetType())
 			{
 				return new DisplayObject[0];
 			}
@@ -69,6 +71,7 @@ namespace ActionLib.Display
 			{
 				_resource = value;
 				_currentFrame = 0;
+				_enteredFrame = -1;
 				removeChildren();
 				if (value != null)
 				{
@@ -140,8 +143,11 @@ namespace ActionLib.Display
 			set
 			{
 				_currentFrame = Math.Max(0, Math.Min(value, totalFrames - 1));
+				// an animation runs a frame's actions when it enters the frame, not again while it stays there (until a goto)
+				var entered = FrameAnimation.isStepping && _enteredFrame != _currentFrame;
+				_enteredFrame = FrameAnimation.isStepping ? _currentFrame : -1;
 				Action action;
-				if (FrameAnimation.isStepping && _frameActions.TryGetValue(_currentFrame, out action))
+				if (entered && _frameActions.TryGetValue(_currentFrame, out action))
 				{
 					FrameAnimation.isStepping = false;
 					try

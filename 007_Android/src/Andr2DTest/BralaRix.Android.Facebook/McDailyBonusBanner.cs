@@ -2,14 +2,10 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 
-using ActionLib.Collections;
-using ActionLib.Core;
 using ActionLib.Display;
 using ActionLib.Engine;
 using ActionLib.Engine.Resources;
-using ActionLib.Geom;
 using ActionLib.UserInterface.Controls;
-using ActionLib.Utils;
 
 namespace BralaRix.Bundles
 {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using ActionLib.Common.Utils;
 using ActionLib.Engine.Core;
 using BralaRix.Location.Abstracts;
-using BralaRix.Location.UI;
 
 namespace BralaRix.Location.Obstacles {
 	public class ObstacleController : LocController {

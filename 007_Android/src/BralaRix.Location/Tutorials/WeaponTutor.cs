@@ -1,6 +1,5 @@
 using ActionLib.Common.Events;
 using ActionLib.Display;
-using ActionLib.Engine.Processors;
 using Microsoft.Xna.Framework;
 using BralaRix.Bundles;
 using BralaRix.Location.Abstracts;
@@ -10,13 +9,11 @@ using BralaRix.Location.Chars;
 using BralaRix.Location.Controllers;
 using BralaRix.Location.Tutorials.Components;
 using BralaRix.Location.Weapons;
-using BralaRix.Location.Modes;
 using ActionLib.UserInterface.Controls;
 using BralaRix.Location.Actions;
 using ActionLib.Engine.Core;
 using ActionLib.Display.Utils;
 using ActionLib.Motion;
-using BralaRix.Location.Goals;
 
 namespace BralaRix.Location.Tutorials
 {

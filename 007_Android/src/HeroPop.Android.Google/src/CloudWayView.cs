@@ -9,7 +9,6 @@ using BralaRix.Abstracts;
 using BralaRix.AppDebug;
 using BralaRix.Bundles;
 using BralaRix.Data;
-using BralaRix.Experiment;
 
 namespace BralaRix.UserInterface.LevelMap
 {

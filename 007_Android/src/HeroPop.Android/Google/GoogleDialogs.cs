@@ -10,7 +10,6 @@ using ActionLib.UserInterface.Controls;
 using BralaRix.Abstracts;
 using BralaRix.Bundles;
 using BralaRix.Data;
-using BralaRix.GameLogic.Levels;
 using BralaRix.UserInterface;
 using BralaRix.UserInterface.Dialogs;
 using BralaRix.UserInterface.Transitions;

@@ -7,7 +7,6 @@ using ActionLib.Display;
 using ActionLib.Engine.Particles;
 using ActionLib.Common.Utils;
 using ActionLib.Motion.Properties;
-using ActionLib.Motion.Actions;
 using BralaRix.Location.Abstracts;
 
 

@@ -2,8 +2,6 @@ using ActionLib.Engine.Resources;
 using ActionLib.Display;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
-using ActionLib.Engine.Tweening;
-using ActionLib.Engine.Audio;
 
 namespace BralaRix.Bundles
 {

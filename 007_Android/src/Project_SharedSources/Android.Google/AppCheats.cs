@@ -20,10 +20,8 @@ using BralaRix.UserInterface.GameComplete;
 using BralaRix.UserInterface.LevelMap;
 using Microsoft.Xna.Framework;
 using System;
-using BralaRix.LocalPushes;
 using System.Collections.Generic;
 using ActionLib.Services.FB;
-using BralaRix.UserInterface.GameMain;
 
 
 namespace BralaRix.AppDebug

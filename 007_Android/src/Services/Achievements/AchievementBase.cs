@@ -1,10 +1,8 @@
 using System;
 using ActionLib.Common.Logging;
 using ActionLib.Common.Utils;
-using Seventh.Data;
 using BralaRix.Location;
 using BralaRix.Location.Abstracts;
-using BralaRix.Location.Events;
 using BralaRix.UserInterface.Screens;
 
 namespace BralaRix.Services.Achievements

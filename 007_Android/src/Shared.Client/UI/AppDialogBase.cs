@@ -2,7 +2,6 @@ using System;
 using ActionLib.Common.Logging;
 using ActionLib.Common.Utils;
 using ActionLib.Display;
-using ActionLib.Display.Frames;
 using ActionLib.Display.Utils;
 using ActionLib.Motion;
 using ActionLib.Motion.Properties;
@@ -42,14 +41,14 @@ public class AppDialogBase : WindowBase
         keyboardEvent += onKeyboard;
     }
 
-    public static BralaRix.Abstracts.Application app
+    public static BralaRix.Application app
     {
-        get { return BralaRix.Abstracts.Application.instance; }
+        get { return BralaRix.Application.instance; }
     }
 
     public static LocalizedStrings str
     {
-        get { return BralaRix.Abstracts.Application.instance.localization.messages; }
+        get { return BralaRix.Application.instance.localization.messages; }
     }
 
     private void onKeyboard(WindowBase obj)

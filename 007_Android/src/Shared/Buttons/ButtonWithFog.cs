@@ -1,6 +1,7 @@
 using System;
 using Microsoft.Xna.Framework.Input;
 using BralaRix.Abstracts;
+using BralaRix.Bundles;
 using BralaRix.UserInterface.Controls;
 using ActionLib.Common.Data;
 using ActionLib.Common.Utils;

@@ -401,5 +401,28 @@ namespace MobileAppTrackerBindings {
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEventDate2", "(Ljava/util/Date;)V"), new JValue (p0));
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mobileapptracker']/class[@name='MobileAppTracker']/method[@name='init' and count(parameter)=3]"
+		[Register ("init", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;)V", "")]
+		public static unsafe void Init (global::Android.Content.Context p0, string p1, string p2)
+		{
+			if (id_init_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_init_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "init", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			JNIEnv.CallStaticVoidMethod (class_ref, id_init_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_, new JValue[] { new JValue (p0), new JValue (native_p1), new JValue (native_p2) });
+			JNIEnv.DeleteLocalRef (native_p1);
+			JNIEnv.DeleteLocalRef (native_p2);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mobileapptracker']/class[@name='MobileAppTracker']/method[@name='getInstance' and count(parameter)=0]"
+		public static unsafe global::MobileAppTrackerBindings.MobileAppTracker Instance {
+			[Register ("getInstance", "()Lcom/mobileapptracker/MobileAppTracker;", "")]
+			get {
+				if (id_getInstance == IntPtr.Zero)
+					id_getInstance = JNIEnv.GetStaticMethodID (class_ref, "getInstance", "()Lcom/mobileapptracker/MobileAppTracker;");
+				return global::Java.Lang.Object.GetObject<global::MobileAppTrackerBindings.MobileAppTracker> (JNIEnv.CallStaticObjectMethod (class_ref, id_getInstance), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
 	}
 }

@@ -28,9 +28,15 @@ namespace ActionLib.Common.Utils
 		}
 
 		/// <summary>Clamps value into [min, max].</summary>
-		public static double claimFloat(this double value, double min, double max)
+		public static float claimFloat(this double value, double min, double max)
 		{
-			return value < min ? min : value > max ? max : value;
+			return (float)(value < min ? min : value > max ? max : value);
+		}
+
+		/// <summary>Clamps value into [min, max], then drops the fraction.</summary>
+		public static int claimInt(this double value, int min, int max)
+		{
+			return (int)(value < min ? min : value > max ? max : value);
 		}
 
 		/// <summary>The signed difference to - from of two angles in radians, in [-PI, PI].</summary>

@@ -8,7 +8,7 @@ namespace ActionLib.Common.Utils
 	public static class ObjectUtil
 	{
 		/// <summary>Runs action on target when target is not null.</summary>
-		public static void apply<T>(T target, Action<T> action) where T : class
+		public static void apply<T>(this T target, Action<T> action) where T : class
 		{
 			if (target != null)
 			{

@@ -19,6 +19,11 @@ namespace ActionLib.Common.Utils
 			return min + (max - min) * (float)_random.NextDouble();
 		}
 
+		public static float randomFloat(double min, double max)
+		{
+			return (float)(min + (max - min) * _random.NextDouble());
+		}
+
 		public static float randomFloat(FloatRange range)
 		{
 			return randomFloat(range.min, range.max);

@@ -18,6 +18,11 @@ namespace ActionLib.Common.Utils
 		}
 
 		/// <summary>Appends value in decimal, left-padded with zeros to minDigits digits.</summary>
+		public static StringBuilder AppendNum(this StringBuilder builder, float value, int minDigits = 0)
+		{
+			return builder.AppendNum(MathUtil.roundToInt(value), minDigits);
+		}
+
 		public static StringBuilder AppendNum(this StringBuilder builder, int value, int minDigits = 0)
 		{
 			if (value < 0)

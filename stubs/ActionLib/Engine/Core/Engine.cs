@@ -49,7 +49,11 @@ namespace ActionLib.Engine.Core
 			}
 			component.attachToEngine(this);
 			_components.Add(component);
-			component.initialize(this);
+			// components added before start() initialize when the engine starts
+			if (_running.Contains(this))
+			{
+				component.initialize(this);
+			}
 			return component;
 		}
 
@@ -93,6 +97,13 @@ namespace ActionLib.Engine.Core
 			if (!_running.Contains(this))
 			{
 				_running.Add(this);
+				foreach (var component in _components.ToArray())
+				{
+					if (!component.isInitialized && _components.Contains(component))
+					{
+						component.initialize(this);
+					}
+				}
 			}
 		}
 

@@ -28,7 +28,7 @@ namespace BralaRix.Location.Actions
 		{
 			base.onInitialize();
 			_logger.info("executed");
-			app.media.music.play<LocMusic>(LocMusic.level_fail);
+			app.media.music.play(LocMusic.level_fail);
 			app.shopHint.handleLevelFail();
 			app.sessionBackup.handleLevelFail();
 			LocalScoreTO levelScore = app.progress.getLevelScore(loc.level);
@@ -109,7 +109,7 @@ namespace BralaRix.Location.Actions
 
 		private void showClouds()
 		{
-			float cloudsY = completionCloudsY;
+			float cloudsY = LocContext.completionCloudsY;
 			LaunchCloudsAction.execute(loc.foreLayer, cloudsY);
 			McFailText mcFailText = new McFailText(loc.foreLayer);
 			mcFailText.txtLabel.text = str.taskFail;

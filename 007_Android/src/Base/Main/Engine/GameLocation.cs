@@ -10,7 +10,6 @@ namespace BralaRix.Location {
     using ActionLib.Engine.Resources;
     using ActionLib.Motion;
     using ActionLib.Motion.Easing;
-    using ActionLib.Sound;
     using ActionLib.UserInterface;
     using Microsoft.Xna.Framework;
     using DataSpace = BralaRix.Data;
@@ -19,7 +18,6 @@ namespace BralaRix.Location {
     using BralaRix.Location.Abstracts;
     using BralaRix.Location.Actions;
     using BralaRix.Location.Balloons;
-    using BralaRix.Location.Caps;
     using BralaRix.Location.Chars;
     using BralaRix.Location.Components;
     using BralaRix.Location.Controllers;

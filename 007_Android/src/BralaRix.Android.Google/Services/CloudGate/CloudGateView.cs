@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ActionLib.Common.Transforms;
 using ActionLib.Common.Utils;
 using ActionLib.Motion;
 using ActionLib.UserInterface.Controls;
@@ -10,15 +9,11 @@ using BralaRix.Bundles;
 using BralaRix.Commands;
 using BralaRix.Data;
 using BralaRix.Location.Weapons;
-using BralaRix.Location.Weapons.Tap;
-using BralaRix.Services.Status;
 using BralaRix.UserInterface;
 using BralaRix.UserInterface.Controls;
 using BralaRix.UserInterface.LevelMap;
-using BralaRix.Utils;
 using ActionLib.Display;
 using ActionLib.Display.Utils;
-using BralaRix.Resources;
 
 namespace BralaRix.Services.CloudGate
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ActionLib.Common.Logging;
-using ActionLib.Common.Serialization;
 using ActionLib.Common.Utils;
 using BralaRix.Data;
 using BralaRix.Integrations.QuabeFen;

@@ -1,23 +1,15 @@
-using ActionLib.Common.Transforms;
 using ActionLib.Common.Utils;
 using ActionLib.Display;
-using ActionLib.Display.Filters;
 using ActionLib.Display.Utils;
-using ActionLib.Locations;
-using ActionLib.Tweening;
+using ActionLib.Motion;
 using ActionLib.UserInterface.Controls;
 using Microsoft.Xna.Framework;
 using BralaRix.Abstracts;
 using BralaRix.Bundles;
-using BralaRix.Errors;
-using BralaRix.Location.Weapons.Tap;
 using BralaRix.UserInterface;
 using BralaRix.UserInterface.Controls;
 using BralaRix.UserInterface.Dialogs;
-using BralaRix.UserInterface.Effects;
 using BralaRix.UserInterface.Transitions;
-using BralaRix.Utils;
-using BralaRix.Resources;
 
 namespace BralaRix.Services.DailyBonus
 {

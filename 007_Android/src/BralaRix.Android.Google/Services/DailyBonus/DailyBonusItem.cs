@@ -5,11 +5,8 @@ using BralaRix.Abstracts;
 using BralaRix.Location.Weapons;
 using System;
 using System.Diagnostics;
-using ActionLib.Common.Transforms;
 using BralaRix.UserInterface.Transitions;
 using ActionLib.UserInterface;
-using BralaRix.Errors;
-using BralaRix.Resources;
 
 namespace BralaRix.Services.DailyBonus
 {

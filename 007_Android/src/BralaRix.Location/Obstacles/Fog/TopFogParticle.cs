@@ -7,7 +7,6 @@ using ActionLib.Motion;
 using Microsoft.Xna.Framework;
 using BralaRix.Abstracts;
 using BralaRix.Location.Field;
-using BralaRix.Location.UI;
 
 namespace BralaRix.Location.Obstacles.Fog {
 	public class TopFogParticle : SpriteRenderer {

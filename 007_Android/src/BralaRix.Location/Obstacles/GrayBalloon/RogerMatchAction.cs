@@ -9,8 +9,6 @@ using BralaRix.Bundles;
 using BralaRix.Location.Balloons;
 using BralaRix.Location.Components;
 using BralaRix.Location.Field;
-using BralaRix.Location.Field.Particles;
-using BralaRix.Location.UI;
 
 namespace BralaRix.Location.Obstacles.GrayBalloon {
 	public class RogerMatchAction : Abstracts.LocController, ICancelableLocker {

@@ -1,3 +1,4 @@
+using ActionLib.Common.Utils;
 using ActionLib.Display;
 using ActionLib.Display.Utils;
 using ActionLib.Motion;

@@ -13,7 +13,7 @@ namespace BralaRix.Integrations
         public const string DRAVEVIA_TEST_USER = "examplestudio_test";
 
         public static string BACKEND_STAGE_URL = "http://stage-backend.example"; // HeroPop Load Balancer
-        public const string BACKEND_PROD_URL = "https://backend.example";
+        public static string BACKEND_PROD_URL = "https://backend.example";
         public const string BACKEND_KEY = "YOUR_BACKEND_KEY";
 
         public const string MAT_ADVERTIZER_ID = "YOUR_MAT_ADVERTISER_ID";

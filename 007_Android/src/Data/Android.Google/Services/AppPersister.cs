@@ -157,6 +157,14 @@ public class AppPersister : BralaRix.Abstracts.AppContext
         saveData();
     }
 
+    public void resetAppState()
+    {
+        _logger.warn("resetting state...");
+        var data = new AppDataTO { appVersion = ActionLib.Platforms.AppPlatform.instance.bundleVersion, services = new System.Collections.Generic.Dictionary<string, object>() };
+        provider.writeSignedData(STORAGE_ID, Newtonsoft.Json.JsonConvert.SerializeObject(data));
+        _enabled = false;
+    }
+
     public void saveLater()
     {
         _saveLaterScheduled = true;

@@ -1,7 +1,6 @@
 using System;
 using ActionLib.Display;
 using ActionLib.Platforms.Android;
-using ActionLib.Platforms.Desktop;
 using BralaRix.Abstracts;
 
 namespace BralaRix.Integrations.Zalrizo {

@@ -9,7 +9,6 @@ using Microsoft.Xna.Framework;
 using BralaRix.Abstracts;
 using BralaRix.Bundles;
 using BralaRix.Data;
-using BralaRix.Enums;
 using BralaRix.Location.Abstracts;
 using BralaRix.Location.Field;
 using BralaRix.UserInterface;

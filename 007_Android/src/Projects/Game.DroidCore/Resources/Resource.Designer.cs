@@ -394,6 +394,7 @@ namespace HeroPop {
             public const int ic_plusone_small_off_client = 2130837585;
             public const int ic_plusone_standard_off_client = 2130837586;
             public const int ic_plusone_tall_off_client = 2130837587;
+            public const int default_ = 2130837594;
             public const int icon = 2130837588;
             public const int icon_push = 2130837589;
             public const int powered_by_google_dark = 2130837590;

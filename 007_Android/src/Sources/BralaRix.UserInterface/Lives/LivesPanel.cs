@@ -5,6 +5,7 @@ using ActionLib.UserInterface;
 using ActionLib.UserInterface.Controls;
 using BralaRix.Abstracts;
 using BralaRix.Bundles;
+using BralaRix.UserInterface.Controls;
 using BralaRix.UserInterface.Dialogs;
 using System;
 

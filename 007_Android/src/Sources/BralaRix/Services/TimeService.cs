@@ -1,6 +1,5 @@
 using System;
 using ActionLib.Display;
-using BralaRix.Utils;
 
 namespace BralaRix.Services
 {

@@ -122,7 +122,7 @@ namespace BralaRix.UserInterface.Screens {
 			_likeSectionDescription.text = !ZalrizoAPI.ageCriteriaMet ? str.optShareText : str.optShareTextFb;
 			_facebookLikeButton.text = str.optBtnLike;
 			_appStoreRateButton.text = str.optBtnRate;
-			Window.validateAllControls();
+			ControlBase.validateAllControls();
 
 			//Handling horizontal placement of the buttons
 			float x = (AppContext.appWidth - allButtonsWidth) * 0.5f;

@@ -2,7 +2,6 @@ using Microsoft.Xna.Framework;
 using BralaRix.Abstracts;
 using BralaRix.Location;
 using BralaRix.Location.Abstracts;
-using BralaRix.Location.Balloons.Features;
 using BralaRix.UserInterface;
 
 namespace BralaRix.Location

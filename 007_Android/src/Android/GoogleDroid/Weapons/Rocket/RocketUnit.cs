@@ -13,7 +13,6 @@ using BralaRix.Location.Abstracts;
 using BralaRix.Location.Balloons;
 using BralaRix.Location.Components;
 using BralaRix.Location.Field;
-using BralaRix.Location.Vfx;
 
 namespace BralaRix.Location.Weapons.Rocket
 {

@@ -6,7 +6,6 @@ using BralaRix.Bundles;
 using BralaRix.Location.Abstracts;
 using BralaRix.Location.Actions;
 using BralaRix.Location.Field;
-using BralaRix.Location.Views;
 
 namespace BralaRix.Location.Balloons.Bomb
 {
@@ -57,7 +56,7 @@ namespace BralaRix.Location.Balloons.Bomb
       Vector2 position = LocController.loc.field.getPosition(balloon.index);
       ExplodeWaveAction.execute(position);
       
-      MovieClipView explodeView = LocController.loc.showMovieClipEffect(CommonBundle.balloon_bomb_dis_anim, balloon.position);
+      var explodeView = LocController.loc.showMovieClipEffect(CommonBundle.balloon_bomb_dis_anim, balloon.position);
       explodeView.displayObject.scaleXY = 2f;
     }
 

@@ -32,8 +32,8 @@ namespace BralaRix.UserInterface.Transitions
 
         public override void show()
         {
-        _startPos.X = _content.X + .45f * _content.width;
-        _startPos.Y = _content.Y + .45f * _content.height;
+        _startPos.X = _content.x + .45f * _content.width;
+        _startPos.Y = _content.y + .45f * _content.height;
         Vector2 targetPos = _content.position;
 
         Vector2 padding = new Vector2(SHADOW_DISTANCE);

@@ -5,7 +5,11 @@ namespace BralaRix.Location
         ACTIVE,
         INACTIVE,
         FAILED,
-        COMPLETED
+        COMPLETED,
+        WAITING_FIRE,
+        MAIN = ACTIVE,
+        NORMAL = ACTIVE,
+        Active = ACTIVE
     }
 
     public enum LocSide

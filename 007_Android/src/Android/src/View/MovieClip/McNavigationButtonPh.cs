@@ -1,10 +1,7 @@
 using ActionLib.Display;
 using ActionLib.UserInterface.Controls;
-using ActionLib.UserInterface.Forms;
-using ActionLib.UserInterface.Menu;
 using ActionLib.Engine.Resources;
 using Microsoft.Xna.Framework;
-using ActionLib.Engine.Graphics;
 	using ActionLib.Display;
 	using ActionLib.UserInterface.Controls;
 	using Microsoft.Xna.Framework;

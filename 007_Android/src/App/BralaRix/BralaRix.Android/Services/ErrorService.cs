@@ -1,7 +1,6 @@
 using System;
 using ActionLib.Common.Logging;
 using ActionLib.Display;
-using ActionLib.Display.Extensions;
 using ActionLib.Platforms;
 using ActionLib.Projects.Debug;
 using BralaRix.Abstracts;

@@ -1,11 +1,8 @@
 using Microsoft.Xna.Framework;
-using BralaRix.Config;
 using BralaRix.Location.Abstracts;
 using BralaRix.Location.Balloons;
 using BralaRix.Location.Chars;
 using BralaRix.Location.Controllers;
-using BralaRix.Location.Texts;
-using BralaRix.Location.Utils;
 
 namespace BralaRix.Location.Tutorials
 {

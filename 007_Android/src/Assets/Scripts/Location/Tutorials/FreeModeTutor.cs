@@ -56,7 +56,7 @@ namespace BralaRix.Location.Tutorials
 			
 			McPuzleCounter movesPanel = loc.screen.controls.content.mcPuzzlePanel;
 			Vector2 panelPos = movesPanel.bottomRight + V(-40, 0);
-			_tutor.showPanel(str.tutor_freeMode, panelPos, 0, isHint:true, handType:0, arrowPos:0);
+			_tutor.showPanel(str.tutor_freeMode, panelPos, 0);
 			
 			_tutor.fade();
 		}

@@ -1,7 +1,6 @@
 using Microsoft.Xna.Framework;
 using BralaRix.Bundles;
 using BralaRix.Location.Abstracts;
-using BralaRix.Location.Texts;
 
 namespace BralaRix.Location.Tutorials
 {
@@ -55,7 +54,7 @@ namespace BralaRix.Location.Tutorials
 			Vector2 panelPos = movesPanel.bottomRight + V(-40, 0);
 
 			_tutor.fade();
-			_tutor.showPanel(str.tutor_puzzle, panelPos, 0, isHint:true, handType:0, arrowPos:0);
+			_tutor.showPanel(str.tutor_puzzle, panelPos, 0);
 		}
 		
 		private void finishTutorial()

@@ -104,7 +104,7 @@ namespace BralaRix.Location.Tutorials
 			
 			_tutor.fade();
 			_task.setTaskHighlighted(true);
-			_tutor.showPanel(str.tutor_super_task, V(tx, ty), 0, isHint:true, handType:0, arrowPos:-1);
+			_tutor.showPanel(str.tutor_super_task, V(tx, ty), 0);
 		}
 		
 		private void hideTask()

@@ -2,7 +2,6 @@ using Microsoft.Xna.Framework;
 using BralaRix.Location.Abstracts;
 using BralaRix.Location.Balloons;
 using BralaRix.Location.Chars;
-using BralaRix.Location.Texts;
 
 namespace BralaRix.Location.Tutorials
 {

@@ -1,6 +1,5 @@
 using BralaRix.Location.Abstracts;
 using BralaRix.Location.Actions;
-using BralaRix.Location.Texts;
 
 namespace BralaRix.Location.Tutorials
 {
@@ -90,7 +89,7 @@ namespace BralaRix.Location.Tutorials
 			
 			_tutor.fade();
 			_task.setTaskHighlighted(true);
-			_tutor.showPanel(str.tutor_task_1, V(tx, ty), 0, isHint:true, handType:0, arrowPos:-1);
+			_tutor.showPanel(str.tutor_task_1, V(tx, ty), 0);
 		}
 		
 		private void hideAction1()
@@ -104,7 +103,7 @@ namespace BralaRix.Location.Tutorials
 			var taskSection = loc.screen.controls.content.mcTask1;
 			
 			_tutor.fade();
-			_tutor.showPanel(str.tutor_task_2, taskSection.bottomRight + V(-40, 10), 0, isHint:true, handType:0, arrowPos:0);
+			_tutor.showPanel(str.tutor_task_2, taskSection.bottomRight + V(-40, 10), 0);
 
 			loc.screen.controls.setTaskHighlighing(true);
 		}

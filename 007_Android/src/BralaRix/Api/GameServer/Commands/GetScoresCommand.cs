@@ -45,7 +45,7 @@ namespace BralaRix.Api.GameServer.Commands
 		
 		protected override void onExecute()
 		{
-			FBApi.getFriends(onGetFriends, errorCallback: complete);
+			FBApi.getFriends(onGetFriends, onError: complete);
 		}
 		
 		private void onGetFriends(List<FBUser> result)

@@ -22,7 +22,7 @@ namespace BralaRix.Api.GameServer.Commands
 		
 		protected override void onExecute()
 		{
-			FBApi.getMe(onGetMe, errorCallback: complete);
+			FBApi.getMe(onGetMe, onError: complete);
 		}
 		
 		private void onGetMe(FBUser result)

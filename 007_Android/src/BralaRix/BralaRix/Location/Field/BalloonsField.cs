@@ -5,7 +5,6 @@ using ActionLib.Motion.Properties;
 using Microsoft.Xna.Framework;
 using BralaRix.Location.Abstracts;
 using BralaRix.Location.Balloons;
-using BralaRix.Location.Models.Blueprints;
 using BralaRix.UserInterface;
 using System;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using System;
 using ActionLib.Common.Logging;
 using ActionLib.Common.Utils;
 using ActionLib.Display;
-using ActionLib.Platforms.Desktop;
 using BralaRix.Abstracts;
 
 namespace BralaRix.Integrations.Dravevia {

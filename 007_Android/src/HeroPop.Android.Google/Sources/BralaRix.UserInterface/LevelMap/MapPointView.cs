@@ -2,7 +2,6 @@ using System;
 using ActionLib.Common;
 using ActionLib.Common.Utils;
 using ActionLib.Display;
-using ActionLib.Display.Text;
 using ActionLib.Display.Utils;
 using ActionLib.Motion;
 using Microsoft.Xna.Framework;

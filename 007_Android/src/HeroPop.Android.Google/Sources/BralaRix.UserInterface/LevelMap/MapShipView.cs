@@ -75,6 +75,12 @@ namespace BralaRix.UserInterface.LevelMap
 			}
 			_ship.showWithAlpha (300);
 		}
+		public void playAnimation ()
+		{
+			if (_ship != null && _isNewLevelAnimation) {
+				_shipPos.tweenSelf (1000, Position.VECTOR, _curShipPos).onComplete (showNewLevelAnimation);
+			}
+		}
 		private void showNewLevelAnimation ()
 		{
 			_prevPoint.container.enabled = true;

@@ -1,15 +1,10 @@
 using System;
 using ActionLib.Common.Utils;
 using ActionLib.Display;
-using ActionLib.Display.Text;
 using ActionLib.Engine.Data;
-using ActionLib.Misc;
 using ActionLib.Motion;
-using ActionLib.Motion.Containers;
 using ActionLib.UserInterface.Controls;
 using ActionLib.UserInterface.Layouts;
-using ActionLib.UserInterface.Popouts;
-using ActionLib.UserInterface.Scroll;
 using BralaRix.Bundles;
 using BralaRix.UserInterface.Dialogs;
 using BralaRix.UserInterface.Transitions;
@@ -17,7 +12,6 @@ using BralaRix.Commands;
 using BralaRix.Integrations.Zalrizo;
 using ActionLib.Common;
 using BralaRix.UserInterface.LevelMap;
-using ActionLib.Misc.Extensions;
 
 namespace BralaRix.UserInterface.Lives
 {

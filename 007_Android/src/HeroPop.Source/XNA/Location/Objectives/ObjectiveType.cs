@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using BralaRix.Location.Balloons;
 using BralaRix.Location.Balloons.Modifiers;
 using BralaRix.Location.Field;
-using BralaRix.Location.Level;
-using BralaRix.Location.UI;
 
 namespace BralaRix.Location.Objectives {
 

@@ -1,5 +1,4 @@
 using BralaRix.Location.Abstracts;
-using BralaRix.Location.Level;
 
 namespace BralaRix.Location.Objectives {
 

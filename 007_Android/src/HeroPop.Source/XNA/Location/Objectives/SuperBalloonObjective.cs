@@ -1,7 +1,5 @@
 using BralaRix.Location.Abstracts;
 using BralaRix.Location.Balloons;
-using BralaRix.Location.Level;
-using BralaRix.Location.Level.Boosts;
 
 namespace BralaRix.Location.Objectives {
 

@@ -1,7 +1,6 @@
 using System;
 using BralaRix.Location.Abstracts;
 using BralaRix.Location.Balloons;
-using BralaRix.Location.Level;
 
 namespace BralaRix.Location.Objectives {
 

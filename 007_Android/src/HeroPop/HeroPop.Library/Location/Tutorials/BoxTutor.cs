@@ -1,7 +1,6 @@
 using ActionLib.Display;
 using ActionLib.Display.Utils;
 using Microsoft.Xna.Framework;
-using BralaRix.Enums;
 using BralaRix.Location.Abstracts;
 using BralaRix.Location.Chars;
 using BralaRix.Location.Obstacles.PirateBox;

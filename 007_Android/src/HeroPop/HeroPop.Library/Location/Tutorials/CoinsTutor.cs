@@ -118,7 +118,7 @@ namespace BralaRix.Location.Tutorials
             var tapPos = _coinExplodes[0].particles[0].position;
 
             _tutor.fade();
-            _tutor.showPanel(str.tutor_coins_2, tapPos + Vy(20), 0, useSpinner: true, duration: 1);
+            _tutor.showPanel(str.tutor_coins_2, tapPos + Vy(20), 0);
         }
 
         #endregion

@@ -4,7 +4,6 @@ using ActionLib.Display.Utils;
 using ActionLib.Engine.Renderers;
 using BralaRix.Bundles;
 using BralaRix.Location.Abstracts;
-using BralaRix.Location.Balloons.Assistance;
 
 namespace BralaRix.Location.Balloons.Modifiers
 {

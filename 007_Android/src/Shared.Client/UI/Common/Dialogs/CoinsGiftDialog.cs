@@ -1,5 +1,4 @@
 using ActionLib.Display;
-using ActionLib.Display.Controls;
 using ActionLib.Display.Utils;
 using ActionLib.UserInterface.Controls;
 using ActionLib.UserInterface.Layouts;

@@ -1,7 +1,6 @@
 using System;
 using ActionLib.Common.Utils;
 using ActionLib.Display;
-using ActionLib.Display.Controls;
 using ActionLib.Display.Utils;
 using ActionLib.UserInterface.Layouts;
 using BralaRix.Bundles;

@@ -1,6 +1,5 @@
 using ActionLib.Common.Utils;
 using ActionLib.Display;
-using ActionLib.Display.Managers;
 using ActionLib.Display.Utils;
 using ActionLib.Engine.Resources;
 using ActionLib.Motion;

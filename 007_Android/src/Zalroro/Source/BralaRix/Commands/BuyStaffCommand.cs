@@ -1,6 +1,5 @@
 using System;
 using BralaRix.Abstracts;
-using BralaRix.Location.Gui;
 using ActionLib.Common.Utils;
 using BralaRix.UserInterface.Dialogs;
 

@@ -14,7 +14,6 @@ using BralaRix.Services;
 using BralaRix.UserInterface.Buttons;
 using BralaRix.UserInterface.Dialogs;
 using BralaRix.Abstracts;
-using ActionLib.UserInterface.Containers;
 
 namespace BralaRix.UserInterface.Controls
 {

@@ -6,10 +6,8 @@ using BralaRix.Location.Abstracts;
 
 namespace BralaRix.Location.Balloons.Default {
     using BralaRix.Location.Balloons.Super;
-    using BralaRix.Location.Shooter;
     using BralaRix.Bundles;
     using ActionLib.Engine.Resources;
-    using ActionLib.Common.Attachment;
     using Microsoft.Xna.Framework;
     using BralaRix.Location.Components;
 

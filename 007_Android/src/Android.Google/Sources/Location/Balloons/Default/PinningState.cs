@@ -2,6 +2,7 @@ namespace BralaRix.Location.Balloons.Default {
     using System;
     using BralaRix.Location.Abstracts;
     using ActionLib.Engine.Core;
+    using BralaRix.Bundles;
 
     public class PinningState: BalloonState {
         public static Int32 actionDelay = 200;

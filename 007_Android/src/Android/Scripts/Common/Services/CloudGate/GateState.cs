@@ -5,6 +5,7 @@ namespace BralaRix.Services.CloudGate
         CLOSED,
         TIMER,
         PLAY,
-        OPENED
+        OPENED,
+        WAITING = PLAY
     }
 }

@@ -5,6 +5,8 @@ namespace BralaRix.UserInterface.LevelMap
         PASSED,
         CURRENT,
         DISABLED,
-        HIDDEN
+        HIDDEN,
+        LOCKED_FAR = HIDDEN,
+        LOCKED_NEWER = DISABLED
     }
 }

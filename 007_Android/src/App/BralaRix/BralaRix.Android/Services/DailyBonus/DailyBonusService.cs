@@ -4,19 +4,13 @@ using System.Linq;
 using ActionLib.Common.Logging;
 using ActionLib.Common.Utils;
 using ActionLib.Display;
-using ActionLib.Display.Extensions;
 using ActionLib.Engine.Components;
 using Microsoft.Xna.Framework;
 using BralaRix.Abstracts;
 using BralaRix.Bundles;
-using BralaRix.Bundles.Textures;
 using BralaRix.Data;
 using BralaRix.Location;
 using BralaRix.Location.Weapons;
-using BralaRix.Projects.Backgrounds;
-using BralaRix.Projects.Effects;
-using BralaRix.UserInterface.Battle;
-using BralaRix.UserInterface.DailyBonus;
 
 namespace BralaRix.Services.DailyBonus {
 

@@ -51,7 +51,7 @@ namespace BralaRix.Services.GameServer {
 
 		protected override void onInitialize() {
 			if( AppContext.app.isAdHocOrProduction ) {
-				GameServerApi.initialize("https://backend.example", "YOUR_BACKEND_API_KEY", AppContext.APP_GUID);
+				GameServerApi.initialize(ApiConstants.BACKEND_PROD_URL, "YOUR_BACKEND_API_KEY", AppContext.APP_GUID);
 			} else {
 				GameServerApi.initialize(ApiConstants.BACKEND_STAGE_URL, "YOUR_BACKEND_API_KEY", AppContext.APP_GUID);
 			}

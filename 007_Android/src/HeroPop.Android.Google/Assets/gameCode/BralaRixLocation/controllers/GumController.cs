@@ -1,7 +1,7 @@
+using ActionLib.Common.Utils;
 using ActionLib.Display;
 using ActionLib.Display.Utils;
 using ActionLib.Engine.Renderers;
-using ActionLib.Engine.Utils;
 using ActionLib.Motion;
 using Microsoft.Xna.Framework;
 using BralaRix.Bundles;

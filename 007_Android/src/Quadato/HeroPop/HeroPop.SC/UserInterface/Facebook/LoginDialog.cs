@@ -1,7 +1,6 @@
 using ActionLib.Display;
 using ActionLib.Display.Utils;
 using ActionLib.UserInterface.Layouts;
-using ActionLib.Utils;
 using BralaRix.Abstracts;
 using BralaRix.Api;
 using BralaRix.Bundles;

@@ -5,7 +5,6 @@ using ActionLib.Motion.Easing;
 using ActionLib.Motion.Properties;
 using ActionLib.Services.FB;
 using ActionLib.UserInterface.Controls;
-using ActionLib.Utils;
 using Microsoft.Xna.Framework;
 using BralaRix.Abstracts;
 using BralaRix.Bundles;

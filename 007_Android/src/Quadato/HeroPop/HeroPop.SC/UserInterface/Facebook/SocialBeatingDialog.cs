@@ -1,5 +1,4 @@
 using ActionLib.Display.Utils;
-using ActionLib.Display.Utils.Extensions;
 using ActionLib.Services.FB;
 using BralaRix.Abstracts;
 using BralaRix.Bundles;

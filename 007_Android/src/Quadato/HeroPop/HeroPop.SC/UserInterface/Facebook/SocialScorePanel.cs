@@ -2,7 +2,6 @@ using ActionLib.Common.Commands;
 using ActionLib.Common.Utils;
 using ActionLib.Display;
 using ActionLib.Display.Utils;
-using ActionLib.Display.Utils.Extensions;
 using ActionLib.UserInterface.Controls;
 using ActionLib.UserInterface.Layouts;
 using Microsoft.Xna.Framework;

@@ -1,5 +1,4 @@
 using System;
-using ActionLib.Common.Primitive;
 using ActionLib.Common.Utils;
 using ActionLib.Display;
 using ActionLib.Display.Utils;

@@ -1,6 +1,5 @@
 using ActionLib.Engine.Resources;
 using ActionLib.Display;
-using ActionLib.System;
 
 
 namespace BralaRix.Bundles

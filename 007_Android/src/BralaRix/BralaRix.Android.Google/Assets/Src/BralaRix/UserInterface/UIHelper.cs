@@ -2,7 +2,6 @@ using System;
 using ActionLib.Display;
 using ActionLib.Display.Utils;
 using ActionLib.Engine.Resources;
-using ActionLib.Engine.Utils;
 using ActionLib.Motion.Easing;
 using ActionLib.UserInterface.Controls;
 using BralaRix.Abstracts;

@@ -15,7 +15,6 @@ using BralaRix.Location.Abstracts;
 using BralaRix.Location.Balloons;
 using BralaRix.Location.Components;
 using BralaRix.Location.Field;
-using BralaRix.Location.Popups.HintPopup;
 
 namespace BralaRix.Location.Obstacles.PirateBox
 {

@@ -3,14 +3,12 @@ using System.Collections.Generic;
 using ActionLib.Common.Utils;
 using ActionLib.Display;
 using ActionLib.Display.Utils;
-using ActionLib.Engine.Utils;
 using ActionLib.Motion;
 using ActionLib.UserInterface.Controls;
 using Microsoft.Xna.Framework;
 using BralaRix.Abstracts;
 using BralaRix.Bundles;
 using BralaRix.Location.Abstracts;
-using BralaRix.Location.Balloons.Activity;
 using BralaRix.Location.Field;
 using BralaRix.UserInterface;
 using BralaRix.UserInterface.Controls;
@@ -168,7 +166,7 @@ namespace BralaRix.Location.Weapons {
     }
 
     void refreshItemsState() {
-      var canBeEnabled = (loc.gameState == LocGameState.GAME_STATE) && loc.weaponActivities.isEmpty;
+      var canBeEnabled = (loc.gameState == GameState.ACTIVE) && loc.weaponActivities.isEmpty;
       foreach (var itemView in _itemViews) {
         itemView.canBeEnabled = canBeEnabled;
       }

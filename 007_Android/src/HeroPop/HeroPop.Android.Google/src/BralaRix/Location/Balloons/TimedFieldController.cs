@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using ActionLib.Display;
-using ActionLib.Sound;
 using ActionLib.Common.Utils;
 
 namespace BralaRix.Location.Balloons

@@ -10,13 +10,10 @@ using BralaRix.Location.Balloons;
 using ActionLib.Motion.Properties;
 using ActionLib.Display;
 using ActionLib.Engine.Resources;
-using BralaRix.Utils;
 using Microsoft.Xna.Framework.Input.Touch;
 using ActionLib.Common.Utils;
 using BralaRix.Location.Abstracts;
-using ActionLib.Sound;
 using ActionLib.Display.Utils;
-using ActionLib.Input;
 using BralaRix.Location.Actions;
 
 namespace BralaRix.Location.Chars

@@ -3,8 +3,6 @@ using System;
 using ActionLib.Display;
 using ActionLib.Display.Utils;
 using ActionLib.Common.Utils;
-using ActionLib.Input;
-using ActionLib.Sound;
 using Microsoft.Xna.Framework.Input.Touch;
 using ActionLib.Engine.Renderers;
 using ActionLib.Engine.Resources;

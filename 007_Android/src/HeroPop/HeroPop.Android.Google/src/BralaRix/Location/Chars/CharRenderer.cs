@@ -1,7 +1,6 @@
 using Microsoft.Xna.Framework;
 using System;
 using ActionLib.Engine.Renderers;
-using ActionLib.Sound;
 using ActionLib.Display;
 using ActionLib.Engine.Resources;
 using ActionLib.Common.Utils;

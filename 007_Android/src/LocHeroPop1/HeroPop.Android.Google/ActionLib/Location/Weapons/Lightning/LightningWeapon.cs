@@ -7,7 +7,6 @@ using ActionLib.Engine.Data;
 using ActionLib.Engine.Renderers;
 using ActionLib.Motion;
 using ActionLib.Motion.Easing;
-using ActionLib.Motion.Utils;
 using Microsoft.Xna.Framework;
 using BralaRix.Bundles;
 using BralaRix.Effects.Lightening;

@@ -2,28 +2,17 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Audio;
-using Microsoft.Xna.Framework.Storage;
 using Microsoft.Xna.Framework.Input;
 
 
 using BralaRix;
 using BralaRix.Abstracts;
 using BralaRix.UserInterface.Controls;
-using BralaRix.Screens;
-using BralaRix.Screens.TopScreen;
-using BralaRix.LazyScreens;
-using BralaRix.VisualObjects;
-using BralaRix.Levels;
-using BralaRix.View;
-using BralaRix.Tasks;
 
-using ActionLib.AssetsUtility;
 using ActionLib.Display;
-using ActionLib.Display.DataClasses;
 using ActionLib.UserInterface.Controls;
 using ActionLib.Engine;
 using ActionLib.Engine.Resources;
-using ActionLib.Engine.Resources.Descriptors;
 
 namespace  BralaRix.Bundles
 {

@@ -11,8 +11,6 @@ namespace BralaRix.Location.Controllers
     using BralaRix.Location.Balloons;
     using BralaRix.Location.Chars;
     using BralaRix.UserInterface;
-    using BralaRix.Utils;
-    using BralaRix.Location.Boosters.BalloonBooms;
 
 
     public class ProgressBarController : LocStateComponent

@@ -8,16 +8,11 @@ namespace BralaRix.Location.Controllers
     using ActionLib.Engine.Core;
 
     using BralaRix.Bundles;
-    using BralaRix.Gameplay;
     using BralaRix.Location.Chars;
     using BralaRix.Location.Abstracts;
     using BralaRix.Location.Components;
     using BralaRix.UserInterface;
-    using BralaRix.UserInterface.Popups;
     using BralaRix.UserInterface.Dialogs;
-    using BralaRix.Media;
-    using BralaRix.UserInterface.Messages;
-    using BralaRix.Location.Boosters.BalloonBooms;
     public class PuzzleCharController : LocStateComponent
     {
         //----------------------------------

@@ -7,7 +7,6 @@ namespace BralaRix.Location.Controllers
 
     using ActionLib.Display;
     using ActionLib.Common.Utils;
-    using ActionLib.Engine.Sound;
 
     using BralaRix.Data;
     using BralaRix.Location.Chars;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using ActionLib.Common.Patterns.Observer;
 using ActionLib.Common.Utils;
 using ActionLib.Engine.Renderers;
 

@@ -5,7 +5,6 @@ using BralaRix.Bundles;
 using BralaRix.Location.Abstracts;
 using BralaRix.Location.Balloons;
 using BralaRix.Location.Balloons.Super;
-using BralaRix.Location.Effects;
 using BralaRix.UserInterface;
 using BralaRix.UserInterface.Controls;
 

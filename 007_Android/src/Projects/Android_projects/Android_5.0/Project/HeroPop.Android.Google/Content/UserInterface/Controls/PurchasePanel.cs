@@ -7,7 +7,6 @@ using ActionLib.UserInterface.Layouts;
 using BralaRix.Abstracts;
 using BralaRix.Bundles;
 using BralaRix.Data;
-using BralaRix.Extensions;
 
 namespace BralaRix.UserInterface.Controls
 {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using ActionLib.Common.Utils;
 using ActionLib.Display.Utils;
 using ActionLib.Engine.Core;
+using ActionLib.Engine.Data;
 using ActionLib.Engine.Renderers;
 using BralaRix.Bundles;
 using BralaRix.Effects.Lightening;
@@ -81,7 +82,7 @@ namespace BralaRix.Location.Balloons.Super.Red
 
     public RedLightning()
     {
-      _lightning = new MultiLightningEffect( beamFactory, loc.superEffectsLayer );
+      _lightning = new MultiLightningEffect( beamFactory, loc.superEffectsLayer, 75 );
       completeDelay = new DelayProcessor( onCompleteDelay );
       startupDelay = new DelayProcessor( onStartupDelay );
     }
