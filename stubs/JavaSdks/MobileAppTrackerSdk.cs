@@ -1,5 +1,6 @@
-// Stand-in for the MobileAppTracker SDK (Java side of com.mobileapptracker.MobileAppTracker, bound in 010): the tracker
-// takes its calls: what a setter sets its getter answers, sessions and actions are measured into the log.
+// Stand-in for the MobileAppTracker SDK (Java side of com.mobileapptracker.MobileAppTracker, bound in 010): init makes the
+// one tracker (getInstance answers it after init) with the advertiser id and key; the tracker takes its calls: what a
+// setter sets its getter answers, sessions and actions are measured into the log.
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -13,6 +14,7 @@ namespace JavaSdks
 		const string TAG = "MobileAppTracker";
 
 		static readonly Dictionary<IntPtr, Dictionary<string, object>> _values = new Dictionary<IntPtr, Dictionary<string, object>> ();
+		static IntPtr _instance;
 
 		[ModuleInitializer]
 		internal static void register ()
@@ -23,6 +25,10 @@ namespace JavaSdks
 		static object tracker (JavaCall call)
 		{
 			string name = call.name;
+			if (name == "getInstance")
+				return _instance;
+			if (name == "init")
+				return init (call);
 			bool isString = call.signature.StartsWith ("(Ljava/lang/String;");
 			if (name.StartsWith ("measure")) {
 				Log.Info (TAG, name + (isString ? ": " + call.str (0) : ""));
@@ -41,6 +47,21 @@ namespace JavaSdks
 						&& values.TryGetValue (name.Substring (name.StartsWith ("is") ? 2 : 3), out value))
 					return value;
 			}
+			return null;
+		}
+
+		// init (context, advertiserId, key): the tracker is made once and keeps the advertiser id and key.
+		static object init (JavaCall call)
+		{
+			lock (_values) {
+				if (_instance == IntPtr.Zero) {
+					_instance = JavaStandIns.newObject ("com/mobileapptracker/MobileAppTracker");
+					_values [_instance] = new Dictionary<string, object> ();
+				}
+				_values [_instance] ["AdvertiserId"] = call.str (1);
+				_values [_instance] ["Key"] = call.str (2);
+			}
+			Log.Info (TAG, "init: advertiser " + call.str (1));
 			return null;
 		}
 	}
