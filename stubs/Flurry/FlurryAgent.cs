@@ -1,4 +1,4 @@
-// Stand-in for Flurry Analytics (com.flurry.android.FlurryAgent): takes the session and its events, logs them when asked.
+// Stand-in for Flurry Analytics (com.flurry.android.FlurryAgent): takes the session and its events (to the account), logs them when asked.
 using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
@@ -6,6 +6,12 @@ using Android.Util;
 
 namespace Com.Flurry.Android
 {
+	// Stand-in for the app's Flurry account: the events its sessions reported ("NAME" or "NAME key=value, ..."), as its dashboard lists them.
+	public static class FlurryAccount
+	{
+		public static readonly List<string> Events = new List<string>();
+	}
+
 	public static class FlurryAgent
 	{
 		const string TAG = "FlurryAgent";
@@ -54,8 +60,13 @@ namespace Com.Flurry.Android
 
 		public static void LogEvent(string eventName, IDictionary<string, string> parameters, bool timed)
 		{
-			if (_logEvents && _sessions > 0)
-				Log.Info(TAG, parameters == null ? eventName : eventName + " " + string.Join(", ", parameters.Select(p => p.Key + "=" + p.Value)));
+			if (_sessions == 0)
+				return;
+			var text = parameters == null ? eventName : eventName + " " + string.Join(", ", parameters.Select(p => p.Key + "=" + p.Value));
+			lock (FlurryAccount.Events)
+				FlurryAccount.Events.Add(text);
+			if (_logEvents)
+				Log.Info(TAG, text);
 		}
 	}
 }

@@ -53,6 +53,12 @@ namespace HeroPop.GameServer
 			}
 		}
 
+		public Dictionary<string, string> loggedPurchases()
+		{
+			lock (_lock)
+				return _purchases.ToDictionary(it => it.Key, it => (string)it.Value["item_name"]);
+		}
+
 		//--------------------------------------------------------------------------
 
 		public JObject handle(string name, JObject param)

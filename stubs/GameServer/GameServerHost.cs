@@ -1,5 +1,6 @@
 // Stand-in for the Hero Pop game server: HTTP on 127.0.0.1, the signed wire format of GameServerRequest, the content zip.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -35,7 +36,8 @@ namespace HeroPop.GameServer
 		}
 
 		public string apiKey { get; private set; }
-		public string contentFolder { get; private set; }
+		/// <summary>The folder whose files get_config offers as a content update (content.zip); null: none.</summary>
+		public string contentFolder { get; set; }
 
 		/// <summary>http://127.0.0.1:PORT (no trailing slash), set by start().</summary>
 		public string baseUrl { get; private set; }
@@ -98,6 +100,12 @@ namespace HeroPop.GameServer
 		public string grantBonus(string userId, int coins)
 		{
 			return _handlers.grantBonus(userId, "COINS", coins);
+		}
+
+		/// <summary>The purchases logged by log_purchase: transaction id → item (product) name.</summary>
+		public IDictionary<string, string> loggedPurchases
+		{
+			get { return _handlers.loggedPurchases(); }
 		}
 
 		//--------------------------------------------------------------------------

@@ -1,12 +1,23 @@
 // Stand-in for the Fuse ad and analytics SDK (Java side of com.selvinex.fuseapi.FuseAPI, bound in 005): a session
-// starts and is reported to the app's listener, no ad is ever available, events, levels and currencies are taken.
+// starts and is reported to the app's listener with the game configuration of the Fuse account, no ad is ever
+// available, events, levels and currencies are taken.
+using System.Collections.Generic;
 using System.Runtime.CompilerServices;
+using Android.Runtime;
 using Android.Util;
 using Com.Selvinex.Util;
 using Java.Interop;
 
 namespace JavaSdks
 {
+	// Stand-in for the game's Fuse account: the game configuration (key/value custom params) its dashboard holds, as the host
+	// or a test sets it, and the events the sessions reported ("NAME" or "NAME param=value").
+	public static class FuseAccount
+	{
+		public static readonly Dictionary<string, string> GameConfiguration = new Dictionary<string, string> ();
+		public static readonly List<string> Events = new List<string> ();
+	}
+
 	static class FuseSdk
 	{
 		const string TAG = "Fuse";
@@ -27,9 +38,13 @@ namespace JavaSdks
 				_connected = true;
 				Log.Info (TAG, "session started: " + call.str (0));
 				var listener = call.obj<FuseCallback> (3);
-				if (listener != null)
+				if (listener != null) {
 					listener.SessionStartReceived ();
+					listener.GameConfigurationReceived ();
+				}
 				return null;
+			case "getGameConfiguration":
+				return new JavaDictionary<string, string> (FuseAccount.GameConfiguration);
 			case "resumeSession":
 				_connected = true;
 				return null;
@@ -51,7 +66,10 @@ namespace JavaSdks
 					adCallback.AdFailedToLoad ();
 				return null;
 			case "registerEvent":
-				Log.Info (TAG, "event: " + call.str (0) + (call.args.Length > 2 ? " " + call.str (1) + "=" + call.str (2) : ""));
+				var text = call.str (0) + (call.args.Length > 2 ? " " + call.str (1) + "=" + call.str (2) : "");
+				lock (FuseAccount.Events)
+					FuseAccount.Events.Add (text);
+				Log.Info (TAG, "event: " + text);
 				return null;
 			case "registerLevel":
 				Log.Info (TAG, "level: " + call.args [0].i);

@@ -16,11 +16,15 @@
 //   frame; the press and release go to it (or the touchable object inside or around it) even where others overlap
 //   (the placeholder art puts children at (0,0)).
 // - Each frame in which a key is down, the active windows on stage get their keyboardEvent (after the input).
+// - Stage.reset() after the app has ended, for a new start in the same process: the windows leave the stage and the
+//   engine's static state (queues, input, UI, engines, tweens, animations, bundles, platform events) is a new process's.
 using System;
 using System.Collections.Generic;
 using ActionLib.Engine.Renderers;
 using ActionLib.Engine.Resources;
 using ActionLib.Motion;
+using ActionLib.Platforms;
+using ActionLib.UserInterface;
 using ActionLib.UserInterface.Controls;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
@@ -78,6 +82,29 @@ namespace ActionLib.Display
 		public static float framesToTime(int frames)
 		{
 			return frames * 1000f / frameRate;
+		}
+
+		public static void reset()
+		{
+			UI.reset();
+			_root?.removeChildren();
+			enterFrameEvent = null;
+			exceptionHandler = null;
+			useFillColor = false;
+			_events.Clear();
+			_drawEvents.Clear();
+			_enterFrameObjects.Clear();
+			input.reset();
+			ControlBase.reset();
+			ActionLib.Engine.Core.Engine.reset();
+			TweenManager.reset();
+			FrameAnimation.reset();
+			ResourceManager.reset();
+			AppPlatform.reset();
+			ActionLib.Platforms.Android.AndroidPlatform.reset();
+			ActionLib.Services.GameCenter.GameCenterApi.reset();
+			ActionLib.Services.AppPurchases.AppPurchasesApi.reset();
+			ActionLib.Common.Logging.ErrorHandler.globalAction = null;
 		}
 
 		public static void addEvent(Action action)

@@ -73,6 +73,20 @@ namespace ActionLib.Display
 			_injectedKeys.Add(key);
 		}
 
+		internal void reset()
+		{
+			pressEvent = null;
+			touchBeginEvent = null;
+			_touches.Clear();
+			_injected.Clear();
+			_injectedTargets.Clear();
+			_forced.Clear();
+			_targets.Clear();
+			_left.Clear();
+			_keys.Clear();
+			_injectedKeys.Clear();
+		}
+
 		internal void beginFrame()
 		{
 			_keys.Clear();

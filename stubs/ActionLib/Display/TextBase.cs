@@ -22,6 +22,7 @@ namespace ActionLib.Display
 		private readonly string _fontName;
 		private readonly int _fontSize;
 		private readonly DisplayFont _font;
+		private FontResource _namedFont;
 		private string _text = "";
 		private Vector2 _boxSize;
 		private bool _autoSize;
@@ -73,7 +74,7 @@ namespace ActionLib.Display
 
 		public FontResource resource
 		{
-			get { return !ignoreCustomFont && FontManager.customFont != null ? FontManager.customFont : _font != null ? _font.resource : null; }
+			get { return !ignoreCustomFont && FontManager.customFont != null ? FontManager.customFont : _font != null ? _font.resource : _namedFont ?? (_namedFont = new FontResource(_fontName)); }
 		}
 
 		//---------------------------------------------------------------

@@ -82,6 +82,12 @@ namespace ActionLib.Motion
 			return false;
 		}
 
+		internal static void reset()
+		{
+			stage._chains.Clear();
+			_busy.Clear();
+		}
+
 		internal static TweenManager[] busyManagers
 		{
 			get

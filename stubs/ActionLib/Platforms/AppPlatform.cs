@@ -84,6 +84,15 @@ namespace ActionLib.Platforms
 
 		//----------------------------------------------------------------------
 
+		internal static void reset()
+		{
+			appActivateEvent = null;
+			appDeactivateEvent = null;
+			enterBackgroundEvent = null;
+			deviceTokenEvent = null;
+			pushNotificationEvent = null;
+		}
+
 		internal static void raiseActivate()
 		{
 			if (appActivateEvent != null)

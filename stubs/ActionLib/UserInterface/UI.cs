@@ -45,6 +45,17 @@ namespace ActionLib.UserInterface
 			get { return _dialogs.Count > 0 ? _dialogs[_dialogs.Count - 1] : _currentScreen; }
 		}
 
+		// The windows leave the stage (their removed events run); nothing listens to the UI any more.
+		internal static void reset()
+		{
+			hideAllDialogs();
+			removeScreen();
+			screenChangedEvent = null;
+			windowAddedEvent = null;
+			windowRemovedEvent = null;
+			_bounds = null;
+		}
+
 		//---------------------------------------------------------------
 		// screen
 		//---------------------------------------------------------------

@@ -19,6 +19,9 @@ namespace Android.App
 	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
 	public class Activity : Context
 	{
+		// The system's side: it gets each intent an activity starts (the device stand-in sets it).
+		public static Action<Intent> startActivityHandler;
+
 		Window _window;
 
 		public Activity ()
@@ -55,11 +58,13 @@ namespace Android.App
 		public virtual void StartActivity (Intent intent)
 		{
 			Log.Info ("Activity", "startActivity: " + intent);
+			startActivityHandler?.Invoke (intent);
 		}
 
 		public virtual void StartActivityForResult (Intent intent, int requestCode)
 		{
 			Log.Info ("Activity", "startActivityForResult (" + requestCode + "): " + intent);
+			startActivityHandler?.Invoke (intent);
 		}
 
 		// The host's side of the lifecycle.

@@ -98,6 +98,10 @@ namespace BralaRix
 
 		private void start()
 		{
+			if (_instance != this)
+			{
+				return;	// replaced by a later createInstance before it started
+			}
 			var deviceSize = AppPlatform.instance.deviceSize;
 			var bounds = new Rectangle(0, 0, (int)deviceSize.X, (int)deviceSize.Y);
 			AppContext.appBounds = bounds;

@@ -42,6 +42,21 @@ namespace BralaRix.AppDebug
 		{
 			Stage.input.pressEvent += onStagePress;
 			refreshMark();
+			addButton("coins +1000", () => addCoins(1000));
+			addButton("discount", toggleDiscount, false);
+			addButton("lang: " + app.localization.currentLang, changeLang, false);
+			addButton("replay level", replayLevel);
+			addButton("add row", addRow);
+			addButton("obstacle", createObstacle);
+			addButton("tap: match", () => balloonPressAction = matchBalloon);
+			addButton("tap: remove", () => balloonPressAction = removeBalloon);
+			addButton("tap: super", () => balloonPressAction = toggleSuper);
+			addButton("tap: super multi", () => balloonPressAction = toggleSuperMulti);
+			addButton("tap: off", () => balloonPressAction = null);
+			addButton("map: set level", () => setLevelAsCurrent = !setLevelAsCurrent);
+			addButton("modification mark", toggleModificationMark, false);
+			addButton("log", () => new LogDialog().show());
+			addButton("reset game", resetGameState);
 		}
 		
 		

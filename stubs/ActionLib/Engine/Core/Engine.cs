@@ -153,6 +153,11 @@ namespace ActionLib.Engine.Core
 			}
 		}
 
+		internal static void reset()
+		{
+			_running.Clear();
+		}
+
 		internal static void updateRunning()
 		{
 			foreach (var engine in _running.ToArray())

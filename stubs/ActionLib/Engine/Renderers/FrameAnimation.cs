@@ -112,6 +112,12 @@ namespace ActionLib.Engine.Renderers
 			}
 		}
 
+		internal static void reset()
+		{
+			_stageDriven.Clear();
+			isStepping = false;
+		}
+
 		internal static void updateStageDriven(Func<IFrameAnimable, bool> canRun)
 		{
 			foreach (var animation in _stageDriven.ToArray())

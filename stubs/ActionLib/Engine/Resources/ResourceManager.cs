@@ -80,6 +80,12 @@ namespace ActionLib.Engine.Resources
 			}
 		}
 
+		internal static void reset()
+		{
+			_bundles.Clear();
+			_pending = 0;
+		}
+
 		private static void complete(Action onComplete)
 		{
 			_pending++;

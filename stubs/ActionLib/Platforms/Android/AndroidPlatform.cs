@@ -26,6 +26,18 @@ namespace ActionLib.Platforms.Android
 
 		//----------------------------------------------------------------------
 
+		internal static void reset()
+		{
+			mainActivity = null;
+			gameView = null;
+			onStart = null;
+			onResume = null;
+			onPause = null;
+			onStop = null;
+			onDestroy = null;
+			onActivityResult = null;
+		}
+
 		internal static void raise(Action handlers)
 		{
 			if (handlers != null)

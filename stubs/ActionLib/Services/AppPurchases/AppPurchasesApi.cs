@@ -10,6 +10,11 @@ namespace ActionLib.Services.AppPurchases
 
 		private static IAppPurchasesApi _instance;
 
+		internal static void reset()
+		{
+			_instance = null;
+		}
+
 		public static void setInstance(IAppPurchasesApi instance)
 		{
 			_instance = instance;

@@ -42,6 +42,15 @@ namespace ActionLib.Services.GameCenter
 		/// <summary>True once a connection was made and the user did not disconnect (the implementation reconnects on start).</summary>
 		public static bool wasConnected { get; private set; }
 
+		internal static void reset()
+		{
+			_instance = null;
+			_isConnected = false;
+			connectEvent = null;
+			disconnectEvent = null;
+			wasConnected = false;
+		}
+
 		public static void setInstance(IGameCenterApi instance, GameCenterType instanceType)
 		{
 			_instance = instance;

@@ -202,6 +202,12 @@ namespace ActionLib.UserInterface.Controls
 		}
 
 		// Runs at the end of each frame, when the stage would draw.
+		internal static void reset()
+		{
+			_invalidControls.Clear();
+			Stage.addDrawEvent(validateBeforeDraw);
+		}
+
 		private static void validateBeforeDraw()
 		{
 			try

@@ -126,7 +126,7 @@ namespace BralaRix.Services.CloudGate
 			if (pointNum > _level.pointNum)
 				return GateState.CLOSED;
 
-			return AppContext.app.cloudGate.isWaitingForQuest ? GateState.WAITING : GateState.TIMER;
+			return AppContext.app.cloudGate.isWaitingForQuest ? GateState.WAITING : GateState.PLAY;
 		}
 
 		private void refreshPirateTip()

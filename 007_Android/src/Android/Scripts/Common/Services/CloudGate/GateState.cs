@@ -6,6 +6,6 @@ namespace BralaRix.Services.CloudGate
         TIMER,
         PLAY,
         OPENED,
-        WAITING = PLAY
+        WAITING = TIMER
     }
 }

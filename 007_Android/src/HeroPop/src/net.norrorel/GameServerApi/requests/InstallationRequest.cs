@@ -19,5 +19,11 @@ namespace BralaRix.Api.GameServer.Requests
 
             post("installation");
         }
+
+        protected override void onResult()
+        {
+            instId = result["inst_id"].ToString();
+            GameServerApi.installation.instId = instId;
+        }
     }
 }
