@@ -4,6 +4,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Text;
 using System.Threading;
@@ -96,6 +97,7 @@ namespace HeroPop.Device
 				activity.performDestroy();
 				activity = null;
 				Stage.reset();
+				resetProcessStatics();
 			}
 			if (server != null)
 			{
@@ -105,6 +107,27 @@ namespace HeroPop.Device
 			{
 				_isTempDataDir = false;
 				Directory.Delete(dataDir, true);
+			}
+		}
+
+		// What a new process starts without, beyond the engine's statics: the state that the game's parts and the in-process
+		// SDKs keep in statics (listeners of the last run's services, the game-server login, the Facebook session, offers shown).
+		private static void resetProcessStatics()
+		{
+			clearStatics(typeof(ActionLib.Services.FB.FBApi), "connectEvent", "disconnectEvent");
+			clearStatics(typeof(BralaRix.Integrations.QuabeFen.QuabeFenApi), "customParamsChanged");
+			clearStatics(typeof(BralaRix.Integrations.Zalrizo.ZalrizoAPI), "_isOfferShown", "ageVerificationPending");
+			typeof(Xamarin.Facebook.Session).GetProperty("ActiveSession").SetValue(null, null);
+			BralaRix.Api.GameServer.GameServerApi.userId = null;
+			BralaRix.Api.GameServer.GameServerApi.accessToken = null;
+			BralaRix.Api.GameServer.GameServerApi.syncError = null;
+		}
+
+		private static void clearStatics(Type type, params string[] fields)
+		{
+			foreach (var field in fields)
+			{
+				type.GetField(field, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).SetValue(null, null);
 			}
 		}
 
@@ -187,7 +210,8 @@ namespace HeroPop.Device
 			frame();
 		}
 
-		public void drag(float x1, float y1, float x2, float y2)
+		/// <summary>Presses at (x1, y1), moves to (x2, y2) in a few frames, holds the finger there for holdSeconds, lifts it.</summary>
+		public void drag(float x1, float y1, float x2, float y2, float holdSeconds = 0)
 		{
 			var id = ++_touchId;
 			var from = new Vector2(x1, y1);
@@ -199,6 +223,7 @@ namespace HeroPop.Device
 				Stage.input.injectTouch(id, TouchLocationState.Moved, Vector2.Lerp(from, to, (float)i / DRAG_STEPS));
 				frame();
 			}
+			wait(holdSeconds);
 			Stage.input.injectTouch(id, TouchLocationState.Released, to);
 			frame();
 		}
@@ -222,7 +247,7 @@ namespace HeroPop.Device
 					return found;
 				}
 			}
-			return null;
+			return Stage.findByName(name);
 		}
 
 		private static DisplayObject find(DisplayObject item, string name)

@@ -1,5 +1,5 @@
 // Stand-in for the Android device: the console start. `AndroidDevice [--data DIR] [--config CFG_DEV]`, then commands on standard input,
-// one a line: wait SECONDS, tap NAME, touch X Y, drag X1 Y1 X2 Y2, back, screen, restart (a new start on the same data), quit.
+// one a line: wait SECONDS, tap NAME, touch X Y, drag X1 Y1 X2 Y2 [HOLD SECONDS], back, screen, restart (a new start on the same data), quit.
 // The end of the input quits.
 using System;
 using System.Globalization;
@@ -75,8 +75,8 @@ namespace HeroPop.Device
 				case "touch" when n == 3:
 					device.touch(number(words[1]), number(words[2]));
 					return true;
-				case "drag" when n == 5:
-					device.drag(number(words[1]), number(words[2]), number(words[3]), number(words[4]));
+				case "drag" when n == 5 || n == 6:
+					device.drag(number(words[1]), number(words[2]), number(words[3]), number(words[4]), n == 6 ? number(words[5]) : 0);
 					return true;
 				case "back" when n == 1:
 					device.back();

@@ -86,8 +86,9 @@ namespace Xamarin.Facebook
 			if (!IsOpened)
 				return;
 			IsOpened = false;
-			AccessToken = null;
-			ExpirationDate = null;
+			// the SDK's empty token: no token, long expired
+			AccessToken = string.Empty;
+			ExpirationDate = new Java.Util.Date(0);
 			Notify(_callback, SessionState.Closed);
 		}
 

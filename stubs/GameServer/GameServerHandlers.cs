@@ -53,6 +53,15 @@ namespace HeroPop.GameServer
 			}
 		}
 
+		public Dictionary<int, int[]> scoresOf(string socialId)
+		{
+			lock (_lock)
+			{
+				var user = _users.Values.FirstOrDefault(it => it.socialId == socialId);
+				return user == null ? null : user.progress.scores.ToDictionary(it => it.level_num, it => new[] { it.points, it.stars });
+			}
+		}
+
 		public Dictionary<string, string> loggedPurchases()
 		{
 			lock (_lock)

@@ -102,6 +102,12 @@ namespace HeroPop.GameServer
 			return _handlers.grantBonus(userId, "COINS", coins);
 		}
 
+		/// <summary>The scores the server keeps for the player of that social id: level number → { points, stars }; null: no such player.</summary>
+		public IDictionary<int, int[]> scoresOf(string socialId)
+		{
+			return _handlers.scoresOf(socialId);
+		}
+
 		/// <summary>The purchases logged by log_purchase: transaction id → item (product) name.</summary>
 		public IDictionary<string, string> loggedPurchases
 		{

@@ -1,5 +1,5 @@
 // Stand-in for the Zalrizo terms SDK (Java side of com.zalrizo.libterms, bound in 008): the player accepts the terms
-// and meets the age criteria; intents for the terms dialog and the terms of service, privacy policy and EULA pages.
+// and meets the age criteria or not (TermsPlayer); intents for the terms dialog and the terms of service, privacy policy and EULA pages.
 using System.Runtime.CompilerServices;
 using Android.Content;
 using Android.Util;
@@ -8,6 +8,12 @@ using Java.Interop;
 
 namespace JavaSdks
 {
+	// Stand-in for the player at the age gate: whether their age meets the criteria, as the host or a test sets it.
+	public static class TermsPlayer
+	{
+		public static bool AgeCriteriaMet = true;
+	}
+
 	static class TermsSdk
 	{
 		const string TAG = "ZalrizoTerms";
@@ -21,13 +27,15 @@ namespace JavaSdks
 			JavaStandIns.register ("com/zalrizo/libterms/Terms", intentFor);
 		}
 
-		// getInstance (activity, listener, ...): the terms are accepted and the age criteria met.
+		// getInstance (activity, listener, ...): the terms are accepted, the age criteria met or not.
 		static object getInstance (JavaCall call)
 		{
 			var listener = call.obj<ITermsListener> (1);
-			Log.Info (TAG, "terms accepted, age criteria met");
-			if (listener != null)
+			Log.Info (TAG, "terms accepted, age criteria " + (TermsPlayer.AgeCriteriaMet ? "met" : "not met"));
+			if (listener != null && TermsPlayer.AgeCriteriaMet)
 				listener.AgeVerificationCriteriaMet ();
+			else if (listener != null)
+				listener.AgeVerificationCriteriaNotMet ();
 			return JavaStandIns.newObject ("com/zalrizo/libterms/Terms");
 		}
 

@@ -1,4 +1,5 @@
-// Stand-in for the ActionLib engine (headless): a clip with the children its constructInstances() gives and one frame;
+// Stand-in for the ActionLib engine (headless): a clip with the children its constructInstances() gives (art with no generated
+// class: those its art's description names, else one nested placeholder clip) and one frame;
 // any label is frame 0; playing reaches the end on a later frame, runs the frame's label actions and calls the complete handlers.
 using System;
 using System.Collections.Generic;
@@ -44,11 +45,13 @@ namespace ActionLib.Display
 
 		protected virtual DisplayObject[] constructInstances()
 		{
-			// a clip whose class does not build its own children takes those of its resource's generated class
+			// a clip whose class does not build its own children takes those of its resource's generated class; a plain clip of
+			// art with no generated class, the instances its art's description names, else one nested placeholder clip (exported
+			// clips nest their art)
 			var type = _resource != null ? _resource.clipType : null;
 			if (type == null || type == GetType())
 			{
-				return new DisplayObject[0];
+				return type == null && GetType() == typeof(MovieClip) ? _resource.createDescribedInstances() ?? new DisplayObject[] { new MovieClip() } : new DisplayObject[0];
 			}
 			MovieClip generated;
 			try
@@ -82,6 +85,7 @@ namespace ActionLib.Display
 							addChild(child);
 						}
 					}
+					value.placeInstances(this);
 				}
 			}
 		}

@@ -91,6 +91,7 @@ namespace ActionLib.Platforms
 			enterBackgroundEvent = null;
 			deviceTokenEvent = null;
 			pushNotificationEvent = null;
+			PersistenceProvider.salt = "";
 		}
 
 		internal static void raiseActivate()

@@ -1,18 +1,76 @@
-// Stand-in for the ActionLib engine (headless): a clip's description; its children come from the generated Mc class named like the path's last part.
+// Stand-in for the ActionLib engine (headless): a clip's description; its children come from the generated Mc class named like the path's last part,
+// else from the description of its art that the game's Assets hold as art/<path>.json: {"instances": [{"name", "clip": path, "x", "y"}],
+// "points": {name: [x, y]}}: named instances, each a clip of that art (an entry with no clip places the instance its class built),
+// and the art's named points.
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using ActionLib.Display;
+using Microsoft.Xna.Framework;
+using Newtonsoft.Json.Linq;
 
 namespace ActionLib.Engine.Resources
 {
 	public class MovieClipResource : DisplayObjectResource
 	{
 		private static Dictionary<string, Type> _clipTypes;
+		private static readonly Dictionary<string, MovieClipResource> _describedClips = new Dictionary<string, MovieClipResource>();
+
+		private readonly JArray _instances;
 
 		public MovieClipResource(string path)
 			: base(path)
 		{
+			var file = ResourceHelper.resolve("art/" + path + ".json");
+			if (File.Exists(file))
+			{
+				var art = JObject.Parse(File.ReadAllText(file));
+				_instances = art["instances"] as JArray;
+				foreach (var point in (art["points"] as JObject ?? new JObject()).Properties())
+				{
+					points[point.Name] = new Vector2((float)point.Value[0], (float)point.Value[1]);
+				}
+			}
+		}
+
+		// The instances its art's description names, or null when it has none.
+		internal DisplayObject[] createDescribedInstances()
+		{
+			return _instances == null ? null : _instances.Where(it => it["clip"] != null).Select(it => (DisplayObject)new MovieClip(describedClip((string)it["clip"]))
+			{
+				name = (string)it["name"],
+				position = positionOf(it)
+			}).ToArray();
+		}
+
+		// Places the instances of the clip that its class built and its art's description positions.
+		internal void placeInstances(MovieClip clip)
+		{
+			foreach (var it in _instances?.Where(it => it["clip"] == null) ?? Enumerable.Empty<JToken>())
+			{
+				var child = clip.getChildByName((string)it["name"]);
+				if (child != null)
+				{
+					child.position = positionOf(it);
+				}
+			}
+		}
+
+		private static Vector2 positionOf(JToken instance)
+		{
+			return new Vector2((float?)instance["x"] ?? 0, (float?)instance["y"] ?? 0);
+		}
+
+		private static MovieClipResource describedClip(string path)
+		{
+			MovieClipResource result;
+			if (!_describedClips.TryGetValue(path, out result))
+			{
+				_describedClips[path] = result = new MovieClipResource(path);
+			}
+			return result;
 		}
 
 		public DisplayContainer createInstance()

@@ -29,6 +29,20 @@ namespace ActionLib.Services.LocalNotifications
 		{
 			_scheduled.Clear();
 		}
+
+		/// <summary>The host's view of the alarms set (as `dumpsys alarm` shows them): id → fire time and text.</summary>
+		public static IDictionary<int, Tuple<DateTime, string>> scheduled
+		{
+			get
+			{
+				var result = new Dictionary<int, Tuple<DateTime, string>>();
+				foreach (var pair in _scheduled)
+				{
+					result[pair.Key] = Tuple.Create(pair.Value.fireTime, pair.Value.text);
+				}
+				return result;
+			}
+		}
 	}
 }
 

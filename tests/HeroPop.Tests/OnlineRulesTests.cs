@@ -1,0 +1,147 @@
+// The rules and error paths that the online jobs rest on: the server's answers checked and failures handled, sync conflicts.
+using System;
+using System.Net;
+using System.Net.Http;
+using System.Threading.Tasks;
+using BralaRix.Api.GameServer;
+using BralaRix.Bundles;
+using BralaRix.Integrations;
+using HeroPop.Device;
+using Xamarin.Facebook;
+using Xamarin.Facebook.Model;
+using Xunit;
+using AppContext = BralaRix.Abstracts.AppContext;
+
+namespace HeroPop.Tests
+{
+	public class OnlineRulesTests
+	{
+		// An answer whose signature does not match is refused, a request that finds the server down fails: either way the login shows
+		// the connection error and leaves the player logged out; with the network sound again the login goes through.
+		[Fact]
+		public void tamperedAnswerOrServerDownFailsTheLoginUntilTheNetworkIsSound()
+		{
+			FacebookAccount.Me = new GraphUser("fb-rules", "Player");
+			var device = new AndroidDevice();
+			device.start();
+			using (var network = new Network(() => device.server.baseUrl))
+			{
+				try
+				{
+					foreach (var fault in new[] { Network.Fault.TAMPER, Network.Fault.DOWN, Network.Fault.NONE })
+					{
+						ApiConstants.BACKEND_PROD_URL = network.baseUrl;
+						device.wait(5);
+						Assert.Equal(network.baseUrl, GameServerApi.serviceUrl);
+						network.fault = fault;
+						OnlineUi.tapIcon(device, CommonBundle.icon_options);
+						device.wait(1);
+						OnlineUi.tapText(device, AppContext.str.optBtnSignIn);
+						device.wait(1);
+						device.tap("btnLogin");
+						device.wait(1);
+						if (fault != Network.Fault.NONE)
+						{
+							Assert.False(AppContext.app.social.isLoggedIn);
+							Assert.Null(GameServerApi.userId);
+							Assert.Contains(AppContext.str.connectionError, device.screen());
+							network.fault = Network.Fault.NONE;
+							device.restart();
+						}
+					}
+					Assert.True(AppContext.app.social.isConnected);
+					Assert.NotNull(GameServerApi.userId);
+				}
+				finally
+				{
+					device.quit();
+				}
+			}
+		}
+
+		//---------------------------------------------------------------
+
+		// The network between the device and the game server: passes each request on and its answer back, or spoils it.
+		private class Network : IDisposable
+		{
+			public enum Fault
+			{
+				NONE,
+				TAMPER,	// the answer's last signature digit changed
+				DOWN,	// the server unreachable: the gateway answers 503
+			}
+
+			private static readonly HttpClient _client = new HttpClient();
+			private readonly HttpListener _listener = new HttpListener();
+			private readonly Func<string> _target;
+
+			public Network(Func<string> target)
+			{
+				_target = target;
+				var port = new Uri(target()).Port + 1;
+				while (true)
+				{
+					try
+					{
+						_listener.Prefixes.Clear();
+						_listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+						_listener.Start();
+						break;
+					}
+					catch (HttpListenerException)
+					{
+						port++;
+					}
+				}
+				baseUrl = "http://127.0.0.1:" + port;
+				Task.Run(serve);
+			}
+
+			public string baseUrl { get; private set; }
+			public volatile Fault fault;
+
+			private async Task serve()
+			{
+				while (_listener.IsListening)
+				{
+					HttpListenerContext context;
+					try
+					{
+						context = await _listener.GetContextAsync();
+					}
+					catch (Exception)
+					{
+						return;
+					}
+					if (fault == Fault.DOWN)
+					{
+						context.Response.StatusCode = 503;
+						context.Response.Close();
+						continue;
+					}
+					var request = new HttpRequestMessage(new System.Net.Http.HttpMethod(context.Request.HttpMethod), _target() + context.Request.Url.PathAndQuery);
+					if (context.Request.HasEntityBody)
+					{
+						request.Content = new StreamContent(context.Request.InputStream);
+						request.Content.Headers.TryAddWithoutValidation("Content-Type", context.Request.ContentType);
+					}
+					var answer = await _client.SendAsync(request);
+					var body = await answer.Content.ReadAsStringAsync();
+					if (fault == Fault.TAMPER)
+					{
+						body = body.Substring(0, body.Length - 1) + (body.EndsWith("0") ? "1" : "0");
+					}
+					context.Response.StatusCode = (int)answer.StatusCode;
+					var bytes = System.Text.Encoding.ASCII.GetBytes(body);
+					context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+					context.Response.Close();
+				}
+			}
+
+			public void Dispose()
+			{
+				_listener.Close();
+			}
+		}
+	}
+}
