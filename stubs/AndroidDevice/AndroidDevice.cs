@@ -37,6 +37,10 @@ namespace HeroPop.Device
 		private const string TAG = "AndroidDevice";
 		private const int DRAG_STEPS = 8;
 
+		// The app's own code: the game and the parts written by hand (001-004, 006).
+		private static readonly string[] APP_ASSEMBLIES = { "HeroPop.Android.Google", "Resources", "ActionLib.PlayMarketInAppBilling", "ActionLib.Services.FB-Android", "Flurry", "GameCenter.Google" };
+		private static List<KeyValuePair<FieldInfo, object>> _newProcessStatics;
+
 		private MainLooper _looper = new MainLooper();
 		private int _touchId;
 		private bool _isTempDataDir;
@@ -52,6 +56,7 @@ namespace HeroPop.Device
 		/// <summary>dataDir null: a new empty folder, deleted by quit(). buildConfig: the build's config (a dev build: CFG_DEV).</summary>
 		public void start(string dataDir = null, BralaRix.BuildConfig buildConfig = BralaRix.BuildConfig.CFG_RELEASE)
 		{
+			keepNewProcessStatics();
 			_isTempDataDir = dataDir == null;
 			this.dataDir = dataDir ?? Directory.CreateTempSubdirectory("heropop-").FullName;
 			Directory.CreateDirectory(this.dataDir);
@@ -110,24 +115,41 @@ namespace HeroPop.Device
 			}
 		}
 
-		// What a new process starts without, beyond the engine's statics: the state that the game's parts and the in-process
-		// SDKs keep in statics (listeners of the last run's services, the game-server login, the Facebook session, offers shown).
+		// What a new process starts with, beyond the engine's statics: the app's own code (the game and its hand-written parts)
+		// has its static fields as they were before its first start in this process (flags and settings, the listeners of the
+		// last run's services, the game-server login, offers shown...); the in-process Facebook SDK has no session.
 		private static void resetProcessStatics()
 		{
-			clearStatics(typeof(ActionLib.Services.FB.FBApi), "connectEvent", "disconnectEvent");
-			clearStatics(typeof(BralaRix.Integrations.QuabeFen.QuabeFenApi), "customParamsChanged");
-			clearStatics(typeof(BralaRix.Integrations.Zalrizo.ZalrizoAPI), "_isOfferShown", "ageVerificationPending");
+			foreach (var it in _newProcessStatics)
+			{
+				it.Key.SetValue(null, it.Value);
+			}
 			typeof(Xamarin.Facebook.Session).GetProperty("ActiveSession").SetValue(null, null);
-			BralaRix.Api.GameServer.GameServerApi.userId = null;
-			BralaRix.Api.GameServer.GameServerApi.accessToken = null;
-			BralaRix.Api.GameServer.GameServerApi.syncError = null;
 		}
 
-		private static void clearStatics(Type type, params string[] fields)
+		private static void keepNewProcessStatics()
 		{
-			foreach (var field in fields)
+			if (_newProcessStatics != null)
 			{
-				type.GetField(field, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).SetValue(null, null);
+				return;
+			}
+			_newProcessStatics = new List<KeyValuePair<FieldInfo, object>>();
+			foreach (var name in APP_ASSEMBLIES)
+			{
+				foreach (var type in Assembly.Load(name).GetTypes())
+				{
+					if (type.ContainsGenericParameters)
+					{
+						continue;
+					}
+					foreach (var field in type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+					{
+						if (!field.IsLiteral && !field.IsInitOnly)
+						{
+							_newProcessStatics.Add(new KeyValuePair<FieldInfo, object>(field, field.GetValue(null)));
+						}
+					}
+				}
 			}
 		}
 

@@ -1,5 +1,6 @@
 // Stand-in for Xamarin.Facebook (com.facebook.Request, Response): Graph API calls answered from FacebookAccount.
 using System.Collections.Generic;
+using System.Linq;
 using Android.OS;
 using Xamarin.Facebook.Model;
 
@@ -58,10 +59,12 @@ namespace Xamarin.Facebook
 		}
 
 		readonly Session _session;
+		readonly string _post;
 
 		public Request(Session session, string graphPath, Bundle parameters, HttpMethod httpMethod)
 		{
 			_session = session;
+			_post = graphPath + " " + string.Join(", ", parameters.KeySet().Select(key => key + "=" + parameters.GetString(key)));
 		}
 
 		public ICallback Callback { get; set; }
@@ -78,12 +81,17 @@ namespace Xamarin.Facebook
 			callback.OnCompleted(response.Error == null ? new List<IGraphUser>(FacebookAccount.Friends) : null, response);
 		}
 
-		// A post is taken as it is sent.
+		// A post is taken as it is sent, while the session is open.
 		public static void ExecuteBatchAsync(params Request[] requests)
 		{
 			foreach (var request in requests)
+			{
+				var response = Response.For(request._session);
+				if (response.Error == null)
+					FacebookAccount.Posts.Add(request._post);
 				if (request.Callback != null)
-					request.Callback.OnCompleted(Response.For(request._session));
+					request.Callback.OnCompleted(response);
+			}
 		}
 	}
 }

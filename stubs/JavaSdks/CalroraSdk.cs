@@ -1,12 +1,19 @@
 // Stand-in for the Calrora event tracker (Java side of com.calrora.android.sdk.CalroraEventManager, bound in 011): the one
 // manager takes its calls and logs the events it tracks.
 using System;
+using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Android.Util;
 using Java.Interop;
 
 namespace JavaSdks
 {
+	// Stand-in for the app's Calrora account: the events its manager tracked ("trackAppLaunch", "trackEvent NAME"...).
+	public static class CalroraAccount
+	{
+		public static readonly List<string> Tracked = new List<string> ();
+	}
+
 	static class CalroraSdk
 	{
 		const string TAG = "Calrora";
@@ -37,6 +44,9 @@ namespace JavaSdks
 			}
 			bool named = call.signature.StartsWith ("(Ljava/lang/String;");
 			Log.Info (TAG, call.name + (named ? ": " + call.str (0) : call.signature == "(Z)V" ? ": " + call.args [0].z : ""));
+			if (call.name.StartsWith ("track"))
+				lock (CalroraAccount.Tracked)
+					CalroraAccount.Tracked.Add (call.name + (named ? " " + call.str (0) : ""));
 			return null;
 		}
 	}

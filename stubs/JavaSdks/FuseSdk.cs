@@ -11,11 +11,13 @@ using Java.Interop;
 namespace JavaSdks
 {
 	// Stand-in for the game's Fuse account: the game configuration (key/value custom params) its dashboard holds, as the host
-	// or a test sets it, and the events the sessions reported ("NAME" or "NAME param=value").
+	// or a test sets it, the events the sessions reported ("NAME" or "NAME param=value") and the ad requests
+	// ("checkAdAvailable zone", "displayAd zone").
 	public static class FuseAccount
 	{
 		public static readonly Dictionary<string, string> GameConfiguration = new Dictionary<string, string> ();
 		public static readonly List<string> Events = new List<string> ();
+		public static readonly List<string> AdRequests = new List<string> ();
 	}
 
 	static class FuseSdk
@@ -55,11 +57,15 @@ namespace JavaSdks
 			case "connected":
 				return _connected;
 			case "checkAdAvailable":
+				lock (FuseAccount.AdRequests)
+					FuseAccount.AdRequests.Add ("checkAdAvailable " + call.str (0));
 				var callback = call.obj<FuseCallback> (1);
 				if (callback != null)
 					callback.AdAvailabilityResponse (0, 0);
 				return null;
 			case "displayAd":
+				lock (FuseAccount.AdRequests)
+					FuseAccount.AdRequests.Add ("displayAd " + call.str (0));
 				Log.Info (TAG, "no ad to show: " + call.str (0));
 				var adCallback = call.obj<FuseAdCallback> (1);
 				if (adCallback != null)

@@ -9,6 +9,12 @@ using Java.Interop;
 
 namespace JavaSdks
 {
+	// Stand-in for the app's MobileAppTracker account: what the trackers measured ("measureSession", "measureAction NAME").
+	public static class MobileAppTrackerAccount
+	{
+		public static readonly List<string> Measured = new List<string> ();
+	}
+
 	static class MobileAppTrackerSdk
 	{
 		const string TAG = "MobileAppTracker";
@@ -32,6 +38,8 @@ namespace JavaSdks
 			bool isString = call.signature.StartsWith ("(Ljava/lang/String;");
 			if (name.StartsWith ("measure")) {
 				Log.Info (TAG, name + (isString ? ": " + call.str (0) : ""));
+				lock (MobileAppTrackerAccount.Measured)
+					MobileAppTrackerAccount.Measured.Add (name + (isString ? " " + call.str (0) : ""));
 				return null;
 			}
 			Dictionary<string, object> values;

@@ -1,11 +1,17 @@
 // Stand-in for the Zalrizo offers SDK (Java side of com.zalrizo.liboffers, bound in 008): a session that takes its
-// calls and has no offers to show.
+// calls, puts its overlay up and down, and has no offers to show.
 using System.Runtime.CompilerServices;
 using Android.Util;
 using Java.Interop;
 
 namespace JavaSdks
 {
+	// Stand-in for the offers overlay that the SDK draws over the activity: whether it is up (with no offers in it).
+	public static class OffersOverlay
+	{
+		public static bool Shown;
+	}
+
 	static class OffersSdk
 	{
 		const string TAG = "ZalrizoOffers";
@@ -27,6 +33,8 @@ namespace JavaSdks
 			});
 			JavaStandIns.register ("com/zalrizo/liboffers/OfferSession", call => {
 				Log.Info (TAG, call.name + (call.name == "activateUIOverActivity" ? ": no offers to show" : ""));
+				if (call.name == "activateUIOverActivity" || call.name == "deactivateUI")
+					OffersOverlay.Shown = call.name == "activateUIOverActivity";
 				return null;
 			});
 		}

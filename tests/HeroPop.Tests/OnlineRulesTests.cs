@@ -55,7 +55,50 @@ namespace HeroPop.Tests
 				finally
 				{
 					device.quit();
+					OnlineUi.facebook(new GraphUser("1", "Player"));
 				}
+			}
+		}
+
+		// A sync conflict: "No" in the confirmation goes back to the choice; this phone's progress, chosen, becomes the saved
+		// one; a phone with no progress logs in and takes the saved progress without asking.
+		[Fact]
+		public void chosenLocalProgressBecomesTheSavedOneWhichANewPhoneTakesWithoutAsking()
+		{
+			var device = new AndroidDevice();
+			try
+			{
+				OnlineUi.facebook(new GraphUser("fb-sync", "Player"));
+				OnlineUi.startWithProgress(device, 3, OnlineUi.score(1, 1500, 3), OnlineUi.score(2, 900, 2));
+				OnlineUi.logInFromOptions(device);
+				device.quit();
+
+				OnlineUi.startWithProgress(device, 2, OnlineUi.score(1, 700, 1));
+				OnlineUi.logInFromOptions(device);
+				device.tap("btnSaveLocal");
+				device.wait(1);
+				device.tap("btnNo");
+				device.wait(1);
+				Assert.Contains("dialog SyncDialog", device.screen());
+				device.tap("btnSaveLocal");
+				device.wait(1);
+				device.tap("btnYes");
+				device.wait(5);
+				Assert.Equal(2, AppContext.app.progress.reachedLevel.globalNum);
+				Assert.Equal(new[] { "1:700:1" }, OnlineUi.scores());
+				device.quit();
+
+				device.start();
+				device.wait(5);
+				OnlineUi.logInFromOptions(device);
+				Assert.DoesNotContain("Sync", device.screen());
+				Assert.Equal(2, AppContext.app.progress.reachedLevel.globalNum);
+				Assert.Equal(new[] { "1:700:1" }, OnlineUi.scores());
+			}
+			finally
+			{
+				device.quit();
+				OnlineUi.facebook(new GraphUser("1", "Player"));
 			}
 		}
 

@@ -7,14 +7,25 @@ using ActionLib.UserInterface;
 using BralaRix.Bundles;
 using BralaRix.Data;
 using BralaRix.Location;
+using BralaRix.Location.Balloons;
+using BralaRix.Location.Chars;
+using BralaRix.Location.Weapons;
+using BralaRix.UserInterface.Controls;
+using BralaRix.UserInterface.Dialogs;
+using BralaRix.UserInterface.GameComplete;
+using BralaRix.UserInterface.LevelMap;
 using BralaRix.UserInterface.Screens;
+using BralaRix.Services.UserMessages;
 using HeroPop.Device;
 using Xunit;
+using AppContext = BralaRix.Abstracts.AppContext;
 
 namespace HeroPop.Tests
 {
 	public class PlayTests
 	{
+		// Job 2: from the options, About opens the licence, privacy and terms pages as intents and leads to the credits (with
+		// the app's version); the first Play shows the intro, whose skip starts the first level.
 		[Fact]
 		public void introLeadsToFirstLevelAndAboutOpensLinksAndCredits()
 		{
@@ -25,15 +36,15 @@ namespace HeroPop.Tests
 				device.wait(5);
 				device.tap(button(CommonBundle.icon_options));
 				device.wait(2);
-				device.tap(text("About"));
+				device.tap(text(AppContext.str.optBtnAbout));
 				device.wait(2);
 				Assert.IsType<AboutScreen>(UI.currentScreen);
-				device.tap(text("License agreement"));
-				device.tap(text("Privacy policy"));
-				device.tap(text("Terms of service"));
+				device.tap(text(AppContext.str.optBtnLicense));
+				device.tap(text(AppContext.str.optBtnPrivacy));
+				device.tap(text(AppContext.str.optBtnTerms));
 				Assert.Equal(new[] { "END_USER_LICENSE_AGREEMENT", "PRIVACY_POLICY", "TERMS_OF_SERVICE" },
 					device.startedIntents.Select(it => it.Action.Substring(it.Action.LastIndexOf('.') + 1)));
-				device.tap(text("Credits"));
+				device.tap(text(AppContext.str.optBtnCredits));
 				device.wait(2);
 				Assert.IsType<CreditsScreen>(UI.currentScreen);
 				Assert.Contains("Version " + AndroidDevice.VERSION_NAME, device.screen());
@@ -57,6 +68,306 @@ namespace HeroPop.Tests
 			{
 				device.quit();
 			}
+		}
+
+		// Job 3: after the first level the map shows its clouds and points (the level won with its stars, the next one open,
+		// the rest locked), the panels and the ship; its startup queue ends with the ship at the open level; a tap on it starts it.
+		[Fact]
+		public void levelMapShowsProgressAndTapOnOpenLevelStartsIt()
+		{
+			var device = new AndroidDevice();
+			device.start();
+			try
+			{
+				device.wait(5);
+				winFirstLevel(device);
+				device.tap(find<BralaRix.UserInterface.Buttons.ButtonWithFog>(it => true));
+				device.wait(2);
+
+				var map = Assert.IsType<LevelMapScreen>(UI.currentScreen);
+				Assert.Equal(new[] { "cloud_1", "cloud_2" }, map.cloudsClip.Select(it => it.name).Where(it => it != null));
+				var first = map.getLevelPoint(Level.FIRST).value;
+				var second = map.getLevelPoint(Level.FIRST.next).value;
+				Assert.Equal(MapPointState.PASSED, first.state);
+				Assert.Equal(3, all(first.container).Count(it => it is Sprite && ((Sprite)it).resource == CommonBundle.map_star_1));
+				Assert.Equal(MapPointState.CURRENT, second.state);
+				Assert.Equal(18, all(map.cloudsClip).Count(it => it is McClosedPoint));
+				var screen = device.screen();
+				Assert.Contains("\"" + AppContext.app.stuffs.coins + "\"", screen);
+				Assert.Contains("txtCount \"" + AppContext.app.lives.count + "\"", screen);
+				Assert.NotNull(find<UserMessagesPanel>(it => true));
+
+				var ship = find<MovieClip>(it => it.resource == LevelMapBundle.map_ship_anim);
+				device.wait(1.5f);
+				Func<MapPointView, float> shipDistance = it => (it.container.localToLocal(map.cloudsClip) - ship.position).Length();
+				Assert.True(shipDistance(second) < shipDistance(first), "the ship sails to the open level");
+
+				var point = ((DisplayContainer)second.container).OfType<HitArea>().Single().getGlobalBounds().Center;
+				device.touch(point.X, point.Y);
+				device.wait(3);
+				Assert.IsType<LocationScreen>(UI.currentScreen);
+				Assert.Equal(Level.FIRST.next, GameLocation.instance.level);
+			}
+			finally
+			{
+				device.quit();
+			}
+		}
+
+		// Job 5, a win: the level-complete screen with the score, the stars and the coins won; the life comes back; the progress
+		// is submitted to the game server (the player has logged in with Facebook) and saved: after a new start the next level is open.
+		[Fact]
+		public void wonLevelShowsResultIsSubmittedAndOpensNextLevelAfterNewStart()
+		{
+			var device = new AndroidDevice();
+			device.start();
+			try
+			{
+				device.wait(5);
+				device.tap(button(CommonBundle.icon_options));
+				device.wait(1);
+				device.tap(text(AppContext.str.optBtnSignIn));
+				device.wait(1);
+				device.tap("btnLogin");
+				device.wait(1);
+				device.back();
+				device.wait(3);
+				var coins = AppContext.app.stuffs.coins;
+				var lives = AppContext.app.lives.count;
+
+				var result = winFirstLevel(device).levelResult;
+				device.wait(3);
+				Assert.Equal(3, result.starsCount);
+				Assert.True(result.coins > 0);
+				var screen = device.screen();
+				Assert.Contains("txtScoreValue \"" + result.score + "\"", screen);
+				Assert.Equal(result.coins.ToString(), all(find<DisplayObject>(it => it.name == "mcCoins")).OfType<TextBase>().Single().text);
+				Assert.Equal(coins + result.coins, AppContext.app.stuffs.coins);
+				Assert.Equal(lives, AppContext.app.lives.count);
+				Assert.Equal(new[] { result.score, 3 }, device.server.scoresOf(AppContext.app.social.socialId)[Level.FIRST.mapGlobalNum]);
+
+				device.restart();
+				device.wait(5);
+				device.tap("btnPlay");
+				device.wait(3);
+				var map = Assert.IsType<LevelMapScreen>(UI.currentScreen);
+				Assert.Equal(MapPointState.CURRENT, map.getLevelPoint(Level.FIRST.next).value.state);
+			}
+			finally
+			{
+				device.quit();
+			}
+		}
+
+		// Job 4: the field fills and the first level's tutorial shows; in the second (after its tutorial's tips) a hero under
+		// the rocket balloon matches it (the red objective counts, the helmet next to it comes off, the rocket goes to the weapon
+		// bar), one under four red balloons makes a super balloon, the rocket from the weapon bar pops balloons, a tap pops a
+		// hero's balloon, pause and continue, and giving up costs a life.
+		[Fact]
+		public void playingMatchesMakesSuperBalloonUsesWeaponPausesAndGivesUp()
+		{
+			var device = new AndroidDevice();
+			device.start();
+			try
+			{
+				device.wait(5);
+				startFirstLevel(device);
+				Assert.Equal(24, GameLocation.instance.balloons.Count(it => it.atField));
+				waitForHero(device);
+				Assert.Contains(AppContext.str.tutor_first, device.screen());
+				playToLevelComplete(device);
+				var lives = AppContext.app.lives.count;
+				startSecondLevel(device);
+
+				var loc = GameLocation.instance;
+				var objective = loc.objectives.Single();
+				var rocket = lowestBalloons().Single(it => it.weaponModifier.isInitialized);
+				var helmet = loc.field.getBalloonAt(rocket.row, rocket.column + 1);
+				Assert.True(helmet.isProtected);
+				drag(device, waitForHero(device), rocket);
+				Assert.Equal(2, objective.progress);
+				Assert.False(helmet.isProtected);
+				Assert.True(WeaponType.ROCKET.hasShells);
+
+				drag(device, waitForHero(device), lowestBalloons().OrderByDescending(groupSize).First());
+				Assert.Single(loc.balloons, it => it.isSuper);
+
+				var balloons = loc.balloons.Count(it => it.atField);
+				device.tap(loc.weaponBar.getWeaponView(WeaponType.ROCKET).content);
+				device.wait(3);
+				Assert.False(WeaponType.ROCKET.hasShells);
+				Assert.True(loc.balloons.Count(it => it.atField) < balloons);
+
+				var hero = waitForHero(device);
+				var movesLeft = loc.charsLeft;
+				device.touch((float)hero.balloons[0].position.x, (float)hero.balloons[0].position.y);
+				device.wait(1);
+				Assert.False(hero.hasBalloon);
+				Assert.Equal(movesLeft - 1, loc.charsLeft);
+
+				device.tap("btnPause");
+				device.wait(1);
+				Assert.True(loc.engine.isPaused);
+				device.tap("btnResume");
+				device.wait(1);
+				Assert.False(loc.engine.isPaused);
+
+				device.tap("btnPause");
+				device.wait(1);
+				device.tap("btnHome");
+				device.wait(1);
+				device.tap(text(AppContext.str.yes));
+				device.wait(3);
+				Assert.IsType<LevelMapScreen>(UI.currentScreen);
+				Assert.Equal(lives - 1, AppContext.app.lives.count);
+			}
+			finally
+			{
+				device.quit();
+			}
+		}
+
+		// Job 5, a failure: one move played, the others' balloons popped; out of moves, continuing is offered at its price;
+		// giving up ends on the level-fail screen, with the life spent, the level still to win and a replay offered.
+		[Fact]
+		public void outOfMovesOffersContinueAndGivingUpFailsLevelAndSpendsLife()
+		{
+			var device = new AndroidDevice();
+			device.start();
+			try
+			{
+				device.wait(5);
+				winFirstLevel(device);
+				var lives = AppContext.app.lives.count;
+				startSecondLevel(device);
+				dragHeroToMatch(device);
+				for (var i = 0; i < 8 && UI.getDialog<ContinueDialog>() == null; i++)
+				{
+					var hero = waitForHero(device);
+					if (hero != null)
+					{
+						device.touch((float)hero.balloons[0].position.x, (float)hero.balloons[0].position.y);
+					}
+					device.wait(1);
+				}
+				var dialog = UI.getDialog<ContinueDialog>();
+				Assert.NotNull(dialog);
+				Assert.Contains("txtPrice1 \"" + dialog.price + "\"", device.screen());
+
+				device.tap(text(AppContext.str.puzzleCancel));
+				device.wait(2);
+				device.touch(384, 512);
+				device.wait(3);
+				Assert.IsType<LevelFailScreen>(UI.currentScreen);
+				Assert.Contains(AppContext.str.levelFail, device.screen());
+				Assert.Equal(lives - 1, AppContext.app.lives.count);
+				Assert.Equal(Level.FIRST.next, AppContext.app.progress.reachedLevel);
+				Assert.Equal(1, AppContext.app.progress.getLevelScore(Level.FIRST.next).failsCount);
+				Assert.NotNull(find<Sprite>(it => it.resource == Common2Bundle.icon_replay));
+			}
+			finally
+			{
+				device.quit();
+			}
+		}
+
+		//---------------------------------------------------------------
+		// playing as a player
+		//---------------------------------------------------------------
+
+		// From the main menu of a new player: Play, past the intro, each hero dragged under balloons of its colour, to the
+		// level-complete screen.
+		private static LevelCompleteScreen winFirstLevel(AndroidDevice device)
+		{
+			startFirstLevel(device);
+			return playToLevelComplete(device);
+		}
+
+		private static LevelCompleteScreen playToLevelComplete(AndroidDevice device)
+		{
+			for (var i = 0; i < 12 && !(UI.currentScreen is LevelCompleteScreen); i++)
+			{
+				dragHeroToMatch(device);
+			}
+			return Assert.IsType<LevelCompleteScreen>(UI.currentScreen);
+		}
+
+		private static void startFirstLevel(AndroidDevice device)
+		{
+			device.tap("btnPlay");
+			device.wait(3);
+			device.tap(button(CommonBundle.icon_back));
+			device.wait(3);
+		}
+
+		// From the level-complete screen of the first level: Next, the map, which goes on to the second level; past its
+		// tutorial's two tips.
+		private static void startSecondLevel(AndroidDevice device)
+		{
+			device.tap(find<BralaRix.UserInterface.Buttons.ButtonWithFog>(it => true));
+			for (var tip = 0; tip < 2; tip++)
+			{
+				for (var i = 0; i < 15 * Stage.frameRate && Stage.findByName("btnNext") == null; i++)
+				{
+					device.frame();
+				}
+				device.tap("btnNext");
+				device.wait(1);
+			}
+			Assert.Equal(Level.FIRST.next, GameLocation.instance.level);
+		}
+
+		// Waits for a hero ready to be dragged and drags it under the column whose lowest balloon has the colour of the
+		// hero's balloon (the biggest group first).
+		private static void dragHeroToMatch(AndroidDevice device)
+		{
+			var hero = waitForHero(device);
+			if (hero != null)
+			{
+				var target = lowestBalloons().Where(it => it.type == hero.balloons[0].type).OrderByDescending(groupSize).FirstOrDefault();
+				drag(device, hero, target ?? lowestBalloons().First());
+			}
+		}
+
+		// The hero standing at its stop, ready to be dragged (waited for up to 10 s); null when none comes.
+		private static CharEntity waitForHero(AndroidDevice device)
+		{
+			for (var i = 0; i < 10 * Stage.frameRate; i++)
+			{
+				var loc = GameLocation.instance;
+				var hero = loc == null || !loc.isActive ? null : loc.chars.FirstOrDefault(it => it.dragEnabled && it.hasBalloon && it.stopPosition.HasValue
+					&& Math.Abs(it.position.x - it.stopPosition.Value) < 3);
+				if (hero != null)
+				{
+					return hero;
+				}
+				device.frame();
+			}
+			return null;
+		}
+
+		// Drags the hero so that its balloon is under that balloon, holds it there a moment, lets it go; waits for the balloon to fly up.
+		private static void drag(AndroidDevice device, CharEntity hero, BalloonEntity target)
+		{
+			var bounds = hero.body.displayObject.getGlobalBounds();
+			device.drag(bounds.Center.X, bounds.Top + 10, (float)target.position.x, bounds.Top + 10, 0.3f);
+			device.wait(3);
+		}
+
+		// The lowest balloon of each column of the field.
+		private static IEnumerable<BalloonEntity> lowestBalloons()
+		{
+			var field = GameLocation.instance.field;
+			return Enumerable.Range(0, field.colsCount)
+				.Select(col => Enumerable.Range(0, field.maxRow + 1).Reverse().Select(row => field.getBalloonAt(row, col)).FirstOrDefault(it => it != null))
+				.Where(it => it != null);
+		}
+
+		private static int groupSize(BalloonEntity balloon)
+		{
+			var group = new List<BalloonEntity>();
+			GameLocation.instance.field.getContinuousAt(balloon.index, group);
+			return group.Count;
 		}
 
 		//---------------------------------------------------------------
@@ -84,6 +395,13 @@ namespace HeroPop.Tests
 			var found = windows.Select(it => find(it, match)).FirstOrDefault(it => it != null);
 			Assert.NotNull(found);
 			return found;
+		}
+
+		// The display object and all those inside it.
+		private static IEnumerable<DisplayObject> all(DisplayObject item)
+		{
+			var container = item as DisplayContainer;
+			return container == null ? new[] { item } : new[] { item }.Concat(container.ToList().SelectMany(all));
 		}
 
 		private static T find<T>(DisplayObject item, Func<T, bool> match) where T : DisplayObject

@@ -161,9 +161,19 @@ namespace ActionLib.Display
 			return _children.Count > 0 ? _children[_children.Count - 1] : null;
 		}
 
+		// The topmost child of that kind: a clip here holds the children of all its frames at once, and the kind asked for
+		// picks the one the current frame would show on top.
 		public T getTopChild<T>() where T : DisplayObject
 		{
-			return getTopChild() as T;
+			for (var i = _children.Count - 1; i >= 0; i--)
+			{
+				var child = _children[i] as T;
+				if (child != null)
+				{
+					return child;
+				}
+			}
+			return null;
 		}
 
 		public DisplayObject getBottomChild()

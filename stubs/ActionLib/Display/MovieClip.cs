@@ -1,6 +1,7 @@
 // Stand-in for the ActionLib engine (headless): a clip with the children its constructInstances() gives (art with no generated
-// class: those its art's description names, else one nested placeholder clip) and one frame;
-// any label is frame 0; playing reaches the end on a later frame, runs the frame's label actions and calls the complete handlers.
+// class: those its art's description names, else one nested placeholder clip) and the frames its art's description gives
+// (one when not given); any label is frame 0; playing reaches the end on a later frame, runs the frame's label actions and calls
+// the complete handlers.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -138,7 +139,7 @@ namespace ActionLib.Display
 
 		public override int totalFrames
 		{
-			get { return 1; }
+			get { return _resource != null ? _resource.frames : 1; }
 		}
 
 		public override int currentFrame

@@ -1,7 +1,7 @@
 // Stand-in for the ActionLib engine (headless): a clip's description; its children come from the generated Mc class named like the path's last part,
 // else from the description of its art that the game's Assets hold as art/<path>.json: {"instances": [{"name", "clip": path, "x", "y"}],
-// "points": {name: [x, y]}}: named instances, each a clip of that art (an entry with no clip places the instance its class built),
-// and the art's named points.
+// "points": {name: [x, y]}, "frames": count}: named instances, each a clip of that art (an entry with no clip places the instance its class
+// built), the art's named points and its number of frames (1 when not given).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -28,12 +28,15 @@ namespace ActionLib.Engine.Resources
 			{
 				var art = JObject.Parse(File.ReadAllText(file));
 				_instances = art["instances"] as JArray;
+				frames = Math.Max(1, (int?)art["frames"] ?? 1);
 				foreach (var point in (art["points"] as JObject ?? new JObject()).Properties())
 				{
 					points[point.Name] = new Vector2((float)point.Value[0], (float)point.Value[1]);
 				}
 			}
 		}
+
+		public int frames { get; private set; } = 1;
 
 		// The instances its art's description names, or null when it has none.
 		internal DisplayObject[] createDescribedInstances()

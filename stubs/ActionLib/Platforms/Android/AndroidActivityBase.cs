@@ -11,6 +11,8 @@ namespace ActionLib.Platforms.Android
 {
 	public class AndroidActivityBase : Activity
 	{
+		private static bool _isExceptionHooked;
+
 		protected override void OnCreate(Bundle savedInstanceState)
 		{
 			base.OnCreate(savedInstanceState);
@@ -22,14 +24,19 @@ namespace ActionLib.Platforms.Android
 			AppPlatform.isAndroid = true;
 			AppPlatform.instance.name = "android";
 
-			AppDomain.CurrentDomain.UnhandledException += (sender, e) =>
+			// once a process: a new start in the same process hooks no second handler
+			if (!_isExceptionHooked)
 			{
-				var exception = e.ExceptionObject as Exception;
-				if (ErrorHandler.globalAction != null && exception != null)
+				_isExceptionHooked = true;
+				AppDomain.CurrentDomain.UnhandledException += (sender, e) =>
 				{
-					ErrorHandler.globalAction(exception);
-				}
-			};
+					var exception = e.ExceptionObject as Exception;
+					if (ErrorHandler.globalAction != null && exception != null)
+					{
+						ErrorHandler.globalAction(exception);
+					}
+				};
+			}
 
 			setViewOptions();
 		}

@@ -102,12 +102,12 @@ namespace BralaRix.Services.CloudGate
 		private void refreshState()
 		{
 			_currentPoint = _points[_level.pointNum];
-			refreshPirateTip();
 
 			foreach (var point in _points)
 			{
 				point.state = getPointState(point.num);
 			}
+			refreshPirateTip();
 		}
 
 		private int getStateNum()
