@@ -157,9 +157,10 @@ namespace HeroPop.Device
 		public void restart()
 		{
 			var isTempDataDir = _isTempDataDir;
+			var buildConfig = HeroPop.MainActivity.buildConfig;
 			_isTempDataDir = false;
 			quit();
-			start(dataDir, HeroPop.MainActivity.buildConfig);
+			start(dataDir, buildConfig);
 			_isTempDataDir = isTempDataDir;
 		}
 
