@@ -2,6 +2,7 @@
 using System;
 using System.Net;
 using System.Net.Http;
+using System.Net.Sockets;
 using System.Threading.Tasks;
 using BralaRix.Api.GameServer;
 using BralaRix.Bundles;
@@ -115,28 +116,31 @@ namespace HeroPop.Tests
 			}
 
 			private static readonly HttpClient _client = new HttpClient();
-			private readonly HttpListener _listener = new HttpListener();
+			private readonly HttpListener _listener;
 			private readonly Func<string> _target;
 
 			public Network(Func<string> target)
 			{
 				_target = target;
-				var port = new Uri(target()).Port + 1;
-				while (true)
+				while (_listener == null)
 				{
+					var probe = new TcpListener(IPAddress.Loopback, 0);
+					probe.Start();
+					var port = ((IPEndPoint)probe.LocalEndpoint).Port;
+					probe.Stop();
+					var listener = new HttpListener();
+					listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
 					try
 					{
-						_listener.Prefixes.Clear();
-						_listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-						_listener.Start();
-						break;
+						listener.Start();
+						_listener = listener;
+						baseUrl = "http://127.0.0.1:" + port;
 					}
 					catch (HttpListenerException)
 					{
-						port++;
+						listener.Close();
 					}
 				}
-				baseUrl = "http://127.0.0.1:" + port;
 				Task.Run(serve);
 			}
 
