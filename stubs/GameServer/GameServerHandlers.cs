@@ -68,6 +68,12 @@ namespace HeroPop.GameServer
 				return _purchases.ToDictionary(it => it.Key, it => (string)it.Value["item_name"]);
 		}
 
+		public Dictionary<string, string> installations()
+		{
+			lock (_lock)
+				return new Dictionary<string, string>(_installations);
+		}
+
 		//--------------------------------------------------------------------------
 
 		public JObject handle(string name, JObject param)

@@ -114,6 +114,12 @@ namespace HeroPop.GameServer
 			get { return _handlers.loggedPurchases(); }
 		}
 
+		/// <summary>The installations posted with a device token: device token → installation id.</summary>
+		public IDictionary<string, string> installations
+		{
+			get { return _handlers.installations(); }
+		}
+
 		//--------------------------------------------------------------------------
 
 		private static int findFreePort()

@@ -18,6 +18,7 @@ using BralaRix.UserInterface.LevelMap;
 using BralaRix.UserInterface.Screens;
 using HeroPop.Device;
 using Xunit;
+using static HeroPop.Tests.DeviceSteps;
 
 namespace HeroPop.Tests
 {
@@ -26,7 +27,7 @@ namespace HeroPop.Tests
 		[Fact]
 		public void cheatsButtonAddsCoinsAndStopsAnalyticsWithFpsLabelShown()
 		{
-			var device = startDev();
+			var device = start(BuildConfig.CFG_DEV, 3);
 			try
 			{
 				var coins = Application.instance.stuffs.coins;
@@ -48,7 +49,7 @@ namespace HeroPop.Tests
 		[Fact]
 		public void logCheatShowsLogDialogWithTheLog()
 		{
-			var device = startDev();
+			var device = start(BuildConfig.CFG_DEV, 3);
 			try
 			{
 				device.tap("btnCheats");
@@ -66,7 +67,7 @@ namespace HeroPop.Tests
 		[Fact]
 		public void editorPaintsBalloonSavesLevelJsonAndLevelRestartsEdited()
 		{
-			var device = startDev();
+			var device = start(BuildConfig.CFG_DEV, 3);
 			try
 			{
 				var level = new Level(99, 5);
@@ -76,9 +77,9 @@ namespace HeroPop.Tests
 
 				touchButton(device, "balloons");
 				var dialog = Assert.IsType<FieldEditorDialog>(UI.dialogs.Last());
-				var field = find<ScrollContainer>(dialog, it => true);
-				device.tap(find<Sprite>(dialog, it => it.resource == BalloonType.BALLOON_R.body && !isInside(it, field)));
-				device.tap(find<Sprite>(field, it => it.resource == CommonBundle.balloon_hint));	// row 0, column 0
+				var field = first<ScrollContainer>(dialog, it => true);
+				device.tap(first<Sprite>(dialog, it => it.resource == BalloonType.BALLOON_R.body && !isInside(it, field)));
+				device.tap(first<Sprite>(field, it => it.resource == CommonBundle.balloon_hint));	// row 0, column 0
 				touchButton(device, " Save ");
 				touchButton(device, "commit");
 				device.wait(3);
@@ -98,11 +99,11 @@ namespace HeroPop.Tests
 		[Fact]
 		public void devStartShowsDebugMapWhoseButtonsPlayLevelsOfCloud99()
 		{
-			var device = startDev();
+			var device = start(BuildConfig.CFG_DEV, 3);
 			try
 			{
 				Assert.IsType<DebugMapScreen>(UI.currentScreen);
-				Assert.Equal(100, count<DebugButton>(UI.currentScreen));
+				Assert.Equal(100, all(UI.currentScreen).OfType<DebugButton>().Count());
 
 				touchButton(device, "42");
 				device.wait(3);
@@ -125,11 +126,9 @@ namespace HeroPop.Tests
 		[Fact]
 		public void releaseHasNoCheatsAndIgnoresEditedLevelsWhileDebugHasBothAndStartsAtMainMenu()
 		{
-			var device = new AndroidDevice();
-			device.start();
+			var device = start();
 			try
 			{
-				device.wait(5);
 				writeEditedLevel(Level.FIRST);
 
 				Assert.IsType<MainMenuScreen>(UI.currentScreen);
@@ -154,20 +153,12 @@ namespace HeroPop.Tests
 
 		//---------------------------------------------------------------
 
-		private static AndroidDevice startDev()
-		{
-			var device = new AndroidDevice();
-			device.start(null, BuildConfig.CFG_DEV);
-			device.wait(3);
-			return device;
-		}
-
 		// The level's button on the debug map, then the play button of its shop.
 		private static void playFromDebugMap(AndroidDevice device, Level level)
 		{
 			touchButton(device, level.pointNum.ToString());
 			device.wait(3);
-			device.tap(find<McBigRoundButton>(UI.currentScreen, it => true));
+			device.tap(first<McBigRoundButton>(UI.currentScreen, it => true));
 			device.wait(3);
 		}
 
@@ -182,34 +173,13 @@ namespace HeroPop.Tests
 		private static void touchButton(AndroidDevice device, string text)
 		{
 			DebugButton button = null;
-			UI.forEachWindow(window => button = find<DebugButton>(window, it => it.text == text) ?? button);
+			UI.forEachWindow(window => button = first<DebugButton>(window, it => it.text == text) ?? button);
 			if (button == null)
 			{
-				button = find<DebugButton>(Stage.root, it => it.text == text);
+				button = first<DebugButton>(Stage.root, it => it.text == text);
 			}
 			Assert.NotNull(button);
 			device.tap(button);
-		}
-
-		private static T find<T>(DisplayObject item, System.Predicate<T> match) where T : DisplayObject
-		{
-			if (!item.visible)
-			{
-				return null;
-			}
-			var typed = item as T;
-			if (typed != null && match(typed))
-			{
-				return typed;
-			}
-			var container = item as DisplayContainer;
-			return container == null ? null : container.Select(child => find(child, match)).FirstOrDefault(it => it != null);
-		}
-
-		private static int count<T>(DisplayObject item) where T : DisplayObject
-		{
-			var container = item as DisplayContainer;
-			return (item is T ? 1 : 0) + (container == null ? 0 : container.Sum(count<T>));
 		}
 
 		private static bool isInside(DisplayObject item, DisplayObject container)

@@ -13,6 +13,7 @@ using BralaRix.UserInterface.Dialogs;
 using BralaRix.UserInterface.Lives;
 using HeroPop.Device;
 using Xunit;
+using static HeroPop.Tests.DeviceSteps;
 using AppContext = BralaRix.Abstracts.AppContext;
 
 namespace HeroPop.Tests
@@ -22,13 +23,7 @@ namespace HeroPop.Tests
 		// One game started for the class, at its main menu.
 		public class StartedGame : IDisposable
 		{
-			public readonly AndroidDevice device = new AndroidDevice();
-
-			public StartedGame()
-			{
-				device.start();
-				device.wait(5);
-			}
+			public readonly AndroidDevice device = start();
 
 			public void Dispose()
 			{
@@ -155,9 +150,7 @@ namespace HeroPop.Tests
 			rocket.buyShell();
 			app.stuffs.earnCoins(1000);
 			app.sessionBackup.handlePurchase(1000);
-			app.persister.saveNow("interrupted");
-			_device.restart();
-			_device.wait(3);
+			saveAndRestart(_device, "interrupted", 3);
 			Assert.Equal(1500, app.stuffs.coins);
 			Assert.Equal(0, rocket.shells);
 
@@ -165,9 +158,7 @@ namespace HeroPop.Tests
 			app.stuffs.spendCoins(rocket.shellPrice);
 			app.sessionBackup.handleLevelFail();
 			app.sessionBackup.handleContinueDiscarded();
-			app.persister.saveNow("failed");
-			_device.restart();
-			_device.wait(3);
+			saveAndRestart(_device, "failed", 3);
 			Assert.Equal(1500 - rocket.shellPrice, app.stuffs.coins);
 		}
 

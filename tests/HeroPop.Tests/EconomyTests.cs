@@ -6,9 +6,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using ActionLib.Display;
-using ActionLib.Engine.Resources;
 using ActionLib.UserInterface;
-using ActionLib.UserInterface.Controls;
 using Android.Content;
 using BralaRix.Bundles;
 using BralaRix.Data;
@@ -25,6 +23,7 @@ using BralaRix.UserInterface.Shop;
 using HeroPop.Device;
 using Xamarin.InAppBilling;
 using Xunit;
+using static HeroPop.Tests.DeviceSteps;
 using AppContext = BralaRix.Abstracts.AppContext;
 
 namespace HeroPop.Tests
@@ -45,8 +44,7 @@ namespace HeroPop.Tests
 			});
 			try
 			{
-				device.tap("btnPlay");
-				device.wait(5);
+				play(device);
 				tapLevel(device, level);
 				device.wait(5);
 				device.tap(shopSlot(rocket).btnBuy);
@@ -97,8 +95,7 @@ namespace HeroPop.Tests
 		[Fact]
 		public void getCoinsDialogListsTheStoreProductsAndOnlyAPaidPurchaseBringsCoinsAndIsLogged()
 		{
-			var device = new AndroidDevice();
-			device.start();
+			var device = start();
 			try
 			{
 				gotoMapFromFirstLevel(device);
@@ -139,8 +136,7 @@ namespace HeroPop.Tests
 			var device = startWith(() => AppContext.app.progress.setReachedLevel(level));
 			try
 			{
-				device.tap("btnPlay");
-				device.wait(5);
+				play(device);
 				Assert.Contains("txtMark \"!\"", device.screen());
 				tapLevel(device, level);
 				device.wait(3);
@@ -171,8 +167,7 @@ namespace HeroPop.Tests
 				device.server.clockOffset = TimeSpan.FromDays(1);
 				device.restart();
 				device.wait(5);
-				device.tap("btnPlay");
-				device.wait(5);
+				play(device);
 				tapLevel(device, level);
 				device.wait(3);
 				Assert.IsType<DailyBonusScreen>(UI.currentScreen);
@@ -197,8 +192,7 @@ namespace HeroPop.Tests
 			});
 			try
 			{
-				device.tap("btnPlay");
-				device.wait(5);
+				play(device);
 				Assert.True(isShown("GetLivesDialog"));
 				Assert.Contains("txtCount \"0\"", device.screen());
 				Assert.Contains("\"19:5", device.screen());
@@ -210,11 +204,8 @@ namespace HeroPop.Tests
 				Assert.True(isShown("GetLivesDialog"));
 
 				AppContext.app.lives.setState(new LivesServiceTO { count = 0, respawnTime = DateTime.UtcNow - period - period - TimeSpan.FromMinutes(5) });
-				AppContext.app.persister.saveNow("the saved time of the lives");
-				device.restart();
-				device.wait(5);
-				device.tap("btnPlay");
-				device.wait(5);
+				saveAndRestart(device, "the saved time of the lives");
+				play(device);
 				Assert.Contains("txtCount \"2\"", device.screen());
 				tapLevel(device, level);
 				device.wait(5);
@@ -239,8 +230,7 @@ namespace HeroPop.Tests
 			});
 			try
 			{
-				device.tap("btnPlay");
-				device.wait(5);
+				play(device);
 				Assert.Contains("txtField \"" + AppContext.str["gateText_3_1"] + "\"", device.screen());
 				Assert.Contains("\"29:5", device.screen());
 				var price = AppContext.app.cloudGate.getCurrentPrice();
@@ -251,11 +241,8 @@ namespace HeroPop.Tests
 				Assert.Equal(quest, AppContext.app.progress.reachedLevel);
 
 				AppContext.app.cloudGate.setState(new CloudGateServiceTO { unlockTime = DateTime.UtcNow.AddMinutes(-1) });
-				AppContext.app.persister.saveNow("the gate's time run down");
-				device.restart();
-				device.wait(5);
-				device.tap("btnPlay");
-				device.wait(5);
+				saveAndRestart(device, "the gate's time run down");
+				play(device);
 				Assert.Contains("txtField \"" + AppContext.str["gateText_3_2"] + "\"", device.screen());
 				var coins = AppContext.app.stuffs.coins;
 				price = AppContext.app.cloudGate.getCurrentPrice();
@@ -285,17 +272,16 @@ namespace HeroPop.Tests
 			});
 			try
 			{
-				device.tap("btnPlay");
-				device.wait(5);
+				play(device);
 				Assert.Contains("txtCaption \"" + AppContext.str.rateAlertCaption + "\"", device.screen());
 				Assert.Empty(device.startedIntents);
 				device.tap("btnYes");
 				device.wait(1);
 				device.back();
 				device.wait(3);
-				device.tap(buttonWithIcon(CommonBundle.icon_options));
+				device.tap(icon(CommonBundle.icon_options));
 				device.wait(2);
-				device.tap(buttonWithIcon(CommonBundle.app_store_icon));
+				device.tap(icon(CommonBundle.app_store_icon));
 				device.wait(1);
 				var storePage = Intent.ActionView + " " + AppContext.app.appConfig.market.appUrl;
 				Assert.Equal(new[] { storePage, storePage }, device.startedIntents.Select(it => it.Action + " " + it.Data));
@@ -320,8 +306,7 @@ namespace HeroPop.Tests
 			});
 			try
 			{
-				device.tap("btnPlay");
-				device.wait(5);
+				play(device);
 				device.tap("btnAdd");
 				device.wait(2);
 				PlayStore.MarkPaid(CoinsStuff.COINS_PACK_1.productId);
@@ -359,12 +344,10 @@ namespace HeroPop.Tests
 		[Fact]
 		public void contentUpdateFromTheGameServerIsUnpackedAndReadAtTheNextStart()
 		{
-			var device = new AndroidDevice();
+			var device = start(seconds: 3);
 			var content = Directory.CreateTempSubdirectory("heropop-content-").FullName;
 			try
 			{
-				device.start();
-				device.wait(3);
 				var messages = File.ReadAllText(Path.Combine(System.AppContext.BaseDirectory, "Assets", "localization", "messages.json"));
 				Directory.CreateDirectory(Path.Combine(content, "localization"));
 				File.WriteAllText(Path.Combine(content, "localization", "messages.json"), messages.Replace("\"optTitle\": \"Options\"", "\"optTitle\": \"Updated options\""));
@@ -374,7 +357,7 @@ namespace HeroPop.Tests
 				device.wait(3);
 				device.restart();
 				device.wait(3);
-				device.tap(buttonWithIcon(CommonBundle.icon_options));
+				device.tap(icon(CommonBundle.icon_options));
 				device.wait(2);
 				Assert.Contains("\"Updated options\"", device.screen());
 			}
@@ -389,19 +372,6 @@ namespace HeroPop.Tests
 		// saved state and ways
 		//---------------------------------------------------------------
 
-		// A new start on saved state that the test set through the game's own services: at the main menu.
-		private static AndroidDevice startWith(Action setState)
-		{
-			var device = new AndroidDevice();
-			device.start();
-			device.wait(3);
-			setState();
-			AppContext.app.persister.saveNow("test's saved state");
-			device.restart();
-			device.wait(5);
-			return device;
-		}
-
 		// The daily bonus's pops taken: it waits an hour, and a tap on a level plays the level.
 		private static void waitForDailyBonus()
 		{
@@ -413,11 +383,8 @@ namespace HeroPop.Tests
 		// A new player's way to the map: Play, past the intro into the first level, then pause and home.
 		private static void gotoMapFromFirstLevel(AndroidDevice device)
 		{
-			device.wait(5);
-			device.tap("btnPlay");
-			device.wait(3);
-			device.tap(buttonWithIcon(CommonBundle.icon_back));
-			device.wait(5);
+			startFirstLevel(device);
+			device.wait(2);
 			device.tap("btnPause");
 			device.wait(1);
 			device.tap("btnHome");
@@ -449,11 +416,6 @@ namespace HeroPop.Tests
 			return ancestor<McShopStuff>(find<TextBase>(it => it.name == "txtPrice" && it.text == weapon.shellPrice.ToString()));
 		}
 
-		private static DisplayObject buttonWithIcon(SpriteResource icon)
-		{
-			return ancestor<ButtonBase>(find<Sprite>(it => it.resource == icon));
-		}
-
 		// Whether a window of that class is shown (the class may be internal to the game).
 		private static bool isShown(string windowClass)
 		{
@@ -470,25 +432,6 @@ namespace HeroPop.Tests
 			}
 			Assert.NotNull(item);
 			return (T)item;
-		}
-
-		// The first visible display object of that type and kind, the top window first.
-		private static T find<T>(Func<T, bool> match) where T : DisplayObject
-		{
-			var windows = new List<WindowBase>();
-			UI.forEachWindow(windows.Add);
-			windows.Reverse();
-			var found = windows.SelectMany(visible).OfType<T>().FirstOrDefault(match);
-			Assert.NotNull(found);
-			return found;
-		}
-
-		// The item and its visible descendants.
-		private static IEnumerable<DisplayObject> visible(DisplayObject item)
-		{
-			var container = item as DisplayContainer;
-			return !item.visible ? Enumerable.Empty<DisplayObject>()
-				: container == null ? new[] { item } : new[] { item }.Concat(container.ToList().SelectMany(visible));
 		}
 	}
 }

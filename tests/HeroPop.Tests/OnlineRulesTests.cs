@@ -5,12 +5,12 @@ using System.Net.Http;
 using System.Net.Sockets;
 using System.Threading.Tasks;
 using BralaRix.Api.GameServer;
-using BralaRix.Bundles;
 using BralaRix.Integrations;
 using HeroPop.Device;
 using Xamarin.Facebook;
 using Xamarin.Facebook.Model;
 using Xunit;
+using static HeroPop.Tests.DeviceSteps;
 using AppContext = BralaRix.Abstracts.AppContext;
 
 namespace HeroPop.Tests
@@ -35,12 +35,7 @@ namespace HeroPop.Tests
 						device.wait(5);
 						Assert.Equal(network.baseUrl, GameServerApi.serviceUrl);
 						network.fault = fault;
-						OnlineUi.tapIcon(device, CommonBundle.icon_options);
-						device.wait(1);
-						OnlineUi.tapText(device, AppContext.str.optBtnSignIn);
-						device.wait(1);
-						device.tap("btnLogin");
-						device.wait(1);
+						logInFromOptions(device);
 						if (fault != Network.Fault.NONE)
 						{
 							Assert.False(AppContext.app.social.isLoggedIn);
@@ -56,7 +51,7 @@ namespace HeroPop.Tests
 				finally
 				{
 					device.quit();
-					OnlineUi.facebook(new GraphUser("1", "Player"));
+					facebook(new GraphUser("1", "Player"));
 				}
 			}
 		}
@@ -69,13 +64,13 @@ namespace HeroPop.Tests
 			var device = new AndroidDevice();
 			try
 			{
-				OnlineUi.facebook(new GraphUser("fb-sync", "Player"));
-				OnlineUi.startWithProgress(device, 3, OnlineUi.score(1, 1500, 3), OnlineUi.score(2, 900, 2));
-				OnlineUi.logInFromOptions(device);
+				facebook(new GraphUser("fb-sync", "Player"));
+				startWithProgress(device, 3, score(1, 1500, 3), score(2, 900, 2));
+				logInFromOptions(device);
 				device.quit();
 
-				OnlineUi.startWithProgress(device, 2, OnlineUi.score(1, 700, 1));
-				OnlineUi.logInFromOptions(device);
+				startWithProgress(device, 2, score(1, 700, 1));
+				logInFromOptions(device);
 				device.tap("btnSaveLocal");
 				device.wait(1);
 				device.tap("btnNo");
@@ -86,20 +81,20 @@ namespace HeroPop.Tests
 				device.tap("btnYes");
 				device.wait(5);
 				Assert.Equal(2, AppContext.app.progress.reachedLevel.globalNum);
-				Assert.Equal(new[] { "1:700:1" }, OnlineUi.scores());
+				Assert.Equal(new[] { "1:700:1" }, scores());
 				device.quit();
 
 				device.start();
 				device.wait(5);
-				OnlineUi.logInFromOptions(device);
+				logInFromOptions(device);
 				Assert.DoesNotContain("Sync", device.screen());
 				Assert.Equal(2, AppContext.app.progress.reachedLevel.globalNum);
-				Assert.Equal(new[] { "1:700:1" }, OnlineUi.scores());
+				Assert.Equal(new[] { "1:700:1" }, scores());
 			}
 			finally
 			{
 				device.quit();
-				OnlineUi.facebook(new GraphUser("1", "Player"));
+				facebook(new GraphUser("1", "Player"));
 			}
 		}
 

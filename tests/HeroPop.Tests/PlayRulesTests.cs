@@ -12,6 +12,7 @@ using BralaRix.UserInterface.Screens;
 using HeroPop.Device;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using static HeroPop.Tests.DeviceSteps;
 
 namespace HeroPop.Tests
 {
@@ -183,19 +184,11 @@ namespace HeroPop.Tests
 				["objectives"] = objectives,
 				["balloons"] = balloons,
 			};
-			var device = new AndroidDevice();
-			device.start();
-			device.wait(5);
+			var device = start();
 			Navigation.changeScreen(new LocationScreen(new StartupConfig(Level.FIRST, true, true), new LevelConfig(json.ToString())));
 			device.wait(2);
 			Assert.True(GameLocation.instance.isActive);
 			return device;
-		}
-
-		private static System.Collections.Generic.IEnumerable<ActionLib.Display.DisplayObject> all(ActionLib.Display.DisplayObject item)
-		{
-			var container = item as ActionLib.Display.DisplayContainer;
-			return container == null ? new[] { item } : new[] { item }.Concat(container.ToList().SelectMany(all));
 		}
 
 		private static JObject objective(string type, int goal, BalloonType balloon)

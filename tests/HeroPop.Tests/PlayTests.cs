@@ -1,16 +1,12 @@
 // Jobs 2-5: intro, about and credits; the level map; playing a level; winning and failing. Each from the start, as a player.
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using ActionLib.Display;
 using ActionLib.UserInterface;
 using BralaRix.Bundles;
 using BralaRix.Data;
 using BralaRix.Location;
-using BralaRix.Location.Balloons;
-using BralaRix.Location.Chars;
 using BralaRix.Location.Weapons;
-using BralaRix.UserInterface.Controls;
 using BralaRix.UserInterface.Dialogs;
 using BralaRix.UserInterface.GameComplete;
 using BralaRix.UserInterface.LevelMap;
@@ -18,6 +14,7 @@ using BralaRix.UserInterface.Screens;
 using BralaRix.Services.UserMessages;
 using HeroPop.Device;
 using Xunit;
+using static HeroPop.Tests.DeviceSteps;
 using AppContext = BralaRix.Abstracts.AppContext;
 
 namespace HeroPop.Tests
@@ -29,12 +26,10 @@ namespace HeroPop.Tests
 		[Fact]
 		public void introLeadsToFirstLevelAndAboutOpensLinksAndCredits()
 		{
-			var device = new AndroidDevice();
-			device.start();
+			var device = start();
 			try
 			{
-				device.wait(5);
-				device.tap(button(CommonBundle.icon_options));
+				device.tap(icon(CommonBundle.icon_options));
 				device.wait(2);
 				device.tap(text(AppContext.str.optBtnAbout));
 				device.wait(2);
@@ -59,7 +54,7 @@ namespace HeroPop.Tests
 				device.tap("btnPlay");
 				device.wait(3);
 				Assert.IsType<IntroScreen>(UI.currentScreen);
-				device.tap(button(CommonBundle.icon_back));
+				device.tap(icon(CommonBundle.icon_back));
 				device.wait(3);
 				Assert.IsType<LocationScreen>(UI.currentScreen);
 				Assert.Equal(Level.FIRST, GameLocation.instance.level);
@@ -75,11 +70,9 @@ namespace HeroPop.Tests
 		[Fact]
 		public void levelMapShowsProgressAndTapOnOpenLevelStartsIt()
 		{
-			var device = new AndroidDevice();
-			device.start();
+			var device = start();
 			try
 			{
-				device.wait(5);
 				winFirstLevel(device);
 				device.tap(find<BralaRix.UserInterface.Buttons.ButtonWithFog>(it => true));
 				device.wait(2);
@@ -119,17 +112,10 @@ namespace HeroPop.Tests
 		[Fact]
 		public void wonLevelShowsResultIsSubmittedAndOpensNextLevelAfterNewStart()
 		{
-			var device = new AndroidDevice();
-			device.start();
+			var device = start();
 			try
 			{
-				device.wait(5);
-				device.tap(button(CommonBundle.icon_options));
-				device.wait(1);
-				device.tap(text(AppContext.str.optBtnSignIn));
-				device.wait(1);
-				device.tap("btnLogin");
-				device.wait(1);
+				logInFromOptions(device);
 				device.back();
 				device.wait(3);
 				var coins = AppContext.app.stuffs.coins;
@@ -166,11 +152,9 @@ namespace HeroPop.Tests
 		[Fact]
 		public void playingMatchesMakesSuperBalloonUsesWeaponPausesAndGivesUp()
 		{
-			var device = new AndroidDevice();
-			device.start();
+			var device = start();
 			try
 			{
-				device.wait(5);
 				startFirstLevel(device);
 				Assert.Equal(24, GameLocation.instance.balloons.Count(it => it.atField));
 				waitForHero(device);
@@ -232,11 +216,9 @@ namespace HeroPop.Tests
 		[Fact]
 		public void outOfMovesOffersContinueAndGivingUpFailsLevelAndSpendsLife()
 		{
-			var device = new AndroidDevice();
-			device.start();
+			var device = start();
 			try
 			{
-				device.wait(5);
 				winFirstLevel(device);
 				var lives = AppContext.app.lives.count;
 				startSecondLevel(device);
@@ -272,33 +254,6 @@ namespace HeroPop.Tests
 		}
 
 		//---------------------------------------------------------------
-		// playing as a player
-		//---------------------------------------------------------------
-
-		// From the main menu of a new player: Play, past the intro, each hero dragged under balloons of its colour, to the
-		// level-complete screen.
-		private static LevelCompleteScreen winFirstLevel(AndroidDevice device)
-		{
-			startFirstLevel(device);
-			return playToLevelComplete(device);
-		}
-
-		private static LevelCompleteScreen playToLevelComplete(AndroidDevice device)
-		{
-			for (var i = 0; i < 12 && !(UI.currentScreen is LevelCompleteScreen); i++)
-			{
-				dragHeroToMatch(device);
-			}
-			return Assert.IsType<LevelCompleteScreen>(UI.currentScreen);
-		}
-
-		private static void startFirstLevel(AndroidDevice device)
-		{
-			device.tap("btnPlay");
-			device.wait(3);
-			device.tap(button(CommonBundle.icon_back));
-			device.wait(3);
-		}
 
 		// From the level-complete screen of the first level: Next, the map, which goes on to the second level; past its
 		// tutorial's two tips.
@@ -315,108 +270,6 @@ namespace HeroPop.Tests
 				device.wait(1);
 			}
 			Assert.Equal(Level.FIRST.next, GameLocation.instance.level);
-		}
-
-		// Waits for a hero ready to be dragged and drags it under the column whose lowest balloon has the colour of the
-		// hero's balloon (the biggest group first).
-		private static void dragHeroToMatch(AndroidDevice device)
-		{
-			var hero = waitForHero(device);
-			if (hero != null)
-			{
-				var target = lowestBalloons().Where(it => it.type == hero.balloons[0].type).OrderByDescending(groupSize).FirstOrDefault();
-				drag(device, hero, target ?? lowestBalloons().First());
-			}
-		}
-
-		// The hero standing at its stop, ready to be dragged (waited for up to 10 s); null when none comes.
-		private static CharEntity waitForHero(AndroidDevice device)
-		{
-			for (var i = 0; i < 10 * Stage.frameRate; i++)
-			{
-				var loc = GameLocation.instance;
-				var hero = loc == null || !loc.isActive ? null : loc.chars.FirstOrDefault(it => it.dragEnabled && it.hasBalloon && it.stopPosition.HasValue
-					&& Math.Abs(it.position.x - it.stopPosition.Value) < 3);
-				if (hero != null)
-				{
-					return hero;
-				}
-				device.frame();
-			}
-			return null;
-		}
-
-		// Drags the hero so that its balloon is under that balloon, holds it there a moment, lets it go; waits for the balloon to fly up.
-		private static void drag(AndroidDevice device, CharEntity hero, BalloonEntity target)
-		{
-			var bounds = hero.body.displayObject.getGlobalBounds();
-			device.drag(bounds.Center.X, bounds.Top + 10, (float)target.position.x, bounds.Top + 10, 0.3f);
-			device.wait(3);
-		}
-
-		// The lowest balloon of each column of the field.
-		private static IEnumerable<BalloonEntity> lowestBalloons()
-		{
-			var field = GameLocation.instance.field;
-			return Enumerable.Range(0, field.colsCount)
-				.Select(col => Enumerable.Range(0, field.maxRow + 1).Reverse().Select(row => field.getBalloonAt(row, col)).FirstOrDefault(it => it != null))
-				.Where(it => it != null);
-		}
-
-		private static int groupSize(BalloonEntity balloon)
-		{
-			var group = new List<BalloonEntity>();
-			GameLocation.instance.field.getContinuousAt(balloon.index, group);
-			return group.Count;
-		}
-
-		//---------------------------------------------------------------
-		// aiming: buttons made in code have no names
-		//---------------------------------------------------------------
-
-		// The icon of that navigation button (a tap on it goes to its button).
-		private static DisplayObject button(ActionLib.Engine.Resources.SpriteResource icon)
-		{
-			return find<Sprite>(it => it.resource == icon);
-		}
-
-		// The text field showing that text (a tap on it goes to its button).
-		private static DisplayObject text(string value)
-		{
-			return find<TextBase>(it => it.text == value);
-		}
-
-		// The first visible display object of that type and kind on the windows, the top one first.
-		private static T find<T>(Func<T, bool> match) where T : DisplayObject
-		{
-			var windows = new List<WindowBase>();
-			UI.forEachWindow(windows.Add);
-			windows.Reverse();
-			var found = windows.Select(it => find(it, match)).FirstOrDefault(it => it != null);
-			Assert.NotNull(found);
-			return found;
-		}
-
-		// The display object and all those inside it.
-		private static IEnumerable<DisplayObject> all(DisplayObject item)
-		{
-			var container = item as DisplayContainer;
-			return container == null ? new[] { item } : new[] { item }.Concat(container.ToList().SelectMany(all));
-		}
-
-		private static T find<T>(DisplayObject item, Func<T, bool> match) where T : DisplayObject
-		{
-			if (!item.visible)
-			{
-				return null;
-			}
-			var found = item as T;
-			if (found != null && match(found))
-			{
-				return found;
-			}
-			var container = item as DisplayContainer;
-			return container == null ? null : container.Select(it => find(it, match)).FirstOrDefault(it => it != null);
 		}
 	}
 }

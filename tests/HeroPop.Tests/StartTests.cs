@@ -2,8 +2,8 @@
 using ActionLib.UserInterface;
 using BralaRix.Integrations.Zalrizo;
 using BralaRix.UserInterface.Screens;
-using HeroPop.Device;
 using Xunit;
+using static HeroPop.Tests.DeviceSteps;
 
 // The engine and the game are static: one device at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -15,12 +15,9 @@ namespace HeroPop.Tests
 		[Fact]
 		public void reachesMainMenuWithTermsAcceptedFromNewDataFolder()
 		{
-			var device = new AndroidDevice();
-			device.start();
+			var device = start();
 			try
 			{
-				device.wait(5);
-
 				Assert.True(ZalrizoAPI.areTermsAccepted);
 				Assert.IsType<MainMenuScreen>(UI.currentScreen);
 				Assert.Contains("btnPlay", device.screen());

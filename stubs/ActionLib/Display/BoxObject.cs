@@ -8,20 +8,26 @@ namespace ActionLib.Display
 	{
 		private Vector2 _boxSize;
 
+		// The box: the size set (TextBase sizing itself: its text's).
+		protected virtual Vector2 boxSize
+		{
+			get { return _boxSize; }
+		}
+
 		protected override Rectangle contentBounds
 		{
-			get { return new Rectangle(0, 0, (int)Math.Ceiling(_boxSize.X), (int)Math.Ceiling(_boxSize.Y)); }
+			get { return new Rectangle(0, 0, (int)Math.Ceiling(boxSize.X), (int)Math.Ceiling(boxSize.Y)); }
 		}
 
 		public override float width
 		{
-			get { return _boxSize.X * Math.Abs(scaleX); }
+			get { return boxSize.X * Math.Abs(scaleX); }
 			set { _boxSize.X = value; }
 		}
 
 		public override float height
 		{
-			get { return _boxSize.Y * Math.Abs(scaleY); }
+			get { return boxSize.Y * Math.Abs(scaleY); }
 			set { _boxSize.Y = value; }
 		}
 	}

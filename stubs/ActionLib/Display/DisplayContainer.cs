@@ -100,6 +100,7 @@ namespace ActionLib.Display
 			_children.Remove(child);
 			child._parent = null;
 			child.setOnStage(false);
+			child.returnToPool?.Invoke();
 		}
 
 		public void removeChildren()

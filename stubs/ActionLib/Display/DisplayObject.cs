@@ -1,5 +1,6 @@
 // Stand-in for the ActionLib engine (headless): the display-list node (transform, colour, bounds, stage events, touch hooks).
 using System;
+using System.Collections.Generic;
 using ActionLib.Display.Utils;
 using ActionLib.Engine.Renderers;
 using ActionLib.Motion;
@@ -49,6 +50,7 @@ namespace ActionLib.Display
 		private bool _onStage;
 		private FrameAnimation _animation;
 		internal DisplayContainer _parent;
+		internal Action returnToPool;	// while pooled (DisplayPool): called when it leaves its container
 
 		//---------------------------------------------------------------
 		// hierarchy
@@ -719,6 +721,32 @@ namespace ActionLib.Display
 		public override string ToString()
 		{
 			return GetType().Name + (name != null ? "(" + name + ")" : "");
+		}
+	}
+
+	// The pool of Sprite and MovieClip: a pooled object goes back to it, reset, when it leaves its container.
+	internal static class DisplayPool<T> where T : DisplayObject, new()
+	{
+		private static readonly Stack<T> _items = new Stack<T>();
+
+		public static void init(int count)
+		{
+			for (var i = _items.Count; i < count; i++)
+			{
+				_items.Push(new T());
+			}
+		}
+
+		public static T get()
+		{
+			var item = _items.Count > 0 ? _items.Pop() : new T();
+			item.returnToPool = () =>
+			{
+				item.returnToPool = null;
+				item.reuse();
+				_items.Push(item);
+			};
+			return item;
 		}
 	}
 }

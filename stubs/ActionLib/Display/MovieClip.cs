@@ -14,8 +14,6 @@ namespace ActionLib.Display
 {
 	public class MovieClip : DisplayContainer
 	{
-		private static readonly Stack<MovieClip> _pool = new Stack<MovieClip>();
-
 		public event Action<DisplayObject> playCompleteEvent;
 		public bool nestedAnimationEnabled;
 
@@ -25,7 +23,6 @@ namespace ActionLib.Display
 		private int _currentFrame;
 		private int _enteredFrame = -1;
 		private int _ticksPerFrame = 1;
-		private bool _isPooled;
 
 		public MovieClip()
 		{
@@ -97,29 +94,14 @@ namespace ActionLib.Display
 
 		public static void initPool(int count)
 		{
-			for (var i = _pool.Count; i < count; i++)
-			{
-				_pool.Push(new MovieClip());
-			}
+			DisplayPool<MovieClip>.init(count);
 		}
 
 		public static MovieClip getFromPool(MovieClipResource resource)
 		{
-			var clip = _pool.Count > 0 ? _pool.Pop() : new MovieClip();
-			clip._isPooled = true;
+			var clip = DisplayPool<MovieClip>.get();
 			clip.resource = resource;
 			return clip;
-		}
-
-		internal override void setOnStage(bool value)
-		{
-			base.setOnStage(value);
-			if (_isPooled && parent == null)
-			{
-				_isPooled = false;
-				reuse();
-				_pool.Push(this);
-			}
 		}
 
 		protected override void resetState()

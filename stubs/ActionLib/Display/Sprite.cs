@@ -1,6 +1,5 @@
 // Stand-in for the ActionLib engine (headless): a display object showing a frame of a SpriteResource (a blank 64x64 placeholder).
 using System;
-using System.Collections.Generic;
 using ActionLib.Engine.Resources;
 using Microsoft.Xna.Framework;
 
@@ -8,15 +7,12 @@ namespace ActionLib.Display
 {
 	public class Sprite : DisplayObject
 	{
-		private static readonly Stack<Sprite> _pool = new Stack<Sprite>();
-
 		public bool flipHorizontal;
 		public bool flipVertical;
 		public Rectangle? scrollRect;
 
 		private SpriteResource _resource;
 		private int _currentFrame;
-		private bool _isPooled;
 
 		public Sprite()
 		{
@@ -44,29 +40,14 @@ namespace ActionLib.Display
 
 		public static void initPool(int count)
 		{
-			for (var i = _pool.Count; i < count; i++)
-			{
-				_pool.Push(new Sprite());
-			}
+			DisplayPool<Sprite>.init(count);
 		}
 
 		public static Sprite getFromPool(SpriteResource resource)
 		{
-			var sprite = _pool.Count > 0 ? _pool.Pop() : new Sprite();
-			sprite._isPooled = true;
+			var sprite = DisplayPool<Sprite>.get();
 			sprite.resource = resource;
 			return sprite;
-		}
-
-		internal override void setOnStage(bool value)
-		{
-			base.setOnStage(value);
-			if (_isPooled && parent == null)
-			{
-				_isPooled = false;
-				reuse();
-				_pool.Push(this);
-			}
 		}
 
 		//---------------------------------------------------------------

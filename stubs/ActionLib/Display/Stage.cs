@@ -189,12 +189,14 @@ namespace ActionLib.Display
 
 		public static DisplayObject findByName(string name)
 		{
-			return _root == null ? null : findByName(_root, name);
+			return _root == null ? null : findTopmost(_root, it => it.visible, it => it.name == name);
 		}
 
-		private static DisplayObject findByName(DisplayObject item, string name)
+		// The topmost display object in item that match takes (the last child first, children before their container), of those
+		// that searched lets through, each with what it holds.
+		private static DisplayObject findTopmost(DisplayObject item, Func<DisplayObject, bool> searched, Func<DisplayObject, bool> match)
 		{
-			if (!item.visible)
+			if (!searched(item))
 			{
 				return null;
 			}
@@ -204,14 +206,14 @@ namespace ActionLib.Display
 				var children = container.childList;
 				for (var i = children.Count - 1; i >= 0; i--)
 				{
-					var found = findByName(children[i], name);
+					var found = findTopmost(children[i], searched, match);
 					if (found != null)
 					{
 						return found;
 					}
 				}
 			}
-			return item.name == name ? item : null;
+			return match(item) ? item : null;
 		}
 
 		// The display object that takes the touches aimed at item: itself, the topmost interactive one under it, or an ancestor.
@@ -253,29 +255,7 @@ namespace ActionLib.Display
 		// The topmost visible, enabled, interactive display object whose area holds the stage point.
 		internal static DisplayObject findTarget(Vector2 point)
 		{
-			return _root == null ? null : findTarget(_root, point);
-		}
-
-		private static DisplayObject findTarget(DisplayObject item, Vector2 point)
-		{
-			if (!item.visible || !item.enabled)
-			{
-				return null;
-			}
-			var container = item as DisplayContainer;
-			if (container != null)
-			{
-				var children = container.childList;
-				for (var i = children.Count - 1; i >= 0; i--)
-				{
-					var found = findTarget(children[i], point);
-					if (found != null)
-					{
-						return found;
-					}
-				}
-			}
-			return item.isInteractive && item.hitTest(point) ? item : null;
+			return _root == null ? null : findTopmost(_root, it => it.visible && it.enabled, it => it.isInteractive && it.hitTest(point));
 		}
 	}
 }

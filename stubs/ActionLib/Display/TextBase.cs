@@ -6,7 +6,7 @@ using Microsoft.Xna.Framework;
 
 namespace ActionLib.Display
 {
-	public class TextBase : DisplayObject
+	public class TextBase : BoxObject
 	{
 		public HAlign hAlignment = HAlign.Left;
 		public VAlign vAlignment = VAlign.Top;
@@ -24,7 +24,6 @@ namespace ActionLib.Display
 		private readonly DisplayFont _font;
 		private FontResource _namedFont;
 		private string _text = "";
-		private Vector2 _boxSize;
 		private bool _autoSize;
 
 		protected TextBase(string fontName, int fontSize)
@@ -92,9 +91,10 @@ namespace ActionLib.Display
 					longest = Math.Max(longest, line.Length);
 				}
 				var size = new Vector2(longest * 0.5f * _fontSize, lines.Length * 1.2f * _fontSize) * fontScale;
-				if (autoScaleToFit && !_autoSize && _boxSize.X > 0 && size.X > _boxSize.X)
+				var box = base.boxSize;
+				if (autoScaleToFit && !_autoSize && box.X > 0 && size.X > box.X)
 				{
-					size *= _boxSize.X / size.X;
+					size *= box.X / size.X;
 				}
 				return size;
 			}
@@ -119,30 +119,9 @@ namespace ActionLib.Display
 			return new Rectangle((int)x, (int)y, (int)Math.Ceiling(t.X), (int)Math.Ceiling(t.Y));
 		}
 
-		private Vector2 boxSize
+		protected override Vector2 boxSize
 		{
-			get { return _autoSize ? textSize : _boxSize; }
-		}
-
-		protected override Rectangle contentBounds
-		{
-			get
-			{
-				var box = boxSize;
-				return new Rectangle(0, 0, (int)Math.Ceiling(box.X), (int)Math.Ceiling(box.Y));
-			}
-		}
-
-		public override float width
-		{
-			get { return boxSize.X * Math.Abs(scaleX); }
-			set { _boxSize.X = value; }
-		}
-
-		public override float height
-		{
-			get { return boxSize.Y * Math.Abs(scaleY); }
-			set { _boxSize.Y = value; }
+			get { return _autoSize ? textSize : base.boxSize; }
 		}
 	}
 }

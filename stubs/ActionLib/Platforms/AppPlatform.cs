@@ -1,7 +1,9 @@
 // Stand-in for the ActionLib engine (headless): AppPlatform, the device facts and the application lifecycle events.
 using System;
 using System.Globalization;
+using System.IO;
 using ActionLib.Common.Logging;
+using ActionLib.Display;
 using ActionLib.Platforms.Android;
 using Microsoft.Xna.Framework;
 
@@ -34,7 +36,7 @@ namespace ActionLib.Platforms
 		public static bool isAndroid { get; internal set; }
 		public static bool isIos { get; internal set; }
 
-		/// <summary>The push token; there is no push service on the headless device, so it stays null.</summary>
+		/// <summary>The push token, once registerForRemoteNotifications has been answered; null before.</summary>
 		public static string deviceToken { get; private set; }
 
 		//----------------------------------------------------------------------
@@ -76,10 +78,22 @@ namespace ActionLib.Platforms
 			deviceType = type;
 		}
 
-		/// <summary>Asks for a push token; the headless device has no push service, deviceTokenEvent is not raised.</summary>
+		/// <summary>Asks the device's push registration for a token (one per install: a new id kept in the data folder);
+		/// the answer comes on a later frame: deviceToken set, deviceTokenEvent raised.</summary>
 		public void registerForRemoteNotifications()
 		{
-			_logger.info("registerForRemoteNotifications: no push service on this device");
+			var file = Path.Combine(dataPath, "push_token");
+			if (!File.Exists(file))
+			{
+				File.WriteAllText(file, Guid.NewGuid().ToString("N"));
+			}
+			var token = File.ReadAllText(file);
+			_logger.infoFormat("registerForRemoteNotifications: token {0}", token);
+			Stage.addEvent(() =>
+			{
+				deviceToken = token;
+				deviceTokenEvent?.Invoke(token);
+			});
 		}
 
 		//----------------------------------------------------------------------
@@ -91,6 +105,7 @@ namespace ActionLib.Platforms
 			enterBackgroundEvent = null;
 			deviceTokenEvent = null;
 			pushNotificationEvent = null;
+			deviceToken = null;
 			PersistenceProvider.salt = "";
 		}
 

@@ -5,110 +5,79 @@ using Microsoft.Xna.Framework;
 
 namespace ActionLib.Motion.Properties
 {
-	public class FloatProperty<T> : ITweenProperty<float>
+	/// <summary>What the properties share: the getter and the setter; each interpolates its own type of value.</summary>
+	public abstract class TweenProperty<T, V> : ITweenProperty<V>
 	{
-		private readonly Func<T, float> _getter;
-		private readonly Action<T, float> _setter;
+		private readonly Func<T, V> _getter;
+		private readonly Action<T, V> _setter;
 
-		public FloatProperty(Func<T, float> getter, Action<T, float> setter)
+		protected TweenProperty(Func<T, V> getter, Action<T, V> setter)
 		{
 			_getter = getter;
 			_setter = setter;
 		}
 
-		public float getValue(object target)
+		public V getValue(object target)
 		{
 			return _getter((T)target);
 		}
 
-		public void setValue(object target, float value)
+		public void setValue(object target, V value)
 		{
 			_setter((T)target, value);
 		}
 
-		public float interpolate(float from, float to, float k)
+		public abstract V interpolate(V from, V to, float k);
+	}
+
+	public class FloatProperty<T> : TweenProperty<T, float>
+	{
+		public FloatProperty(Func<T, float> getter, Action<T, float> setter)
+			: base(getter, setter)
+		{
+		}
+
+		public override float interpolate(float from, float to, float k)
 		{
 			return from + (to - from) * k;
 		}
 	}
 
-	public class IntProperty<T> : ITweenProperty<int>
+	public class IntProperty<T> : TweenProperty<T, int>
 	{
-		private readonly Func<T, int> _getter;
-		private readonly Action<T, int> _setter;
-
 		public IntProperty(Func<T, int> getter, Action<T, int> setter)
+			: base(getter, setter)
 		{
-			_getter = getter;
-			_setter = setter;
 		}
 
-		public int getValue(object target)
-		{
-			return _getter((T)target);
-		}
-
-		public void setValue(object target, int value)
-		{
-			_setter((T)target, value);
-		}
-
-		public int interpolate(int from, int to, float k)
+		public override int interpolate(int from, int to, float k)
 		{
 			return (int)Math.Round(from + (to - from) * (double)k);
 		}
 	}
 
-	public class VectorProperty<T> : ITweenProperty<Vector2>
+	public class VectorProperty<T> : TweenProperty<T, Vector2>
 	{
-		private readonly Func<T, Vector2> _getter;
-		private readonly Action<T, Vector2> _setter;
-
 		public VectorProperty(Func<T, Vector2> getter, Action<T, Vector2> setter)
+			: base(getter, setter)
 		{
-			_getter = getter;
-			_setter = setter;
 		}
 
-		public Vector2 getValue(object target)
-		{
-			return _getter((T)target);
-		}
-
-		public void setValue(object target, Vector2 value)
-		{
-			_setter((T)target, value);
-		}
-
-		public Vector2 interpolate(Vector2 from, Vector2 to, float k)
+		public override Vector2 interpolate(Vector2 from, Vector2 to, float k)
 		{
 			return from + (to - from) * k;
 		}
 	}
 
 	/// <summary>A flag: it keeps its start value during the tween and takes the end value when the tween ends.</summary>
-	public class BoolProperty<T> : ITweenProperty<bool>
+	public class BoolProperty<T> : TweenProperty<T, bool>
 	{
-		private readonly Func<T, bool> _getter;
-		private readonly Action<T, bool> _setter;
-
 		public BoolProperty(Func<T, bool> getter, Action<T, bool> setter)
+			: base(getter, setter)
 		{
-			_getter = getter;
-			_setter = setter;
 		}
 
-		public bool getValue(object target)
-		{
-			return _getter((T)target);
-		}
-
-		public void setValue(object target, bool value)
-		{
-			_setter((T)target, value);
-		}
-
-		public bool interpolate(bool from, bool to, float k)
+		public override bool interpolate(bool from, bool to, float k)
 		{
 			return k >= 1f ? to : from;
 		}
