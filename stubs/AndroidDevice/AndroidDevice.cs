@@ -261,38 +261,15 @@ namespace HeroPop.Device
 		// else the topmost one on the stage (above the windows: debug overlays).
 		private static DisplayObject find(string name)
 		{
-			var windows = windowsTopFirst();
-			foreach (var window in windows)
+			foreach (var window in windowsTopFirst())
 			{
-				var found = find(window, name);
+				var found = Stage.findByName(name, window);
 				if (found != null)
 				{
 					return found;
 				}
 			}
 			return Stage.findByName(name);
-		}
-
-		private static DisplayObject find(DisplayObject item, string name)
-		{
-			if (!item.visible)
-			{
-				return null;
-			}
-			var container = item as DisplayContainer;
-			if (container != null)
-			{
-				var children = new List<DisplayObject>(container);
-				for (var i = children.Count - 1; i >= 0; i--)
-				{
-					var found = find(children[i], name);
-					if (found != null)
-					{
-						return found;
-					}
-				}
-			}
-			return item.name == name ? item : null;
 		}
 
 		private static List<WindowBase> windowsTopFirst()

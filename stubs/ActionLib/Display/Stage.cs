@@ -11,9 +11,9 @@
 // - Input for the next frame: Stage.input.injectTouch(id, TouchLocationState.Pressed/Moved/Released, position in stage
 //   pixels) and Stage.input.injectKey(key) (down during the next frame only). A tap is Pressed in one frame and
 //   Released in a later one.
-// - Stage.findByName(name) gives the topmost visible on-stage display object with that name. To tap it, inject a touch at
-//   its getGlobalBounds() centre with the object as target: injectTouch(id, Pressed, centre, obj), then Released in a later
-//   frame; the press and release go to it (or the touchable object inside or around it) even where others overlap
+// - Stage.findByName(name[, within]) gives the topmost visible display object with that name on the stage (or within one).
+//   To tap it, inject a touch at its getGlobalBounds() centre with the object as target: injectTouch(id, Pressed, centre,
+//   obj), then Released in a later frame; the press and release go to it (or the touchable object inside or around it) even where others overlap
 //   (the placeholder art puts children at (0,0)).
 // - Each frame in which a key is down, the active windows on stage get their keyboardEvent (after the input).
 // - Stage.reset() after the app has ended, for a new start in the same process: the windows leave the stage and the
@@ -187,9 +187,10 @@ namespace ActionLib.Display
 		// display objects under a point, by name
 		//---------------------------------------------------------------
 
-		public static DisplayObject findByName(string name)
+		public static DisplayObject findByName(string name, DisplayObject within = null)
 		{
-			return _root == null ? null : findTopmost(_root, it => it.visible, it => it.name == name);
+			within = within ?? _root;
+			return within == null ? null : findTopmost(within, it => it.visible, it => it.name == name);
 		}
 
 		// The topmost display object in item that match takes (the last child first, children before their container), of those
