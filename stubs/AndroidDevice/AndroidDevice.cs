@@ -272,7 +272,8 @@ namespace HeroPop.Device
 			return Stage.findByName(name);
 		}
 
-		private static List<WindowBase> windowsTopFirst()
+		/// <summary>The open dialogs, the top one first, then the current screen.</summary>
+		public static List<WindowBase> windowsTopFirst()
 		{
 			var windows = new List<WindowBase>();
 			UI.forEachWindow(windows.Add);

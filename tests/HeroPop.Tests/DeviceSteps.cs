@@ -220,9 +220,7 @@ namespace HeroPop.Tests
 		// How many visible display objects of that type the windows show.
 		public static int count<T>() where T : DisplayObject
 		{
-			var windows = new List<WindowBase>();
-			UI.forEachWindow(windows.Add);
-			return windows.SelectMany(visible).OfType<T>().Count();
+			return AndroidDevice.windowsTopFirst().SelectMany(visible).OfType<T>().Count();
 		}
 
 		// The first visible display object of that type and kind on the windows, the top one first.
@@ -236,10 +234,7 @@ namespace HeroPop.Tests
 		// As find, null when there is none.
 		public static T first<T>(Func<T, bool> match) where T : DisplayObject
 		{
-			var windows = new List<WindowBase>();
-			UI.forEachWindow(windows.Add);
-			windows.Reverse();
-			return windows.SelectMany(visible).OfType<T>().FirstOrDefault(match);
+			return AndroidDevice.windowsTopFirst().SelectMany(visible).OfType<T>().FirstOrDefault(match);
 		}
 
 		// The first visible display object of that type and kind in the item (itself included); null when there is none.
