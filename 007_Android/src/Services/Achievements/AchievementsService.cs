@@ -2,30 +2,30 @@ using ActionLib.Services.GameCenter;
 
 namespace BralaRix.Services.Achievements
 {
-	/// <summary>
-	/// Achievements and leaderboards through the game center: connects it once a session.
-	/// </summary>
-	public class AchievementsService : AppServiceBase
-	{
-		private bool _isAutoConnectDone;
+    /// <summary>
+    /// Achievements and leaderboards through the game center: connects it once a session.
+    /// </summary>
+    public class AchievementsService : AppServiceBase
+    {
+        private bool _isAutoConnectDone;
 
-		public AchievementsService()
-		{
-		}
+        public AchievementsService()
+        {
+        }
 
-		public void autoConnectOnce()
-		{
-			if (_isAutoConnectDone)
-			{
-				return;
-			}
-			_isAutoConnectDone = true;
+        public void autoConnectOnce()
+        {
+            if (_isAutoConnectDone)
+            {
+                return;
+            }
+            _isAutoConnectDone = true;
 
-			if (!GameCenterApi.isConnected && !GameCenterApi.isDisabled)
-			{
-				logger.info("auto connect");
-				GameCenterApi.connect();
-			}
-		}
-	}
+            if (!GameCenterApi.isConnected && !GameCenterApi.isDisabled)
+            {
+                logger.info("auto connect");
+                GameCenterApi.connect();
+            }
+        }
+    }
 }
