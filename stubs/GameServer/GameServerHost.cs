@@ -50,8 +50,6 @@ namespace HeroPop.GameServer
 
 		public DateTime now { get { return DateTime.UtcNow + clockOffset; } }
 
-		public bool isRunning { get { return _listener != null; } }
-
 		//--------------------------------------------------------------------------
 
 		public void start()

@@ -48,7 +48,6 @@ namespace Android.App
 		protected virtual void OnPause () {}
 		protected virtual void OnStop () {}
 		protected virtual void OnDestroy () {}
-		protected virtual void OnActivityResult (int requestCode, Result resultCode, Intent data) {}
 
 		public virtual void SetContentView (View view)
 		{
@@ -74,7 +73,6 @@ namespace Android.App
 		public void performPause () { OnPause (); }
 		public void performStop () { OnStop (); }
 		public void performDestroy () { OnDestroy (); }
-		public void performActivityResult (int requestCode, Result resultCode, Intent data) { OnActivityResult (requestCode, resultCode, data); }
 	}
 
 	[Register ("android/app/Application", DoNotGenerateAcw = true)]

@@ -1,7 +1,6 @@
 // Stand-in for Android (Mono.Android): Android.Content Context, Intent, ISharedPreferences, BroadcastReceiver,
 // Res.Configuration and the PM enums of ActivityAttribute.
 using System;
-using System.Collections.Generic;
 using Android.Runtime;
 
 namespace Android.Content
@@ -28,8 +27,6 @@ namespace Android.Content
 	{
 		public const string ActionView = "android.intent.action.VIEW";
 
-		readonly Dictionary<string, object> _extras = new Dictionary<string, object> ();
-
 		public Intent (string action)
 		{
 			Action = action;
@@ -48,12 +45,10 @@ namespace Android.Content
 		public string Action { get; set; }
 		public Android.Net.Uri Data { get; set; }
 
-		public Intent PutExtra (string name, int value) { _extras [name] = value; return this; }
-
+		// Nothing here puts an extra into an intent.
 		public int GetIntExtra (string name, int defaultValue)
 		{
-			object value;
-			return _extras.TryGetValue (name, out value) && value is int ? (int) value : defaultValue;
+			return defaultValue;
 		}
 
 		public override string ToString ()

@@ -137,11 +137,6 @@ namespace Java.Lang
 		protected Number (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
-
-		public int IntValue () { return Convert.ToInt32 (value ?? 0); }
-		public long LongValue () { return Convert.ToInt64 (value ?? 0); }
-		public float FloatValue () { return Convert.ToSingle (value ?? 0); }
-		public double DoubleValue () { return Convert.ToDouble (value ?? 0); }
 	}
 
 	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
@@ -177,7 +172,6 @@ namespace Java.Lang
 	{
 		public Boolean (bool value) { this.value = value; }
 		internal Boolean (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-		public bool BooleanValue () { return Convert.ToBoolean (value ?? false); }
 	}
 
 	[Register ("java/lang/String", DoNotGenerateAcw = true)]

@@ -227,12 +227,6 @@ namespace Android.Runtime
 		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return call (jclass, jmethod, parms).z; }
 		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return call (jclass, jmethod, parms).i; }
 		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return call (jclass, jmethod, parms).i; }
-		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return call (jclass, jmethod, parms).j; }
-		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return call (jclass, jmethod, parms).j; }
-		public static float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return call (jclass, jmethod, parms).f; }
-		public static float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return call (jclass, jmethod, parms).f; }
-		public static double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) { return call (jclass, jmethod, parms).d; }
-		public static double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return call (jclass, jmethod, parms).d; }
 
 		// -- fields: kept in the table; the stand-in sees each access and may answer a read ------------------------
 
@@ -258,15 +252,10 @@ namespace Android.Runtime
 		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) { return getField (jobject, jfieldID).l; }
 		public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID) { return getField (jobject, jfieldID).z; }
 		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) { return getField (jobject, jfieldID).i; }
-		public static long GetLongField (IntPtr jobject, IntPtr jfieldID) { return getField (jobject, jfieldID).j; }
 		public static float GetFloatField (IntPtr jobject, IntPtr jfieldID) { return getField (jobject, jfieldID).f; }
-		public static double GetDoubleField (IntPtr jobject, IntPtr jfieldID) { return getField (jobject, jfieldID).d; }
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) { return getField (jclass, jfieldID).l; }
 		public static bool GetStaticBooleanField (IntPtr jclass, IntPtr jfieldID) { return getField (jclass, jfieldID).z; }
 		public static int GetStaticIntField (IntPtr jclass, IntPtr jfieldID) { return getField (jclass, jfieldID).i; }
-		public static long GetStaticLongField (IntPtr jclass, IntPtr jfieldID) { return getField (jclass, jfieldID).j; }
-		public static float GetStaticFloatField (IntPtr jclass, IntPtr jfieldID) { return getField (jclass, jfieldID).f; }
-		public static double GetStaticDoubleField (IntPtr jclass, IntPtr jfieldID) { return getField (jclass, jfieldID).d; }
 
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) { setField (jobject, jfieldID, new JValue (val)); }
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val) { setField (jobject, jfieldID, new JValue (val)); }

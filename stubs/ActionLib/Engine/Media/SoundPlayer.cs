@@ -1,5 +1,4 @@
 // Stand-in for the ActionLib engine (headless): a sound effects channel; it keeps its state, nothing is heard.
-using System.Collections.Generic;
 using ActionLib.Engine.Resources;
 
 namespace ActionLib.Engine.Media
@@ -12,8 +11,6 @@ namespace ActionLib.Engine.Media
 		public readonly int maxSounds;
 		public bool muted;
 
-		private readonly List<SoundResource> _playing = new List<SoundResource>();
-
 		public SoundPlayer(string name, int maxSounds)
 		{
 			this.name = name;
@@ -22,33 +19,20 @@ namespace ActionLib.Engine.Media
 
 		public bool isPaused { get; private set; }
 
-		// Only looping sounds stay playing: a sound that plays once ends at once.
 		public void play(SoundResource resource, int duration = -1, int delay = 0, bool loop = false)
 		{
-			if (resource != null && loop && !_playing.Contains(resource))
-			{
-				_playing.Add(resource);
-			}
-		}
-
-		public bool isPlaying(SoundResource resource)
-		{
-			return _playing.Contains(resource);
 		}
 
 		public void fadeOutAndStop(SoundResource resource, int duration)
 		{
-			_playing.Remove(resource);
 		}
 
 		public void fadeOutAndStopAll(int duration)
 		{
-			stopAll();
 		}
 
 		public void stopAll()
 		{
-			_playing.Clear();
 		}
 
 		public void pauseAll()

@@ -2,7 +2,6 @@
 // AppPlatform in OnCreate and raises the platform lifecycle events from the Activity lifecycle methods.
 using System;
 using Android.App;
-using Android.Content;
 using Android.OS;
 using Android.Views;
 using ActionLib.Common.Logging;
@@ -78,12 +77,6 @@ namespace ActionLib.Platforms.Android
 		{
 			AndroidPlatform.raiseDestroy();
 			base.OnDestroy();
-		}
-
-		protected override void OnActivityResult(int requestCode, Result resultCode, Intent data)
-		{
-			base.OnActivityResult(requestCode, resultCode, data);
-			AndroidPlatform.raiseActivityResult(requestCode, resultCode, data);
 		}
 	}
 }

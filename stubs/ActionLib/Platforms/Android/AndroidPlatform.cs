@@ -71,14 +71,6 @@ namespace ActionLib.Platforms.Android
 			raise(onDestroy);
 		}
 
-		internal static void raiseActivityResult(int requestCode, Result resultCode, Intent data)
-		{
-			if (onActivityResult != null)
-			{
-				onActivityResult(requestCode, resultCode, data);
-			}
-		}
-
 		/// <summary>Opens the url with a VIEW intent from the main activity.</summary>
 		internal static void openUrl(string url)
 		{
