@@ -1,4 +1,4 @@
-// The steps the tests share: starting the device, saved state and new starts, winning level 1, aiming at unnamed objects.
+// The steps the tests share: starting the device, saved state and new starts, a sync conflict, winning level 1, aiming at unnamed objects.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -104,6 +104,23 @@ namespace HeroPop.Tests
 			device.wait(1);
 			device.tap("btnLogin");
 			device.wait(2);
+		}
+
+		// Two phones, one account: the first phone's progress (level 3; 1500 and 900 points) reaches the game server at its
+		// login; the second, with its own (level 2; 700 points), logs in, and in the sync dialog that follows taps that button.
+		public static void syncConflict(AndroidDevice device, GraphUser player, string button)
+		{
+			facebook(player);
+			startWithProgress(device, 3, score(1, 1500, 3), score(2, 900, 2));
+			logInFromOptions(device);
+			Assert.False(AppContext.app.backend.hasUnsubmittedData());
+			device.quit();
+
+			startWithProgress(device, 2, score(1, 700, 1));
+			logInFromOptions(device);
+			Assert.Contains("dialog SyncDialog", device.screen());
+			device.tap(button);
+			device.wait(1);
 		}
 
 		//---------------------------------------------------------------

@@ -64,15 +64,7 @@ namespace HeroPop.Tests
 			var device = new AndroidDevice();
 			try
 			{
-				facebook(new GraphUser("fb-sync", "Player"));
-				startWithProgress(device, 3, score(1, 1500, 3), score(2, 900, 2));
-				logInFromOptions(device);
-				device.quit();
-
-				startWithProgress(device, 2, score(1, 700, 1));
-				logInFromOptions(device);
-				device.tap("btnSaveLocal");
-				device.wait(1);
+				syncConflict(device, new GraphUser("fb-sync", "Player"), "btnSaveLocal");
 				device.tap("btnNo");
 				device.wait(1);
 				Assert.Contains("dialog SyncDialog", device.screen());

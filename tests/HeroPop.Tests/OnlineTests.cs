@@ -165,17 +165,7 @@ namespace HeroPop.Tests
 			var device = new AndroidDevice();
 			try
 			{
-				facebook(PLAYER);
-				startWithProgress(device, 3, score(1, 1500, 3), score(2, 900, 2));
-				logInFromOptions(device);
-				Assert.False(AppContext.app.backend.hasUnsubmittedData());
-				device.quit();
-
-				startWithProgress(device, 2, score(1, 700, 1));
-				logInFromOptions(device);
-				Assert.Contains("dialog SyncDialog", device.screen());
-				device.tap("btnSaveCloud");
-				device.wait(1);
+				syncConflict(device, PLAYER, "btnSaveCloud");
 				Assert.Contains("dialog SyncConfirmDialog", device.screen());
 				device.tap("btnYes");
 				device.wait(5);
