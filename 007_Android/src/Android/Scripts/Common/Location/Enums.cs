@@ -6,7 +6,7 @@ namespace BralaRix.Location
         INACTIVE,
         FAILED,
         COMPLETED,
-        WAITING_FIRE,
+        WAITING_FIRE, // nothing sets it: it exists for PirateBoxObstacle's check
         MAIN = ACTIVE,
         NORMAL = ACTIVE,
         Active = ACTIVE
