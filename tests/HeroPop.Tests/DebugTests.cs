@@ -88,7 +88,8 @@ namespace HeroPop.Tests
 				var levelConfig = GameLocation.instance.levelConfig;
 				Assert.Equal(level, Navigation.lastLevelPlayed);
 				Assert.True(levelConfig.isEdited);
-				Assert.Contains(levelConfig.balloons, it => it.row == 0 && it.column == 0 && it.balloon == BalloonType.BALLOON_R);
+				var balloon = Assert.Single(levelConfig.balloons);	// none painted under the palette
+				Assert.True(balloon.row == 0 && balloon.column == 0 && balloon.balloon == BalloonType.BALLOON_R);
 			}
 			finally
 			{

@@ -1,6 +1,7 @@
-// Stand-in for the ActionLib engine (headless): a view on a larger content that a touch drags (nothing is clipped);
-// it can glide to an item.
+// Stand-in for the ActionLib engine (headless): a view on a larger content that a touch drags (nothing is clipped; the content's
+// children outside the view are hidden, and shown again once scrolled into it); it can glide to an item.
 using System;
+using System.Collections.Generic;
 using ActionLib.Display;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Input.Touch;
@@ -24,6 +25,7 @@ namespace ActionLib.UserInterface.Controls
 		private int _touchId = -1;
 		private Vector2 _touchStart;
 		private Vector2 _scrollStart;
+		private readonly HashSet<DisplayObject> _hiddenChildren = new HashSet<DisplayObject>();
 
 		public ScrollContainer()
 		{
@@ -143,6 +145,31 @@ namespace ActionLib.UserInterface.Controls
 			if (_content != null)
 			{
 				_content.position = new Vector2(leftMargin, topMargin) - _scroll;
+				hideChildrenOutsideView();
+			}
+		}
+
+		// Only the children it hid are shown again: one that the game hid stays hidden.
+		private void hideChildrenOutsideView()
+		{
+			var content = _content as DisplayContainer;
+			if (content == null)
+			{
+				return;
+			}
+			var view = new Rectangle(0, 0, (int)width, (int)height);
+			foreach (var child in content)
+			{
+				var isInView = child.localToLocal(child.internalBounds, this).Intersects(view);
+				if (!isInView && child.visible)
+				{
+					child.visible = false;
+					_hiddenChildren.Add(child);
+				}
+				else if (isInView && _hiddenChildren.Remove(child))
+				{
+					child.visible = true;
+				}
 			}
 		}
 
