@@ -286,7 +286,7 @@ namespace HeroPop.Device
 		//---------------------------------------------------------------
 
 		/// <summary>The current screen, then the open dialogs, then what stands above them on the stage: their visible named display objects
-		/// as an indented tree, with the texts.</summary>
+		/// as an indented tree, with the texts and each one's place on the screen ("@x,y widthxheight").</summary>
 		public string screen()
 		{
 			var text = new StringBuilder();
@@ -299,7 +299,7 @@ namespace HeroPop.Device
 				{
 					text.Append(" ").Append(window.name);
 				}
-				text.AppendLine();
+				text.AppendLine(place(window));
 				describeChildren(window, 1, text);
 			}
 			var overlays = new StringBuilder();
@@ -337,9 +337,15 @@ namespace HeroPop.Device
 				{
 					text.Append(" \"").Append(textItem.text.Replace("\n", "\\n")).Append('"');
 				}
-				text.AppendLine();
+				text.AppendLine(place(child));
 				describeChildren(child, depth + 1, text);
 			}
+		}
+
+		private static string place(DisplayObject item)
+		{
+			var bounds = item.getGlobalBounds();
+			return string.Format(" @{0},{1} {2}x{3}", bounds.X, bounds.Y, bounds.Width, bounds.Height);
 		}
 
 		//---------------------------------------------------------------

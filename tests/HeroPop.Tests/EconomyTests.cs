@@ -234,7 +234,7 @@ namespace HeroPop.Tests
 				Assert.Contains("txtField \"" + AppContext.str["gateText_3_1"] + "\"", device.screen());
 				Assert.Contains("\"29:5", device.screen());
 				var price = AppContext.app.cloudGate.getCurrentPrice();
-				Assert.Contains("btnUnlock\n      - \"" + price + "\"", device.screen());
+				Assert.Matches("btnUnlock @.*\n      - \"" + price + "\"", device.screen());
 				device.tap("btnUnlock");
 				device.wait(1);
 				Assert.NotNull(UI.getDialog<ConfirmDialog>());
