@@ -53,8 +53,9 @@ namespace HeroPop.Device
 
 		//---------------------------------------------------------------
 
-		/// <summary>dataDir null: a new empty folder, deleted by quit(). buildConfig: the build's config (a dev build: CFG_DEV).</summary>
-		public void start(string dataDir = null, BralaRix.BuildConfig buildConfig = BralaRix.BuildConfig.CFG_RELEASE)
+		/// <summary>dataDir null: a new empty folder, deleted by quit(). buildConfig: the build's config (a dev build: CFG_DEV).
+		/// contentFolder: the files that the game server (made at the first start) offers as a content update; null: none.</summary>
+		public void start(string dataDir = null, BralaRix.BuildConfig buildConfig = BralaRix.BuildConfig.CFG_RELEASE, string contentFolder = null)
 		{
 			keepNewProcessStatics();
 			_isTempDataDir = dataDir == null;
@@ -63,7 +64,7 @@ namespace HeroPop.Device
 			_looper = new MainLooper();
 			SynchronizationContext.SetSynchronizationContext(_looper);
 
-			server = server ?? new GameServerHost();
+			server = server ?? new GameServerHost(contentFolder);
 			server.start();
 			BralaRix.Integrations.ApiConstants.BACKEND_STAGE_URL = server.baseUrl;
 			BralaRix.Integrations.ApiConstants.BACKEND_PROD_URL = server.baseUrl;

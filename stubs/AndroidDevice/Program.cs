@@ -1,5 +1,6 @@
-// Stand-in for the Android device: the console start. `AndroidDevice [--data DIR] [--config CFG_DEV]`, then commands on standard input,
-// one a line: wait SECONDS, tap NAME, touch X Y, drag X1 Y1 X2 Y2 [HOLD SECONDS], back, screen, restart (a new start on the same data), quit.
+// Stand-in for the Android device: the console start. `AndroidDevice [--data DIR] [--config CFG_DEV] [--content DIR]`, then commands on
+// standard input, one a line: wait SECONDS, tap NAME, touch X Y, drag X1 Y1 X2 Y2 [HOLD SECONDS], back, screen, restart (a new start on
+// the same data), quit.
 // The end of the input quits.
 using System;
 using System.Globalization;
@@ -11,6 +12,7 @@ namespace HeroPop.Device
 		public static int Main(string[] args)
 		{
 			string dataDir = null;
+			string contentFolder = null;
 			var buildConfig = BralaRix.BuildConfig.CFG_RELEASE;
 			for (var i = 0; i < args.Length; i++)
 			{
@@ -18,19 +20,23 @@ namespace HeroPop.Device
 				{
 					dataDir = args[++i];
 				}
+				else if (args[i] == "--content" && i + 1 < args.Length)
+				{
+					contentFolder = args[++i];
+				}
 				else if (args[i] == "--config" && i + 1 < args.Length && Enum.TryParse(args[i + 1], out buildConfig))
 				{
 					i++;
 				}
 				else
 				{
-					Console.Error.WriteLine("usage: AndroidDevice [--data DIR] [--config CFG_DEV] < commands");
+					Console.Error.WriteLine("usage: AndroidDevice [--data DIR] [--config CFG_DEV] [--content DIR] < commands");
 					return 2;
 				}
 			}
 
 			var device = new AndroidDevice();
-			device.start(dataDir, buildConfig);
+			device.start(dataDir, buildConfig, contentFolder);
 			string line;
 			while ((line = Console.In.ReadLine()) != null)
 			{

@@ -339,21 +339,20 @@ namespace HeroPop.Tests
 			}
 		}
 
-		// Job 19, content update: the game server offers its content folder (new texts); the next start downloads and unpacks
-		// it, the one after reads it.
+		// Job 19, content update: the device starts with a content folder (new texts) that the game server offers; the start
+		// downloads and unpacks it, the next one reads it.
 		[Fact]
 		public void contentUpdateFromTheGameServerIsUnpackedAndReadAtTheNextStart()
 		{
-			var device = start(seconds: 3);
+			var device = new AndroidDevice();
 			var content = Directory.CreateTempSubdirectory("heropop-content-").FullName;
 			try
 			{
 				var messages = File.ReadAllText(Path.Combine(System.AppContext.BaseDirectory, "Assets", "localization", "messages.json"));
 				Directory.CreateDirectory(Path.Combine(content, "localization"));
 				File.WriteAllText(Path.Combine(content, "localization", "messages.json"), messages.Replace("\"optTitle\": \"Options\"", "\"optTitle\": \"Updated options\""));
-				device.server.contentFolder = content;
 
-				device.restart();
+				device.start(contentFolder: content);
 				device.wait(3);
 				device.restart();
 				device.wait(3);
