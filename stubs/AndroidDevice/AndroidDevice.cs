@@ -197,6 +197,18 @@ namespace HeroPop.Device
 			}
 		}
 
+		/// <summary>The Home key, then back to the app: the activity paused and stopped, no frame while the machine's clock (which the
+		/// game and the game server read) runs that many seconds, the activity started and resumed.</summary>
+		public void background(float seconds)
+		{
+			activity.performPause();
+			activity.performStop();
+			Thread.Sleep(TimeSpan.FromSeconds(seconds));
+			activity.performStart();
+			activity.performResume();
+			frame();
+		}
+
 		//---------------------------------------------------------------
 		// input
 		//---------------------------------------------------------------

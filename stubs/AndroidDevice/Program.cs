@@ -1,6 +1,6 @@
 // Stand-in for the Android device: the console start. `AndroidDevice [--data DIR] [--config CFG_DEV] [--content DIR]`, then commands on
-// standard input, one a line: wait SECONDS, tap NAME, touch X Y, drag X1 Y1 X2 Y2 [HOLD SECONDS], back, screen, restart (a new start on
-// the same data), quit.
+// standard input, one a line: wait SECONDS, tap NAME, touch X Y, drag X1 Y1 X2 Y2 [HOLD SECONDS], back, background SECONDS (Home, then
+// back to the app), screen, restart (a new start on the same data), quit.
 // The end of the input quits.
 using System;
 using System.Globalization;
@@ -86,6 +86,9 @@ namespace HeroPop.Device
 					return true;
 				case "back" when n == 1:
 					device.back();
+					return true;
+				case "background" when n == 2:
+					device.background(number(words[1]));
 					return true;
 				case "restart" when n == 1:
 					device.restart();

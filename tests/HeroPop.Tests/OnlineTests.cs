@@ -211,8 +211,7 @@ namespace HeroPop.Tests
 				Assert.Equal(installation.Value, GameServerApi.installation.instId);
 
 				LocalNotificationApi.removeAll();
-				device.activity.performPause();
-				device.activity.performStop();
+				device.background(1);
 
 				var scheduled = LocalNotificationApi.scheduled;
 				Assert.Equal(new[] { LocalPushesService.REMIND_1, LocalPushesService.REMIND_2 }, scheduled.Keys.OrderBy(it => it));
@@ -325,10 +324,7 @@ namespace HeroPop.Tests
 				Assert.Equal(new[] { "SOCIAL_ACTIVATED level=0001" }, FlurryAccount.Events);
 				Assert.Equal(new[] { "SOCIAL_ACTIVATED level=0001" }, FuseAccount.Events);
 
-				device.activity.performPause();
-				device.activity.performStop();
-				device.activity.performStart();
-				device.activity.performResume();
+				device.background(1);
 				Assert.Equal(new[] { "measureSession", "measureSession" }, MobileAppTrackerAccount.Measured);
 			}
 			finally
