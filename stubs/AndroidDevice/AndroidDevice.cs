@@ -53,8 +53,9 @@ namespace HeroPop.Device
 
 		//---------------------------------------------------------------
 
-		/// <summary>dataDir null: a new empty folder, deleted by quit(). buildConfig: the build's config (a dev build: CFG_DEV).</summary>
-		public void start(string dataDir = null, BralaRix.BuildConfig buildConfig = BralaRix.BuildConfig.CFG_RELEASE)
+		/// <summary>dataDir null: a new empty folder, deleted by quit(). buildConfig: the build's config (a dev build: CFG_DEV).
+		/// contentFolder: the files that the game server (made at the first start) offers as a content update; null: none.</summary>
+		public void start(string dataDir = null, BralaRix.BuildConfig buildConfig = BralaRix.BuildConfig.CFG_RELEASE, string contentFolder = null)
 		{
 			keepNewProcessStatics();
 			_isTempDataDir = dataDir == null;
@@ -63,7 +64,7 @@ namespace HeroPop.Device
 			_looper = new MainLooper();
 			SynchronizationContext.SetSynchronizationContext(_looper);
 
-			server = server ?? new GameServerHost();
+			server = server ?? new GameServerHost(contentFolder);
 			server.start();
 			BralaRix.Integrations.ApiConstants.BACKEND_STAGE_URL = server.baseUrl;
 			BralaRix.Integrations.ApiConstants.BACKEND_PROD_URL = server.baseUrl;
@@ -196,6 +197,18 @@ namespace HeroPop.Device
 			}
 		}
 
+		/// <summary>The Home key, then back to the app: the activity paused and stopped, no frame while the machine's clock (which the
+		/// game and the game server read) runs that many seconds, the activity started and resumed.</summary>
+		public void background(float seconds)
+		{
+			activity.performPause();
+			activity.performStop();
+			Thread.Sleep(TimeSpan.FromSeconds(seconds));
+			activity.performStart();
+			activity.performResume();
+			frame();
+		}
+
 		//---------------------------------------------------------------
 		// input
 		//---------------------------------------------------------------
@@ -286,7 +299,7 @@ namespace HeroPop.Device
 		//---------------------------------------------------------------
 
 		/// <summary>The current screen, then the open dialogs, then what stands above them on the stage: their visible named display objects
-		/// as an indented tree, with the texts.</summary>
+		/// as an indented tree, with the texts and each one's place on the screen ("@x,y widthxheight").</summary>
 		public string screen()
 		{
 			var text = new StringBuilder();
@@ -299,7 +312,7 @@ namespace HeroPop.Device
 				{
 					text.Append(" ").Append(window.name);
 				}
-				text.AppendLine();
+				text.AppendLine(place(window));
 				describeChildren(window, 1, text);
 			}
 			var overlays = new StringBuilder();
@@ -337,9 +350,15 @@ namespace HeroPop.Device
 				{
 					text.Append(" \"").Append(textItem.text.Replace("\n", "\\n")).Append('"');
 				}
-				text.AppendLine();
+				text.AppendLine(place(child));
 				describeChildren(child, depth + 1, text);
 			}
+		}
+
+		private static string place(DisplayObject item)
+		{
+			var bounds = item.getGlobalBounds();
+			return string.Format(" @{0},{1} {2}x{3}", bounds.X, bounds.Y, bounds.Width, bounds.Height);
 		}
 
 		//---------------------------------------------------------------
