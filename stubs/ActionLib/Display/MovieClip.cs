@@ -1,9 +1,10 @@
 // Stand-in for the ActionLib engine (headless): a clip with the children its constructInstances() gives (art with no generated
 // class: those its art's description names, else one nested placeholder clip) and the frames its art's description gives
-// (one when not given); any label is frame 0; playing reaches the end on a later frame, runs the frame's label actions and calls
-// the complete handlers.
+// (one when not given), each frame holding those of its children that the description puts on it (all when it does not say); any
+// label is frame 0; playing reaches the end on a later frame, runs the frame's label actions and calls the complete handlers.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using ActionLib.Display.Utils;
 using ActionLib.Engine.Renderers;
@@ -18,6 +19,7 @@ namespace ActionLib.Display
 		public bool nestedAnimationEnabled;
 
 		private MovieClipResource _resource;
+		private DisplayObject[] _instances = new DisplayObject[0];
 		private Action<DisplayObject> _playCompleteHandler;
 		private readonly Dictionary<int, Action> _frameActions = new Dictionary<int, Action>();
 		private int _currentFrame;
@@ -74,16 +76,15 @@ namespace ActionLib.Display
 				_currentFrame = 0;
 				_enteredFrame = -1;
 				removeChildren();
+				_instances = value == null ? new DisplayObject[0] : constructInstances().Where(it => it != null).ToArray();
+				foreach (var child in _instances)
+				{
+					addChild(child);
+				}
 				if (value != null)
 				{
-					foreach (var child in constructInstances())
-					{
-						if (child != null)
-						{
-							addChild(child);
-						}
-					}
 					value.placeInstances(this);
+					showFrameInstances(-1);
 				}
 			}
 		}
@@ -129,7 +130,12 @@ namespace ActionLib.Display
 			get { return _currentFrame; }
 			set
 			{
+				var previousFrame = _currentFrame;
 				_currentFrame = Math.Max(0, Math.Min(value, totalFrames - 1));
+				if (_currentFrame != previousFrame)
+				{
+					showFrameInstances(previousFrame);
+				}
 				// an animation runs a frame's actions when it enters the frame, not again while it stays there (until a goto)
 				var entered = FrameAnimation.isStepping && _enteredFrame != _currentFrame;
 				_enteredFrame = FrameAnimation.isStepping ? _currentFrame : -1;
@@ -145,6 +151,32 @@ namespace ActionLib.Display
 					{
 						FrameAnimation.isStepping = true;
 					}
+				}
+			}
+		}
+
+		// As the engine on a change of frame: the instances that the frame before held (every one before the first frame) and this
+		// one does not leave the clip, those that this one holds and the frame before did not come back in their place.
+		private void showFrameInstances(int previousFrame)
+		{
+			DisplayObject before = null;
+			foreach (var instance in _instances)
+			{
+				var isHeld = _resource.holds(instance, _currentFrame);
+				if (isHeld != (previousFrame < 0 || _resource.holds(instance, previousFrame)))
+				{
+					if (!isHeld && instance.parent == this)
+					{
+						removeChild(instance);
+					}
+					else if (isHeld && instance.parent == null)
+					{
+						addChildAt(instance, before == null ? 0 : getChildIndex(before) + 1);
+					}
+				}
+				if (instance.parent == this)
+				{
+					before = instance;
 				}
 			}
 		}

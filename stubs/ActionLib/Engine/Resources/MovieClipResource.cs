@@ -1,7 +1,8 @@
 // Stand-in for the ActionLib engine (headless): a clip's description; its children come from the generated Mc class named like the path's last part,
-// else from the description of its art that the game's Assets hold as art/<path>.json: {"instances": [{"name", "clip": path, "x", "y"}],
-// "points": {name: [x, y]}, "frames": count}: named instances, each a clip of that art (an entry with no clip places the instance its class
-// built), the art's named points and its number of frames (1 when not given).
+// else from the description of its art that the game's Assets hold as art/<path>.json: {"instances": [{"name", "clip": path, "x", "y",
+// "frames": [frame, ...]}], "points": {name: [x, y]}, "frames": count}: named instances, each a clip of that art (an entry with no clip
+// places the instance its class built) and the frames that hold it (every frame when not given), the art's named points and its number
+// of frames (1 when not given).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -19,6 +20,7 @@ namespace ActionLib.Engine.Resources
 		private static readonly Dictionary<string, MovieClipResource> _describedClips = new Dictionary<string, MovieClipResource>();
 
 		private readonly JArray _instances;
+		private readonly Dictionary<string, int[]> _instanceFrames = new Dictionary<string, int[]>();
 
 		public MovieClipResource(string path)
 			: base(path)
@@ -29,6 +31,10 @@ namespace ActionLib.Engine.Resources
 				var art = JObject.Parse(File.ReadAllText(file));
 				_instances = art["instances"] as JArray;
 				frames = Math.Max(1, (int?)art["frames"] ?? 1);
+				foreach (var it in _instances?.Where(it => it["frames"] != null) ?? Enumerable.Empty<JToken>())
+				{
+					_instanceFrames[(string)it["name"]] = it["frames"].Values<int>().ToArray();
+				}
 				foreach (var point in (art["points"] as JObject ?? new JObject()).Properties())
 				{
 					points[point.Name] = new Vector2((float)point.Value[0], (float)point.Value[1]);
@@ -59,6 +65,13 @@ namespace ActionLib.Engine.Resources
 					child.position = positionOf(it);
 				}
 			}
+		}
+
+		// Whether that frame holds the instance: its art's description names the frames that hold it, else every frame does.
+		internal bool holds(DisplayObject instance, int frame)
+		{
+			int[] frames;
+			return instance.name == null || !_instanceFrames.TryGetValue(instance.name, out frames) || frames.Contains(frame);
 		}
 
 		private static Vector2 positionOf(JToken instance)
