@@ -31,7 +31,8 @@ namespace HeroPop.Tests
 	public class EconomyTests
 	{
 		// Job 6, the shop: before level 12 the rocket's buy dialog; too few coins lead to the get-coins dialog (a pack bought
-		// there); bought, coins go down and the rocket is owned, also after the level is left and the game starts again.
+		// there); bought, coins go down and the rocket is owned, its dialog says so and sells it no more, also after the level is
+		// left and the game starts again.
 		[Fact]
 		public void shopSellsAWeaponForCoinsKeptAfterANewStartAndOffersCoinsWhenTooFew()
 		{
@@ -47,7 +48,8 @@ namespace HeroPop.Tests
 				play(device);
 				tapLevel(device, level);
 				device.wait(5);
-				device.tap(shopSlot(rocket).btnBuy);
+				var slot = shopSlot(rocket);
+				device.tap(slot.btnBuy);
 				device.wait(2);
 				Assert.Contains("txtTitle \"" + rocket.title + "\"", device.screen());
 				var coins = AppContext.app.stuffs.coins;
@@ -70,6 +72,13 @@ namespace HeroPop.Tests
 				Assert.Equal(coins + pack.coins - rocket.shellPrice, AppContext.app.stuffs.coins);
 				Assert.Equal(1, rocket.shells);
 				Assert.Null(UI.getDialog<BuyStuffDialog>());
+				device.tap(slot.btnBought);
+				device.wait(2);
+				Assert.Contains("txtLocked \"" + AppContext.str.weaponAlreadyBought + "\"", device.screen());
+				Assert.False(device.tap("btnBuy"));
+				Assert.Equal(1, rocket.shells);
+				device.tap("btnClose2");
+				device.wait(2);
 				device.tap(find<ButtonWithFog>(it => true));
 				device.wait(2);
 				device.tap(find<ButtonWithFog>(it => true));
@@ -217,8 +226,9 @@ namespace HeroPop.Tests
 			}
 		}
 
-		// Job 14, a cloud gate at its last quest: while its time runs, its timer and a price above the coins (too few: the
-		// get-coins question); once the saved time has run down, the gate opens for the coins it then asks.
+		// Job 14, a cloud gate at its last quest: while its time runs, its timer, no play button and a price above the coins (too
+		// few: the get-coins question); once the saved time has run down, the quest's play button and the gate opens for the coins
+		// it then asks.
 		[Fact]
 		public void gateOpensWithCoinsOnceItsTimeHasRunDown()
 		{
@@ -233,6 +243,7 @@ namespace HeroPop.Tests
 				play(device);
 				Assert.Contains("txtField \"" + AppContext.str["gateText_3_1"] + "\"", device.screen());
 				Assert.Contains("\"29:5", device.screen());
+				Assert.False(device.tap("btnPlay"));
 				var price = AppContext.app.cloudGate.getCurrentPrice();
 				Assert.Contains("btnUnlock\n      - \"" + price + "\"", device.screen());
 				device.tap("btnUnlock");
@@ -244,6 +255,7 @@ namespace HeroPop.Tests
 				saveAndRestart(device, "the gate's time run down");
 				play(device);
 				Assert.Contains("txtField \"" + AppContext.str["gateText_3_2"] + "\"", device.screen());
+				Assert.Contains("btnPlay", device.screen());
 				var coins = AppContext.app.stuffs.coins;
 				price = AppContext.app.cloudGate.getCurrentPrice();
 				Assert.True(price <= coins);

@@ -22,7 +22,7 @@ namespace HeroPop.Tests
 	public class PlayTests
 	{
 		// Job 2: from the options, About opens the licence, privacy and terms pages as intents and leads to the credits (with
-		// the app's version); the first Play shows the intro, whose skip starts the first level.
+		// the app's version); the first Play shows the intro, which ends by itself and starts the first level.
 		[Fact]
 		public void introLeadsToFirstLevelAndAboutOpensLinksAndCredits()
 		{
@@ -54,8 +54,7 @@ namespace HeroPop.Tests
 				device.tap("btnPlay");
 				device.wait(3);
 				Assert.IsType<IntroScreen>(UI.currentScreen);
-				device.tap(icon(CommonBundle.icon_back));
-				device.wait(3);
+				device.wait(8);
 				Assert.IsType<LocationScreen>(UI.currentScreen);
 				Assert.Equal(Level.FIRST, GameLocation.instance.level);
 			}
