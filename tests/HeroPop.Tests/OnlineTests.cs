@@ -73,9 +73,9 @@ namespace HeroPop.Tests
 		}
 
 		// Job 11: Facebook. The friend, who has played level 1, logs in on their phone; the player logs in from the options
-		// (the game-server login follows), wins level 1, sees the friend's score, shares the beating on Facebook, finds the
-		// friend on the map and sends them a life; on the friend's phone the life arrives, is accepted and cleared; the friend
-		// logs out.
+		// (the game-server login follows), is still logged in at the next start, wins level 1 (the score goes to the game
+		// server), sees the friend's score, shares the beating on Facebook, finds the friend on the map and sends them a life;
+		// on the friend's phone the life arrives, is accepted and cleared; the friend logs out.
 		[Fact]
 		public void facebookFriendsScoresThenLifeSentReceivedAndAcceptedThenLogOut()
 		{
@@ -97,12 +97,15 @@ namespace HeroPop.Tests
 				device.start();
 				device.wait(5);
 				logInFromOptions(device);
-				Assert.True(AppContext.app.social.isConnected);
-				Assert.NotNull(GameServerApi.userId);
 				device.tap(icon(CommonBundle.icon_back));
 				device.wait(3);
+				device.restart();
+				device.wait(5);
+				Assert.True(AppContext.app.social.isConnected);
+				Assert.NotNull(GameServerApi.userId);
 				var result = winFirstLevel(device).levelResult;
 				device.wait(5);
+				Assert.Equal(result.score, device.server.scoresOf(PLAYER.Id)[1][0]);
 				var screen = device.screen();
 				Assert.Contains("txtName \"Friend\"", screen);
 				Assert.Contains("txtScore \"500\"", screen);

@@ -19,7 +19,7 @@ namespace ActionLib.Platforms
 		}
 
 		/// <summary>The data written with writeSignedData, or null when missing or its signature does not match.</summary>
-		public string readSignedData(string key)
+		public string readSignedData(string key, string dataSalt = null)
 		{
 			var path = signedPath(key);
 			if (!File.Exists(path))
@@ -33,12 +33,13 @@ namespace ActionLib.Platforms
 				return null;
 			}
 			var data = text.Substring(lineEnd + 1);
-			return text.Substring(0, lineEnd) == sign(data) ? data : null;
+			return text.Substring(0, lineEnd) == sign(data, dataSalt ?? salt) ? data : null;
 		}
 
-		public void writeSignedData(string key, string data)
+		/// <summary>dataSalt: the salt to sign with; null: salt.</summary>
+		public void writeSignedData(string key, string data, string dataSalt = null)
 		{
-			FileUtil.writeText(signedPath(key), sign(data) + "\n" + data);
+			FileUtil.writeText(signedPath(key), sign(data, dataSalt ?? salt) + "\n" + data);
 		}
 
 		/// <summary>The data written with writeSecureData, or null when missing.</summary>
@@ -55,9 +56,9 @@ namespace ActionLib.Platforms
 
 		//----------------------------------------------------------------------
 
-		private static string sign(string data)
+		private static string sign(string data, string dataSalt)
 		{
-			return CryptoUtil.md5String(data + salt);
+			return CryptoUtil.md5String(data + dataSalt);
 		}
 
 		private static string signedPath(string key)
@@ -71,9 +72,12 @@ namespace ActionLib.Platforms
 		}
 	}
 
-	/// <summary>An object whose public fields persist under a key, as signed JSON.</summary>
+	/// <summary>An object whose public fields persist under a key, as signed JSON. Signed with a salt of its own: the app's salt
+	/// (PersistenceProvider.salt) may change between starts.</summary>
 	public class PersistentObject
 	{
+		private const string SALT = "";
+
 		private readonly string _key;
 
 		public PersistentObject(string key)
@@ -83,7 +87,7 @@ namespace ActionLib.Platforms
 
 		public void load()
 		{
-			var data = PersistenceProvider.instance.readSignedData(_key);
+			var data = PersistenceProvider.instance.readSignedData(_key, SALT);
 			if (data != null)
 			{
 				Newtonsoft.Json.JsonConvert.PopulateObject(data, this);
@@ -92,7 +96,7 @@ namespace ActionLib.Platforms
 
 		public void save()
 		{
-			PersistenceProvider.instance.writeSignedData(_key, Newtonsoft.Json.JsonConvert.SerializeObject(this));
+			PersistenceProvider.instance.writeSignedData(_key, Newtonsoft.Json.JsonConvert.SerializeObject(this), SALT);
 		}
 	}
 }
