@@ -229,8 +229,8 @@ namespace HeroPop.Tests
 			}
 		}
 
-		// Job 16: Play Games from the options: sign out and in again through the login dialog, leaderboard and achievements
-		// shown; a level won submits the level reached to the leaderboard.
+		// Job 16: Play Games from the options: sign out (kept at the next start) and in again through the login dialog,
+		// leaderboard and achievements shown; a level won submits the level reached to the leaderboard.
 		[Fact]
 		public void playGamesSignsInFromOptionsAndShowsLeaderboardAndAchievements()
 		{
@@ -243,6 +243,11 @@ namespace HeroPop.Tests
 				device.tap("btnLogin");
 				device.wait(1);
 				Assert.False(GameCenterApi.isConnected);
+				device.restart();
+				device.wait(5);
+				Assert.False(GameCenterApi.isConnected);
+				device.tap(icon(CommonBundle.icon_options));
+				device.wait(1);
 				device.tap("btnBoard");
 				Assert.Empty(device.startedIntents);
 

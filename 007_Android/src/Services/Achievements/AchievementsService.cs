@@ -3,9 +3,10 @@ using ActionLib.Services.GameCenter;
 namespace BralaRix.Services.Achievements
 {
 	/// <summary>
-	/// Achievements and leaderboards through the game center: connects it once a session.
+	/// Achievements and leaderboards through the game center: connects it once a session, at the first start and then while the
+	/// player stays signed in (a sign-out is kept).
 	/// </summary>
-	public class AchievementsService : AppServiceBase
+	public class AchievementsService : PersistentService<AchievementsServiceTO>
 	{
 		private bool _isAutoConnectDone;
 
@@ -21,8 +22,10 @@ namespace BralaRix.Services.Achievements
 			}
 			_isAutoConnectDone = true;
 
-			if (!GameCenterApi.isConnected && !GameCenterApi.isDisabled)
+			if (!GameCenterApi.isConnected && !GameCenterApi.isDisabled && (GameCenterApi.wasConnected || !state.isFirstConnectDone))
 			{
+				state.isFirstConnectDone = true;
+				saveLater();
 				logger.info("auto connect");
 				GameCenterApi.connect();
 			}

@@ -1,6 +1,7 @@
 // Stand-in for the ActionLib engine (headless): GameCenterApi, the facade handing each call to the game-services implementation set on it.
 using System;
 using ActionLib.Common.Logging;
+using ActionLib.Platforms;
 
 namespace ActionLib.Services.GameCenter
 {
@@ -30,6 +31,7 @@ namespace ActionLib.Services.GameCenter
 	public static class GameCenterApi
 	{
 		private static readonly Logger _logger = Logger.create("GameCenterApi");
+		private const string WAS_CONNECTED_KEY = "ActionLib.Services.GameCenter.wasConnected";
 
 		private static IGameCenterApi _instance;
 		private static bool _isConnected;
@@ -39,8 +41,12 @@ namespace ActionLib.Services.GameCenter
 
 		public static GameCenterType type { get; private set; }
 
-		/// <summary>True once a connection was made and the user did not disconnect (the implementation reconnects on start).</summary>
-		public static bool wasConnected { get; private set; }
+		/// <summary>True once a connection was made and the user did not disconnect (the implementation reconnects on start); kept in the data folder.</summary>
+		public static bool wasConnected
+		{
+			get { return PersistenceProvider.instance.readSecureData(WAS_CONNECTED_KEY) == bool.TrueString; }
+			private set { PersistenceProvider.instance.writeSecureData(WAS_CONNECTED_KEY, value.ToString()); }
+		}
 
 		internal static void reset()
 		{
@@ -48,7 +54,6 @@ namespace ActionLib.Services.GameCenter
 			_isConnected = false;
 			connectEvent = null;
 			disconnectEvent = null;
-			wasConnected = false;
 		}
 
 		public static void setInstance(IGameCenterApi instance, GameCenterType instanceType)

@@ -1,9 +1,10 @@
-// Stand-in for Google Play Games (com.google.android.gms.games.achievement): unlocks and steps kept in PlayGamesAccount, loaded back.
+// Stand-in for Google Play Games (com.google.android.gms.games.achievement): unlocks (logged) and steps kept in PlayGamesAccount, loaded back.
 using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
 using Android.Gms.Common.Apis;
 using Android.Runtime;
+using Android.Util;
 
 namespace Android.Gms.Games.Achievement
 {
@@ -70,8 +71,10 @@ namespace Android.Gms.Games.Achievement
 		public void Unlock(IGoogleApiClient client, string id)
 		{
 			int total;
-			if (GamesClass.IsConnected(client))
-				PlayGamesAccount.Steps[id] = PlayGamesAccount.TotalSteps.TryGetValue(id, out total) ? total : 1;
+			if (!GamesClass.IsConnected(client))
+				return;
+			PlayGamesAccount.Steps[id] = PlayGamesAccount.TotalSteps.TryGetValue(id, out total) ? total : 1;
+			Log.Info("PlayGames", "achievement unlocked: " + id);
 		}
 
 		// Steps never go down.

@@ -1,6 +1,7 @@
-// Stand-in for Google Play Games (com.google.android.gms.games.leaderboard.Leaderboards): scores are kept in PlayGamesAccount.
+// Stand-in for Google Play Games (com.google.android.gms.games.leaderboard.Leaderboards): scores are logged and kept in PlayGamesAccount.
 using Android.Content;
 using Android.Gms.Common.Apis;
+using Android.Util;
 
 namespace Android.Gms.Games.LeaderBoard
 {
@@ -15,7 +16,10 @@ namespace Android.Gms.Games.LeaderBoard
 		public void SubmitScore(IGoogleApiClient client, string leaderboardId, long score)
 		{
 			long best;
-			if (GamesClass.IsConnected(client) && (!PlayGamesAccount.Scores.TryGetValue(leaderboardId, out best) || score > best))
+			if (!GamesClass.IsConnected(client))
+				return;
+			Log.Info("PlayGames", "score submitted to " + leaderboardId + ": " + score);
+			if (!PlayGamesAccount.Scores.TryGetValue(leaderboardId, out best) || score > best)
 				PlayGamesAccount.Scores[leaderboardId] = score;
 		}
 

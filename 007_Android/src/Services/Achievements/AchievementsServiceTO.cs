@@ -1,0 +1,7 @@
+namespace BralaRix.Services.Achievements
+{
+    public class AchievementsServiceTO
+    {
+        public bool isFirstConnectDone;
+    }
+}
