@@ -48,7 +48,7 @@ namespace HeroPop.Device
 		public GameServerHost server { get; private set; }
 		public HeroPop.MainActivity activity { get; private set; }
 		public string dataDir { get; private set; }
-		/// <summary>The intents the app started (web pages, terms, store...), the last one last.</summary>
+		/// <summary>The intents the app started for other apps (web pages, terms pages, store...), the last one last; not the terms dialog, the terms SDK's own activity.</summary>
 		public readonly List<Android.Content.Intent> startedIntents = new List<Android.Content.Intent>();
 
 		//---------------------------------------------------------------
@@ -78,7 +78,14 @@ namespace HeroPop.Device
 			AppPlatform.instance.deviceSize = new Vector2(SCREEN_WIDTH, SCREEN_HEIGHT);
 			AndroidPlatform.androidSdkNum = API_LEVEL;
 
-			Android.App.Activity.startActivityHandler = startedIntents.Add;
+			JavaSdks.TermsDialogActivity.DataDir = this.dataDir;
+			Android.App.Activity.startActivityHandler = intent =>
+			{
+				if (!JavaSdks.TermsDialogActivity.start(intent))
+				{
+					startedIntents.Add(intent);
+				}
+			};
 			activity = new HeroPop.MainActivity();
 			activity.performCreate(null);
 			listStoreProducts();

@@ -1,6 +1,6 @@
 // Stand-in for the Android device: the console start. `AndroidDevice [--data DIR] [--config CFG_DEV]`, then commands on standard input,
 // one a line: wait SECONDS, tap NAME, touch X Y, drag X1 Y1 X2 Y2 [HOLD SECONDS], back, screen, restart (a new start on the same data), quit.
-// The end of the input quits.
+// The end of the input quits. --under-age: the player at the terms' age gate (TermsPlayer) is under the age criteria.
 using System;
 using System.Globalization;
 
@@ -14,7 +14,11 @@ namespace HeroPop.Device
 			var buildConfig = BralaRix.BuildConfig.CFG_RELEASE;
 			for (var i = 0; i < args.Length; i++)
 			{
-				if (args[i] == "--data" && i + 1 < args.Length)
+				if (args[i] == "--under-age")
+				{
+					JavaSdks.TermsPlayer.AgeCriteriaMet = false;
+				}
+				else if (args[i] == "--data" && i + 1 < args.Length)
 				{
 					dataDir = args[++i];
 				}
@@ -24,7 +28,7 @@ namespace HeroPop.Device
 				}
 				else
 				{
-					Console.Error.WriteLine("usage: AndroidDevice [--data DIR] [--config CFG_DEV] < commands");
+					Console.Error.WriteLine("usage: AndroidDevice [--data DIR] [--config CFG_DEV] [--under-age] < commands");
 					return 2;
 				}
 			}

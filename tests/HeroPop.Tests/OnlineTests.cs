@@ -346,8 +346,9 @@ namespace HeroPop.Tests
 			}
 		}
 
-		// Terms: the age gate at the start. A player under the age criteria gets to the game, without the Facebook login,
-		// Play Games and the notifications (no entries in the options, nothing scheduled in the background).
+		// Terms: the age gate at the start. A player under the age criteria answers the terms dialog and gets to the game, without
+		// the Facebook login, Play Games and the notifications (no entries in the options, nothing scheduled in the background);
+		// the answer is kept for the next start.
 		[Fact]
 		public void ageGateAtStartLeavesSocialFeaturesOutForPlayerUnderAge()
 		{
@@ -369,6 +370,11 @@ namespace HeroPop.Tests
 				device.activity.performPause();
 				device.activity.performStop();
 				Assert.Empty(LocalNotificationApi.scheduled);
+
+				TermsPlayer.AgeCriteriaMet = true;
+				device.restart();
+				device.wait(5);
+				Assert.False(ZalrizoAPI.ageCriteriaMet);
 			}
 			finally
 			{
