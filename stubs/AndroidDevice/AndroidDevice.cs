@@ -67,6 +67,7 @@ namespace HeroPop.Device
 			server.start();
 			BralaRix.Integrations.ApiConstants.BACKEND_STAGE_URL = server.baseUrl;
 			BralaRix.Integrations.ApiConstants.BACKEND_PROD_URL = server.baseUrl;
+			ActionLib.Services.FB.FBApi.pictureUrl = server.baseUrl + GameServerHost.PICTURE_PATH;
 			Log.Info(TAG, "game server: " + server.baseUrl + ", data: " + this.dataDir);
 
 			RuntimeHelpers.RunModuleConstructor(typeof(JavaSdks.JavaSdks).Module.ModuleHandle);

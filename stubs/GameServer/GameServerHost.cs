@@ -1,4 +1,4 @@
-// Stand-in for the Hero Pop game server: HTTP on 127.0.0.1, the signed wire format of GameServerRequest, the content zip.
+// Stand-in for the Hero Pop game server: HTTP on 127.0.0.1, the signed wire format of GameServerRequest, the content zip, blank Facebook pictures.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -24,6 +24,11 @@ namespace HeroPop.GameServer
 		/// <summary>The key that BackendService passes to GameServerApi.initialize.</summary>
 		public const string CLIENT_API_KEY = "YOUR_BACKEND_API_KEY";
 		public const string CONTENT_PATH = "/content.zip";
+		/// <summary>A Facebook user's picture ({0}: the user's id), as graph.facebook.com serves it; answered with a blank image.</summary>
+		public const string PICTURE_PATH = "/{0}/picture";
+
+		// a blank 1×1 PNG
+		private static readonly byte[] BLANK_PICTURE = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAAC0lEQVR4nGNgAAIAAAUAAXpeqz8AAAAASUVORK5CYII=");
 
 		private readonly GameServerHandlers _handlers;
 		private HttpListener _listener;
@@ -179,6 +184,11 @@ namespace HeroPop.GameServer
 			if (path == CONTENT_PATH && request.HttpMethod == "GET" && contentDate != null)
 			{
 				writeBytes(context, 200, "application/zip", makeContentZip());
+				return;
+			}
+			if (path.EndsWith("/picture") && request.HttpMethod == "GET")
+			{
+				writeBytes(context, 200, "image/png", BLANK_PICTURE);
 				return;
 			}
 

@@ -270,11 +270,16 @@ namespace ActionLib.Services.FB
 		}
 		
 		/// <summary>
+		/// The address of a user's picture ({0}: the user id).
+		/// </summary>
+		public static string pictureUrl = "http://graph.facebook.com/{0}/picture";
+
+		/// <summary>
 		/// Gets the user avatar URL.
 		/// </summary>
 		public static string getAvatarUrl(string userId, int imageSize) {
 			return new System.Text.StringBuilder()
-				.AppendFormat("http://graph.facebook.com/{0}/picture", userId)
+				.AppendFormat(pictureUrl, userId)
 				.AppendFormat("?width={0}&height={1}", imageSize, imageSize)
 				.ToString();
 		}
