@@ -1,7 +1,7 @@
-// Stand-in for the Android device: the console start. `AndroidDevice [--data DIR] [--config CFG_DEV] [--content DIR]`, then commands on
-// standard input, one a line: wait SECONDS, tap NAME, touch X Y, drag X1 Y1 X2 Y2 [HOLD SECONDS], back, background SECONDS (Home, then
-// back to the app), screen, restart (a new start on the same data), quit.
-// The end of the input quits.
+// Stand-in for the Android device: the console start. `AndroidDevice [--data DIR] [--config CFG_DEV] [--content DIR] [--under-age]`,
+// then commands on standard input, one a line: wait SECONDS, tap NAME, touch X Y, drag X1 Y1 X2 Y2 [HOLD SECONDS], back,
+// background SECONDS (Home, then back to the app), screen, restart (a new start on the same data), quit.
+// The end of the input quits. --under-age: the player at the terms' age gate (TermsPlayer) is under the age criteria.
 using System;
 using System.Globalization;
 
@@ -16,7 +16,11 @@ namespace HeroPop.Device
 			var buildConfig = BralaRix.BuildConfig.CFG_RELEASE;
 			for (var i = 0; i < args.Length; i++)
 			{
-				if (args[i] == "--data" && i + 1 < args.Length)
+				if (args[i] == "--under-age")
+				{
+					JavaSdks.TermsPlayer.AgeCriteriaMet = false;
+				}
+				else if (args[i] == "--data" && i + 1 < args.Length)
 				{
 					dataDir = args[++i];
 				}
@@ -30,7 +34,7 @@ namespace HeroPop.Device
 				}
 				else
 				{
-					Console.Error.WriteLine("usage: AndroidDevice [--data DIR] [--config CFG_DEV] [--content DIR] < commands");
+					Console.Error.WriteLine("usage: AndroidDevice [--data DIR] [--config CFG_DEV] [--content DIR] [--under-age] < commands");
 					return 2;
 				}
 			}

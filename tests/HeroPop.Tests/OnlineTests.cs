@@ -73,9 +73,9 @@ namespace HeroPop.Tests
 		}
 
 		// Job 11: Facebook. The friend, who has played level 1, logs in on their phone; the player logs in from the options
-		// (the game-server login follows), wins level 1, sees the friend's score, shares the beating on Facebook, finds the
-		// friend on the map and sends them a life; on the friend's phone the life arrives, is accepted and cleared; the friend
-		// logs out.
+		// (the game-server login follows), is still logged in at the next start, wins level 1 (the score goes to the game
+		// server), sees the friend's score, shares the beating on Facebook, finds the friend on the map and sends them a life;
+		// on the friend's phone the life arrives, is accepted and cleared; the friend logs out.
 		[Fact]
 		public void facebookFriendsScoresThenLifeSentReceivedAndAcceptedThenLogOut()
 		{
@@ -97,12 +97,15 @@ namespace HeroPop.Tests
 				device.start();
 				device.wait(5);
 				logInFromOptions(device);
-				Assert.True(AppContext.app.social.isConnected);
-				Assert.NotNull(GameServerApi.userId);
 				device.tap(icon(CommonBundle.icon_back));
 				device.wait(3);
+				device.restart();
+				device.wait(5);
+				Assert.True(AppContext.app.social.isConnected);
+				Assert.NotNull(GameServerApi.userId);
 				var result = winFirstLevel(device).levelResult;
 				device.wait(5);
+				Assert.Equal(result.score, device.server.scoresOf(PLAYER.Id)[1][0]);
 				var screen = device.screen();
 				Assert.Contains("txtName \"Friend\"", screen);
 				Assert.Contains("txtScore \"500\"", screen);
@@ -215,8 +218,8 @@ namespace HeroPop.Tests
 			}
 		}
 
-		// Job 16: Play Games from the options: sign out and in again through the login dialog, leaderboard and achievements
-		// shown; a level won submits the level reached to the leaderboard.
+		// Job 16: Play Games from the options: sign out (kept at the next start) and in again through the login dialog,
+		// leaderboard and achievements shown; a level won submits the level reached to the leaderboard.
 		[Fact]
 		public void playGamesSignsInFromOptionsAndShowsLeaderboardAndAchievements()
 		{
@@ -229,6 +232,11 @@ namespace HeroPop.Tests
 				device.tap("btnLogin");
 				device.wait(1);
 				Assert.False(GameCenterApi.isConnected);
+				device.restart();
+				device.wait(5);
+				Assert.False(GameCenterApi.isConnected);
+				device.tap(icon(CommonBundle.icon_options));
+				device.wait(1);
 				device.tap("btnBoard");
 				Assert.Empty(device.startedIntents);
 
@@ -324,8 +332,9 @@ namespace HeroPop.Tests
 			}
 		}
 
-		// Terms: the age gate at the start. A player under the age criteria gets to the game, without the Facebook login,
-		// Play Games and the notifications (no entries in the options, nothing scheduled in the background).
+		// Terms: the age gate at the start. A player under the age criteria answers the terms dialog and gets to the game, without
+		// the Facebook login, Play Games and the notifications (no entries in the options, nothing scheduled in the background);
+		// the answer is kept for the next start.
 		[Fact]
 		public void ageGateAtStartLeavesSocialFeaturesOutForPlayerUnderAge()
 		{
@@ -347,6 +356,11 @@ namespace HeroPop.Tests
 				device.activity.performPause();
 				device.activity.performStop();
 				Assert.Empty(LocalNotificationApi.scheduled);
+
+				TermsPlayer.AgeCriteriaMet = true;
+				device.restart();
+				device.wait(5);
+				Assert.False(ZalrizoAPI.ageCriteriaMet);
 			}
 			finally
 			{
