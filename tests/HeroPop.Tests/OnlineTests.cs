@@ -353,8 +353,7 @@ namespace HeroPop.Tests
 				Assert.DoesNotContain("btnLogin", screen);
 				Assert.False(hasIcon(CommonBundle.icon_notifications));
 				LocalNotificationApi.removeAll();
-				device.activity.performPause();
-				device.activity.performStop();
+				device.background(1);
 				Assert.Empty(LocalNotificationApi.scheduled);
 
 				TermsPlayer.AgeCriteriaMet = true;
