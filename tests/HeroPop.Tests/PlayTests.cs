@@ -65,8 +65,8 @@ namespace HeroPop.Tests
 			}
 		}
 
-		// Job 3: after the first level the map shows its clouds and points (the level won with its stars, the next one open,
-		// the rest locked), the panels and the ship; its startup queue ends with the ship at the open level; a tap on it starts it.
+		// Job 3: after the first level the map shows its open clouds (the seven open ones; the coming-soon one is off in this
+		// build) and points (the level won with its stars, the next one open, the rest locked), the panels and the ship; its startup queue ends with the ship at the open level; a tap on it starts it.
 		[Fact]
 		public void levelMapShowsProgressAndTapOnOpenLevelStartsIt()
 		{
@@ -78,7 +78,7 @@ namespace HeroPop.Tests
 				device.wait(2);
 
 				var map = Assert.IsType<LevelMapScreen>(UI.currentScreen);
-				Assert.Equal(new[] { "cloud_1", "cloud_2" }, map.cloudsClip.Select(it => it.name).Where(it => it != null));
+				Assert.Equal(Enumerable.Range(1, 7).Select(it => "cloud_" + it), map.cloudsClip.Select(it => it.name).Where(it => it != null));
 				var first = map.getLevelPoint(Level.FIRST).value;
 				var second = map.getLevelPoint(Level.FIRST.next).value;
 				Assert.Equal(MapPointState.PASSED, first.state);
