@@ -1,5 +1,6 @@
-// The rules that playing rests on (matching, objectives, scoring, stars), through the game's own classes: a level of a field
-// set out here, started as the game starts its levels; balloons released into it fly up and pin as a hero's do.
+// The rules that playing rests on (matching, objectives, scoring, stars, a level file for each level of the map), through
+// the game's own classes: a level of a field set out here, started as the game starts its levels; balloons released into
+// it fly up and pin as a hero's do.
 using System.Linq;
 using BralaRix;
 using BralaRix.Data;
@@ -154,6 +155,24 @@ namespace HeroPop.Tests
 				Assert.Equal(3, loc.starsCount);
 				loc.levelScore = 0;
 				Assert.Equal(3, loc.starsCount);
+			}
+			finally
+			{
+				device.quit();
+			}
+		}
+
+		// Every level that the map names (each cloud's points and quests) has its own level file: the level repository reads
+		// each from it, none falls back to the default level (a freedom task with no prison to free, which cannot be won).
+		[Fact]
+		public void everyLevelOfTheMapIsReadFromItsOwnFile()
+		{
+			var device = start();
+			try
+			{
+				var fallback = new LevelConfig().toJson();
+				var levels = Cloud.entries.SelectMany(cloud => Enumerable.Range(0, cloud.pointsCount).Select(point => new Level(cloud.num, point)));
+				Assert.Empty(levels.Where(it => Application.instance.levelRepository.readLevel(it.fileName).toJson() == fallback).Select(it => it.fileName));
 			}
 			finally
 			{
