@@ -65,7 +65,8 @@ namespace HeroPop.Tests
 		}
 
 		// Job 3: after the first level the map shows its open clouds (the seven open ones; the coming-soon one is off in this
-		// build) and points (the level won with its stars, the next one open, the rest locked), the panels and the ship; its startup queue ends with the ship at the open level; a tap on it starts it.
+		// build) and points (the level won with its stars, the next one open, the rest locked), the panels and the ship; its
+		// startup queue ends with the ship at the open level; a tap on it starts it.
 		[Fact]
 		public void levelMapShowsProgressAndTapOnOpenLevelStartsIt()
 		{
