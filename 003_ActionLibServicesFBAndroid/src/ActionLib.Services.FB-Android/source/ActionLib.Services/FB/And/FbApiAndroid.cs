@@ -84,7 +84,9 @@ namespace ActionLib.Services.FB.And
 		private void clearSession() {
 			_state.reset();
 			_state.save();
-			Session.ActiveSession.CloseAndClearTokenInformation();
+			if (Session.ActiveSession != null) {
+				Session.ActiveSession.CloseAndClearTokenInformation();
+			}
 		}
 		
 		public override bool isSessionValid() {
