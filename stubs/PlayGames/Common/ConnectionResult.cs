@@ -6,6 +6,12 @@ namespace Android.Gms.Common
 {
 	public class ConnectionResult : Java.Lang.Object
 	{
+		// The one failure here is the sign-in, which its activity resolves.
+		public bool HasResolution
+		{
+			get { return true; }
+		}
+
 		// Starts the activity that resolves the failure (the sign-in).
 		public void StartResolutionForResult(Activity activity, int requestCode)
 		{

@@ -115,10 +115,23 @@ namespace ActionLib.Services.GameCenter.Google
 	        {
 				mAutoStartSignInFlow = false;
 				mSignInClicked = false;
+				if (!result.HasResolution)
+				{
+					return;
+				}
 				mResolvingConnectionFailure = true;
 				
 				AndroidPlatform.onActivityResult += onActivityResult;
-				result.StartResolutionForResult(AndroidPlatform.mainActivity, 9001);
+				try
+				{
+					result.StartResolutionForResult(AndroidPlatform.mainActivity, 9001);
+				}
+				catch(System.Exception ex)
+				{
+					_logger.errorFormat("StartResolutionForResult: {0}", ex);
+					AndroidPlatform.onActivityResult -= onActivityResult;
+					mResolvingConnectionFailure = false;
+				}
 			}
 		}
 		
@@ -240,7 +253,14 @@ namespace ActionLib.Services.GameCenter.Google
 				for(var id = 0; id < iter.Count; id++)
 				{
 					var ach = iter.Get(id).JavaCast<IAchievement>();
-					map[ach.AchievementId] = (double)ach.CurrentSteps / (double)ach.TotalSteps;
+					try
+					{
+						map[ach.AchievementId] = (double)ach.CurrentSteps / (double)ach.TotalSteps;
+					}
+					catch(Exception ex)
+					{
+						_logger.errorFormat("readAchievements: {0}", ex.Message);
+					}
 				}
 			}
 			catch(Exception ex)
