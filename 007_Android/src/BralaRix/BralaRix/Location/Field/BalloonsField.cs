@@ -305,7 +305,7 @@ namespace BralaRix.Location.Field
 
 		public int getRow(double y)
 		{
-			return (int)Math.Round((y - _position.Y-_positionOffset.Y) / V_DISTANCE);
+			return (int)Math.Round((y - _position.Y-_positionOffset.Y-UIStyles.fieldTopOffset) / V_DISTANCE);
 		}
 
 	    public MatrixIndex getIndex(double x, double y)
