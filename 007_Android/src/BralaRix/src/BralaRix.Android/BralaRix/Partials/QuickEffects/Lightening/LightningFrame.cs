@@ -514,6 +514,11 @@ namespace BralaRix.Effects.Lightening
 			{
 
 				_branchFactor = value.claimFloat(0, 1);
+
+				for (int i = 0; i < _branchProbability.Length; i++)
+				{
+					_branchProbability[i] = RandomUtil.randomFloat(0, 1) < _branchFactor;
+				}
 			}
 		}
 
