@@ -32,6 +32,7 @@ namespace BralaRix.Data
 
 
 
+        [JsonConstructor]
         public Level(int cloudNum, int pointNum)
         {
             this.cloudNum = cloudNum;
