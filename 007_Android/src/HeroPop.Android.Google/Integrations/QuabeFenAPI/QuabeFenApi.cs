@@ -87,7 +87,7 @@ namespace BralaRix.Integrations.QuabeFen {
         public static void logEvent(System.String eventName, System.String paramName, System.String paramValue,
                                     System.String   varName, Int32       varValue) {
             Dictionary<System.String, Int32> variables =
-                varName == null ? null : new Dictionary<String, int> {{varName, varValue}};
+                varName == null ? new Dictionary<String, int>() : new Dictionary<String, int> {{varName, varValue}};
             invoke(() => _instance.logEvent(eventName, paramName, paramValue, variables));
         }
 
