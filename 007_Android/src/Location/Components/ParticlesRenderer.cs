@@ -42,6 +42,7 @@ namespace BralaRix.Location.Components
 		protected override void onDispose()
 		{
 			base.onDispose();
+			if (_emitter == null) return;
 			if (_emitter.isActive)
 			{
 				_emitter.autoPutToPool = true;
