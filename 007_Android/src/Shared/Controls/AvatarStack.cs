@@ -83,6 +83,10 @@ namespace BralaRix.UserInterface.Controls
 		private void refresh(bool animate = false)
 		{
 			MapAvatar topest = DisplayUtil.getTopChild<MapAvatar>(_container);
+			if (topest == null)
+			{
+				return;
+			}
 			_hitArea.size = topest.size;
 			int childNum = 0;
 			foreach (DisplayObject child in _container)
