@@ -111,10 +111,10 @@ namespace BralaRix.Location.Weapons.Shaman {
     }
 
     void showChar() {
-      Vector2 toPos = V(locWidth * 0.5f, LocConstants.weaponPosY);
-      Vector2 fromPos = toPos - Vy(0.85 * _char.height);
-      _char.position = toPos;
-      TweenUtil.tween(engine, _char.displayObject).duration(SHOW_CHAR_DURATION).easing(Quad.easeOut).add(ActionLib.Display.DisplayObject.POSITION, fromPos);
+      Vector2 hiddenPos = V(locWidth * 0.5f, LocConstants.weaponPosY);
+      Vector2 shownPos = hiddenPos - Vy(0.85 * _char.height);
+      _char.position = hiddenPos;
+      TweenUtil.tween(engine, _char.displayObject).duration(SHOW_CHAR_DURATION).easing(Quad.easeOut).add(ActionLib.Display.DisplayObject.POSITION, shownPos);
     }
 
     void onHideCharDelay() {
