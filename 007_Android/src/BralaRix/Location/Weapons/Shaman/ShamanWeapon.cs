@@ -79,12 +79,12 @@ namespace BralaRix.Location.Weapons.Shaman {
     }
 
     void removeLastRowBalloons() {
-      for (int r = loc.field.colsCount - 1; r >= 0; r--) {
-        for (int c = loc.field.rowsCount - 1; c >= 0; c--) {
-          BalloonEntity b = loc.field.getBalloonAt(c, r);
+      for (int c = loc.field.colsCount - 1; c >= 0; c--) {
+        for (int r = loc.field.rowsCount - 1; r >= 0; r--) {
+          BalloonEntity b = loc.field.getBalloonAt(r, c);
           if (!BalloonActions.prepareToAffect(b))
             continue;
-          b.shamanAffectedState.activate(50 * r, true);
+          b.shamanAffectedState.activate(50 * c, true);
           break;
         }
       }
