@@ -17,7 +17,7 @@ namespace BralaRix.Location.Weapons.Super {
     public SuperTapWeapon() {
       _hitArea.pressEvent += onPress;
 
-      _tip = TipNotification.createBottomTip(BralaRix.Location.Abstracts.LocController.str.dailyBonusWeaponTip);
+      _tip = TipNotification.createBottomTip(LocController.str.dailyBonusWeaponTip);
       _tip.useParentColor = false;
       _tipPosition = _tip.position;
     }
@@ -38,7 +38,7 @@ namespace BralaRix.Location.Weapons.Super {
       WeaponType.SUPER_TAP.earnShell();
     }
 
-    void onPress(HitArea obj) {
+    void onPress(HitArea sender) {
       var pressPos = loc.globalToLocal(Stage.input.cursorPosition);
       var balloon = loc.field.getBalloonAt(pressPos);
       if (balloon == null) {
