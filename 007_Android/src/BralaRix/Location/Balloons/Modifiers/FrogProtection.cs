@@ -48,7 +48,7 @@ namespace BralaRix.Location.Balloons.Modifiers {
             balloon.superEffect.onPlayComplete(_onMoveComplete);
             AnimationUtil.playToEnd(balloon.superEffect);
         }
-        private void onMoveComplete(DisplayObjectRenderer obj) {
+        private void onMoveComplete(DisplayObjectRenderer sender) {
             balloon.superEffect.resource = CommonBundle.frog_anim;
             balloon.superEffect.rotation = 0f;
             balloon.springMover.activate(4f * _moveDirection, 0.04, 0.8, 1000);
@@ -61,7 +61,7 @@ namespace BralaRix.Location.Balloons.Modifiers {
             AnimationUtil.playToEnd(balloon.superEffect);
             balloon.changeType(BalloonType.BALLOON_GRAY);
         }
-        private void onBalloonDetached(BalloonEntity obj) {
+        private void onBalloonDetached(BalloonEntity sender) {
             if (balloon.isLocked) return;
             if (++_frogCounter < 3) return;
 
