@@ -115,7 +115,7 @@ namespace BralaRix.Location.Weapons {
         Single itemScale;
         if (isWeaponVisible(itemView.weapon)) {
           y += step;
-          itemPos.X = itemVisible ? 0 : (Int32)_itemSize.X;
+          itemPos.X = itemVisible ? 0 : _itemSize.X;
           itemPos.Y = y;
           itemScale = itemVisible ? 1 : 0;
         } else {
@@ -192,7 +192,7 @@ namespace BralaRix.Location.Weapons {
     }
 
     Int32 getTotalHeight(Int32 count, Int32 distance) {
-      return (count * _itemSize.Y + (count - 1) * distance);
+      return count * _itemSize.Y + (count - 1) * distance;
     }
 
     Single availableHeight {
