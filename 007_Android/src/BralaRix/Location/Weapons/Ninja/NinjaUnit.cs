@@ -109,10 +109,10 @@ namespace BralaRix.Location.Weapons.Ninja
 		
 		private void onMoveBackDelay()
 		{
-			float V = 1000.0f / Stage.frameRate;
+			float period = 1000.0f / Stage.frameRate;
 			
 			double flyingDistance = (balloon.position.y + _char.height);
-			int duration = (int)(flyingDistance/_vy * V);
+			int duration = (int)(flyingDistance/_vy * period);
 			
 			balloon.removeMover();
 			TweenUtil.tween (loc.engine, balloon.position)
