@@ -54,7 +54,7 @@ namespace BralaRix.Location.Weapons.Ninja
 				(float)(K * (_setPosition.Y - _ninjaPosition.y)));
 			
 			_impulse = Vector2.Add(_impulse, distances);
-			_impulse = Vector2.Multiply(_impulse, 0.8f);
+			_impulse = Vector2.Multiply(_impulse, (float)F);
 		}
 
 		private void onComplete()
