@@ -21,8 +21,8 @@ namespace BralaRix.Location.Balloons.Bomb
     public static void pinningAction(BalloonEntity balloon)
     {
       BalloonEntity upper = LocController.loc.field.getBalloonAt(balloon.row - 1, balloon.column);
-      bool check = upper != null && (!upper.bombState.isInitialized && !upper.bombAffectedState.isInitialized) || upper == null;
-      if (check)
+      bool upperNotExploding = upper != null && (!upper.bombState.isInitialized && !upper.bombAffectedState.isInitialized) || upper == null;
+      if (upperNotExploding)
       {
         balloon.bombState.activate();
       }
