@@ -40,21 +40,21 @@ namespace BralaRix.Location.Actions
 		protected override void onInitialize()
 		{
 			base.onInitialize();
-			bool flag = false;
+			bool rowAdded = false;
 			for (int i = 0; i < _rowsCount; i++)
 			{
 				if (loc.balloonFactory.hasNextConfiguredRow)
 				{
 					addNewRow(loc.balloonFactory.getNextConfiguredRow());
-					flag = true;
+					rowAdded = true;
 				}
 				else if (loc.field.topRowNum < loc.field.rowsCount - 2)
 				{
 					moveRowsDown();
-					flag = true;
+					rowAdded = true;
 				}
 			}
-			if (flag)
+			if (rowAdded)
 			{
 				doAnimation();
 				if (loc.field.maxRow == loc.field.rowsCount - 2)
@@ -105,10 +105,10 @@ namespace BralaRix.Location.Actions
 		{
 			Position position = loc.field.getOffset(i, j);
 			position.y = -_rowsCount * BalloonsField.V_DISTANCE;
-			float num = Math.Abs(((float)j - (float)_firstCol) / (float)loc.field.colsCount);
-			int num2 = (int)(100f * num);
+			float columnDistance = Math.Abs(((float)j - (float)_firstCol) / (float)loc.field.colsCount);
+			int delay = (int)(100f * columnDistance);
 			TweenUtil.removeTweensOf(loc.engine, position);
-			TweenUtil.tween(loc.engine, position, num2).tween(getEffectDuration()).easing(_tweenEasing).add(Position.VECTOR, Vector2.Zero);
+			TweenUtil.tween(loc.engine, position, delay).tween(getEffectDuration()).easing(_tweenEasing).add(Position.VECTOR, Vector2.Zero);
 		}
 
 		private int getEffectDuration()
