@@ -125,16 +125,16 @@ namespace BralaRix.Location.Actions
 
 		private void constructTaskPanel()
 		{
-			float num = _taskPanel.mcTask1.x - _taskPanel.txtLabel.right;
-			float num2 = _taskPanel.mcTask2.x - _taskPanel.mcTask1.x - _taskPanel.mcTask1.txtLabel.right;
+			float labelGap = _taskPanel.mcTask1.x - _taskPanel.txtLabel.right;
+			float taskGap = _taskPanel.mcTask2.x - _taskPanel.mcTask1.x - _taskPanel.mcTask1.txtLabel.right;
 			_taskPanel.txtLabel.text = str.objective;
 			_taskPanel.txtLabel.autoSize = true;
-			ObjectiveBase task = ((loc.objectives.Length <= 0) ? null : loc.objectives[0]);
-			ObjectiveBase task2 = ((loc.objectives.Length <= 1) ? null : loc.objectives[1]);
-			initTask(_taskPanel.mcTask1, task);
-			initTask(_taskPanel.mcTask2, task2);
-			_taskPanel.mcTask1.x = _taskPanel.txtLabel.right + num;
-			_taskPanel.mcTask2.x = _taskPanel.mcTask1.right + num2;
+			ObjectiveBase firstTask = (loc.objectives.Length <= 0) ? null : loc.objectives[0];
+			ObjectiveBase secondTask = (loc.objectives.Length <= 1) ? null : loc.objectives[1];
+			initTask(_taskPanel.mcTask1, firstTask);
+			initTask(_taskPanel.mcTask2, secondTask);
+			_taskPanel.mcTask1.x = _taskPanel.txtLabel.right + labelGap;
+			_taskPanel.mcTask2.x = _taskPanel.mcTask1.right + taskGap;
 			_taskPanel.width = _taskPanel.mcTask2.right;
 			_taskPanel.height = _taskPanel.txtLabel.height;
 		}
@@ -168,8 +168,7 @@ namespace BralaRix.Location.Actions
 		public void setTaskHighlighted(bool value)
 		{
 			_taskPanel.useParentColor = !value;
-			McLevelTaskText[] taskTexts = _taskTexts;
-			foreach (McLevelTaskText mcLevelTaskText in taskTexts)
+			foreach (McLevelTaskText mcLevelTaskText in _taskTexts)
 			{
 				mcLevelTaskText.useParentColor = !value;
 			}
@@ -187,10 +186,9 @@ namespace BralaRix.Location.Actions
 				_taskTexts[i] = mcLevelTaskText;
 			}
 			float width = _taskTexts.Max((McLevelTaskText it) => it.txtLabel.right);
-			McLevelTaskText[] taskTexts = _taskTexts;
-			foreach (McLevelTaskText mcLevelTaskText2 in taskTexts)
+			foreach (McLevelTaskText taskText in _taskTexts)
 			{
-				mcLevelTaskText2.width = width;
+				taskText.width = width;
 			}
 		}
 
