@@ -115,7 +115,7 @@ namespace BralaRix.Location.Actions
 			mcFailText.txtLabel.text = str.taskFail;
 			mcFailText.txtLabel.autoSize = true;
 			UIHelper.placeAtCenter(mcFailText);
-			mcFailText.y = cloudsY - (float)mcFailText.halfHeight;
+			mcFailText.y = cloudsY - mcFailText.halfHeight;
 			UIHelper.showFromLeft(mcFailText, 800);
 		}
 

@@ -155,7 +155,7 @@ namespace BralaRix.Location.Actions
 		private void showTaskPanel(float posY)
 		{
 			_taskPanel.parent = loc.foreLayer;
-			_taskPanel.y = MathUtil.roundToInt(posY - (float)_taskPanel.halfHeight);
+			_taskPanel.y = MathUtil.roundToInt(posY - _taskPanel.halfHeight);
 			UIHelper.showFromLeft(UIHelper.placeAtCenter(_taskPanel), 500);
 		}
 

@@ -129,7 +129,7 @@ namespace BralaRix.Location.Chars
 
         private float getLeftSnapX()
         {
-            return (float)(loc.field.getX(BralaRix.UserInterface.UIStyles.firstCol - 1) + _char.ropeOffset.X);
+            return loc.field.getX(BralaRix.UserInterface.UIStyles.firstCol - 1) + _char.ropeOffset.X;
         }
 
         private void moveChar(float charPos, float posSmoothing, float bodySmothing = 1)

@@ -53,8 +53,8 @@ namespace BralaRix.Location.Field
                 var balloon = it.Current;
                 var index = balloon.index;
                 var diff = getOffset(index.i, index.j);
-                balloon.fieldPosition.x = getX(index.j)-(float)_positionOffset.X+diff.x;
-                balloon.fieldPosition.y = getY(index.i)-(float)_positionOffset.Y+diff.y;
+                balloon.fieldPosition.x = getX(index.j)-_positionOffset.X+diff.x;
+                balloon.fieldPosition.y = getY(index.i)-_positionOffset.Y+diff.y;
             }
         }
 
@@ -279,13 +279,13 @@ namespace BralaRix.Location.Field
 
 		public float getX(int j)
 		{
-			return _position.X+(float)_positionOffset.X+(j * H_DISTANCE);
+			return _position.X+_positionOffset.X+(j * H_DISTANCE);
 		}
 
 		public float getY(int i)
 		{
 			float offset = UIStyles.fieldTopOffset;
-			return _position.Y+(float)_positionOffset.Y+(i * V_DISTANCE) + offset;
+			return _position.Y+_positionOffset.Y+(i * V_DISTANCE) + offset;
 		}
 
 		public Vector2 getPosition(MatrixIndex index)

@@ -33,8 +33,8 @@ namespace BralaRix.Location.Obstacles.GrayBalloon {
 			_trail.rotation = (float) GeomUtil.getAngle(_startPosition, _endPosition) + (float) System.Math.PI;
 			loc.weaponLayer.addChildAt(_trail, 0);
 
-			int time = (int)MathUtil.roundToInt(Vector2.Distance(_startPosition, _endPosition) / SPEED);
-			int duration = (int)MathUtil.roundToInt(Stage.framesToTime(time));
+			int time = MathUtil.roundToInt(Vector2.Distance(_startPosition, _endPosition) / SPEED);
+			int duration = MathUtil.roundToInt(Stage.framesToTime(time));
 			TweenUtil.tween(engine, _trail, duration).add(DisplayObject.POSITION, _endPosition).onComplete(_onMoveCompleteMethod);
 		}
 
