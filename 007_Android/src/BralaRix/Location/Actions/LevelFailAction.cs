@@ -99,12 +99,12 @@ namespace BralaRix.Location.Actions
 			}
 			balloon.lockState(this);
 			balloon.removeMover();
-			Vector2 vector = new Vector2((float)balloon.position.x, (float)(balloon.position.y + locHeight));
-			float num = RandomUtil.randomFloat();
-			double overshoot = 1.2 + (double)num;
-			int duration = (int)(1300f + num * 500f);
+			Vector2 targetPosition = new Vector2((float)balloon.position.x, (float)(balloon.position.y + locHeight));
+			float randomFactor = RandomUtil.randomFloat();
+			double overshoot = 1.2 + (double)randomFactor;
+			int duration = (int)(1300f + randomFactor * 500f);
 			TweenUtil.tween(loc.engine, balloon.position).duration(duration).easing(Back.easeInWith(overshoot))
-				.add(Position.VECTOR, vector);
+				.add(Position.VECTOR, targetPosition);
 		}
 
 		private void showClouds()
