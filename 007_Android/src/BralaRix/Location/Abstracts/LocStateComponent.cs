@@ -66,8 +66,7 @@ namespace BralaRix.Location.Abstracts
 
 		protected virtual void onEnterFrame()
 		{
-			int num = --_nextFrame;
-			if (num > 0)
+			if (--_nextFrame > 0)
 			{
 				return;
 			}
