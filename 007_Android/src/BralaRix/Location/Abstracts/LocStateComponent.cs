@@ -6,11 +6,11 @@ namespace BralaRix.Location.Abstracts
 {
 	public struct State
 	{
-		public static readonly State idle = new State(1, -1);
+		public static readonly State idle = new State(1, StateConstants.IDLE);
 
-		public static readonly State repeat = new State(1, -2);
+		public static readonly State repeat = new State(1, StateConstants.REPEAT);
 
-		public static readonly State dispose = new State(0, -3);
+		public static readonly State dispose = new State(0, StateConstants.DISPOSE);
 
 		public readonly int nextFrame;
 
@@ -24,7 +24,7 @@ namespace BralaRix.Location.Abstracts
 
 		public static State delay(int milliseconds)
 		{
-			return new State(Stage.timeToFrames(milliseconds), -2);
+			return new State(Stage.timeToFrames(milliseconds), StateConstants.REPEAT);
 		}
 
 		public static State change(int state)
@@ -82,13 +82,13 @@ namespace BralaRix.Location.Abstracts
 			State result = onUpdate();
 			switch (result.nextState)
 			{
-			case -3:
+			case StateConstants.DISPOSE:
 				if (!isDisposed)
 				{
 					removeProcessor(_frameProcessor);
 				}
 				break;
-			case -2:
+			case StateConstants.REPEAT:
 				_nextFrame = result.nextFrame;
 				break;
 			default:
