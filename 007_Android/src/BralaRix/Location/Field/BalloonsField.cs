@@ -212,7 +212,7 @@ namespace BralaRix.Location.Field
 		{
 			for (int j = 0; j < colsCount; j++)
 			{
-                int num = 0;
+                int order = 0;
 				for (int i = topRowNum+1; i < rowsCount; i++)
 				{
 					var item=getItemAt(i, j);
@@ -220,7 +220,7 @@ namespace BralaRix.Location.Field
 
                     var upItem = getItemAt(i-1, j);
 					if (upItem==null)
-						action.Invoke(item, num++);
+						action.Invoke(item, order++);
 				}
 			}
 		}
