@@ -279,11 +279,11 @@ namespace BralaRix.Location.Chars
         #endregion
 
         #region private && protected methods
-        public Vector2 calcBalloonPos(int num)
+        public Vector2 calcBalloonPos(int balloonNum)
         {
             Vector2 pos = (Vector2)this.position + ropeOffset;
             
-            float colOffset = num - (balloons.Count * 0.5f - 0.5f);
+            float colOffset = balloonNum - (balloons.Count * 0.5f - 0.5f);
             
             pos.X += colOffset * Bundles.CommonBundle.balloon_1.width;
             pos.Y += Math.Abs((int)colOffset) * 10 - type.threadLength - 0.5f * Bundles.CommonBundle.balloon_1.width;
@@ -291,9 +291,9 @@ namespace BralaRix.Location.Chars
             return pos;
         }
 
-        public void updateRopePos(int num)
+        public void updateRopePos(int balloonNum)
         {
-            BalloonEntity balloon = balloons[num];
+            BalloonEntity balloon = balloons[balloonNum];
             Vector2 p1 = (Vector2)this.position + ropeOffset;
 
             double angle = Math.Atan2(p1.Y - balloon.position.y, p1.X - balloon.position.x);
