@@ -21,7 +21,7 @@ namespace BralaRix.Location.Controllers
 		//  Members
 		//----------------------------------
 
-		private int _elapsedFrames;
+		private int _framesToNextChar;
 		private bool _isPaused;
 
         //***
@@ -40,7 +40,7 @@ namespace BralaRix.Location.Controllers
         {
             base.onInitialize();
             _isPaused = false;
-			_elapsedFrames = Stage.timeToFrames(FIRST_CHAR_DELAY);
+			_framesToNextChar = Stage.timeToFrames(FIRST_CHAR_DELAY);
         }
 
         //***
@@ -54,17 +54,17 @@ namespace BralaRix.Location.Controllers
                 return;
             }
 
-            _elapsedFrames--;
+            _framesToNextChar--;
 
-            if (_elapsedFrames == 0)
+            if (_framesToNextChar == 0)
             {
                 _isPaused = false;
             }
 
-            if (_elapsedFrames == 0 || (!_isPaused && getCharsCount() == 0))
+            if (_framesToNextChar == 0 || (!_isPaused && getCharsCount() == 0))
             {
                 createChar();
-				_elapsedFrames = Stage.timeToFrames(loc.levelConfig.items.charPeriod * 1000);
+				_framesToNextChar = Stage.timeToFrames(loc.levelConfig.items.charPeriod * 1000);
 			}
         }
 
@@ -91,7 +91,7 @@ namespace BralaRix.Location.Controllers
 
         public void pause(int delay)
         {
-            _elapsedFrames = Math.Max(_elapsedFrames, Stage.timeToFrames(delay));
+            _framesToNextChar = Math.Max(_framesToNextChar, Stage.timeToFrames(delay));
             _isPaused = true;
         }
 
