@@ -11,10 +11,10 @@ namespace BralaRix.Location.Objectives
 
 		protected override void onInitialize()
 		{
-			LocController.loc.balloonRemovedEvent.addListener(onBalloonMatched);
+			LocController.loc.balloonRemovedEvent.addListener(onBalloonRemoved);
 		}
 
-		private void onBalloonMatched(BalloonEntity balloon)
+		private void onBalloonRemoved(BalloonEntity balloon)
 		{
 			if (balloonType == balloon.type)
 			{
