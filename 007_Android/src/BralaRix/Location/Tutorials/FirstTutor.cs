@@ -111,8 +111,8 @@ namespace BralaRix.Location.Tutorials
 			if (targetBalloon == null)
 				return;
 
-			PuzzleCharController bridge = loc.engine.getComponentByType<PuzzleCharController>();
-			if (bridge == null)
+			PuzzleCharController puzzleController = loc.engine.getComponentByType<PuzzleCharController>();
+			if (puzzleController == null)
 				return;
 
 			_tutor.highlightMatchedBalloons(targetBalloon);
