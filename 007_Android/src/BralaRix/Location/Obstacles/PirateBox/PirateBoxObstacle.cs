@@ -259,14 +259,14 @@ namespace BralaRix.Location.Obstacles.PirateBox
             int index = loc.field.getCol(_position.x);
             int count = getContentCount(contentType);
 
-            for(int i = 0, some = 0; i < count; i++)
+            for(int i = 0, colOffset = 0; i < count; i++)
             {
-                float balloonPosX = loc.field.getX(index + some);
+                float balloonPosX = loc.field.getX(index + colOffset);
 
                 addBalloon(contentType, balloonPosX);
 
-                if (some <= 0) some = -some + 1;
-                else some = -some;
+                if (colOffset <= 0) colOffset = -colOffset + 1;
+                else colOffset = -colOffset;
             }
         }
 
