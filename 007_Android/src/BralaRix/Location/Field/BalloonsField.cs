@@ -805,8 +805,8 @@ namespace BralaRix.Location.Field
 		{
 			if (!(obj is MatrixIndex))
 				return false;
-			var otherChip=(MatrixIndex)obj;
-			return ((i == otherChip.i) && (j == otherChip.j));
+			var otherIndex=(MatrixIndex)obj;
+			return ((i == otherIndex.i) && (j == otherIndex.j));
 		}
 
 		public bool Equals(MatrixIndex other)
