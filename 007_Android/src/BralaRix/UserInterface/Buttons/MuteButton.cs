@@ -57,8 +57,8 @@ namespace BralaRix.UserInterface.Buttons
 
 		private void onClick(ButtonBase buttonBase)
 		{
-			bool flag = !_getter.Invoke();
-			_setter.Invoke(flag);
+			bool muted = !_getter.Invoke();
+			_setter.Invoke(muted);
 			refresh();
 		}
 	}
