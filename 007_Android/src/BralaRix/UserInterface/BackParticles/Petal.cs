@@ -33,9 +33,9 @@ namespace BralaRix.UserInterface.BackParticles
 
 		public static BackParticleBase create()
 		{
-			SpriteResource leafRes = CommonBundle.back_petal;
+			SpriteResource petalRes = CommonBundle.back_petal;
 			float scaleMultiplier = RandomUtil.randomFloat(0.8f, 1.5f);
-			return new Petal(leafRes, scaleMultiplier);
+			return new Petal(petalRes, scaleMultiplier);
 		}
 
 
