@@ -75,8 +75,8 @@ namespace BralaRix.UserInterface.Screens
         private DisplayObject createCreditsText()
         {
             var layout = new VerticalBox {vGap = 5};
-            var a = str.creditsText.Replace("[version]", AppPlatform.instance.bundleVersion).Split('\n');
-            foreach (var s in a)
+            var lines = str.creditsText.Replace("[version]", AppPlatform.instance.bundleVersion).Split('\n');
+            foreach (var s in lines)
             {
                 var color = FontColor.BLUE;
                 var size = 24;
