@@ -303,15 +303,15 @@ namespace BralaRix.UserInterface.Controls
 			McTaskSection mcTask2 = _content.mcTask2;
 			McScoreSection mcScoreFill = _content.mcScore;
 
-			float _rightX = _content.btnPause.x - BUTTON_PADDING;
+			float rightX = _content.btnPause.x - BUTTON_PADDING;
 			int taskPadding = (loc.objectives.Length > 1) && AppContext.isPad ? 5 : 0;
 
 			float w = mcTask1.width + taskPadding + mcTask2.width;
-			float scoreX = (_rightX - 100 - mcScoreFill.width - w) / 3;
+			float gap = (rightX - 100 - mcScoreFill.width - w) / 3;
 
-			mcTask1.x += MathUtil.roundToInt(scoreX);
+			mcTask1.x += MathUtil.roundToInt(gap);
 			mcTask2.x = MathUtil.roundToInt(mcTask1.right + taskPadding);
-			mcScoreFill.x = MathUtil.roundToInt(mcTask2.right + scoreX);
+			mcScoreFill.x = MathUtil.roundToInt(mcTask2.right + gap);
 		}
 
 		private void refreshAll()
