@@ -360,7 +360,7 @@ namespace BralaRix.UserInterface.Facebook
 						_content.mcList.topMargin = 16;
 						_content.mcList.bottomMargin = 8;
 						_content.mcList.leftMargin = 0;
-						_content.mcList.vScrollBar = new ActionLib.UserInterface.Controls.Slice3VPanel(CommonBundle.scroll_v);
+						_content.mcList.vScrollBar = new Slice3VPanel(CommonBundle.scroll_v);
 						_content.mcList.lockHorizontal = true;
 
 
@@ -469,7 +469,7 @@ namespace BralaRix.UserInterface.Facebook
 						_content.mcList.topMargin = 16;
 						_content.mcList.bottomMargin = 8;
 						_content.mcList.leftMargin = 0;
-						_content.mcList.vScrollBar = new ActionLib.UserInterface.Controls.Slice3VPanel(CommonBundle.scroll_v);
+						_content.mcList.vScrollBar = new Slice3VPanel(CommonBundle.scroll_v);
 						_content.mcList.lockHorizontal = true;
 
 			_content.txtCaption.text = str.msgLifeGiftDlgTitle;
