@@ -149,11 +149,11 @@ namespace BralaRix.UserInterface.Facebook
 			container.showWithAlpha(250);
 		}
 
-		private McScoreItem createUserView(int num, AppUser appUser, int score)
+		private McScoreItem createUserView(int place, AppUser appUser, int score)
 		{
 			var userView = new McScoreItem();
 			userView.txtNum.ignoreCustomFont = true;
-			userView.txtNum.text = num.ToString();
+			userView.txtNum.text = place.ToString();
 			userView.txtName.text = appUser.name;
 			userView.txtName.maxLength = 16;
 			userView.txtScore.ignoreCustomFont = true;

@@ -121,9 +121,9 @@ namespace BralaRix.UserInterface.GameComplete
 					 .tween(tasksShowDuration).onComplete(animateCoins);
 		}
 
-		private void initStar(MovieClip star, int num)
+		private void initStar(MovieClip star, int starNum)
 		{
-			star.currentFrame = _levelResult.starsCount < num ? 1 : 0;
+			star.currentFrame = _levelResult.starsCount < starNum ? 1 : 0;
 			getNestedStar(star).currentFrame = 1;
 		}
 

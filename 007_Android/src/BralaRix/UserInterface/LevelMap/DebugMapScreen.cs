@@ -23,21 +23,21 @@ namespace BralaRix.UserInterface.LevelMap
 		{
 			_content.parent = this;
 			_content.vGap = 4;
-			var num = 0;
+			var pointNum = 0;
 			for (int i = 0; i < 10; i++)
 			{
 				var root = new HorizontalBox {hGap = 4};
-				for (int j = 0; j < 10; j++) root.addChild(createButton(num++));
+				for (int j = 0; j < 10; j++) root.addChild(createButton(pointNum++));
 				_content.addChild(root);
 			}
 			ControlBase.validateAllControls();
 			_content.fitToBounds(size.toRect());
 		}
 
-		private DisplayObject createButton(int num)
+		private DisplayObject createButton(int pointNum)
 		{
-			Level level = new Level(99, num);
-			DebugButton button = new DebugButton(num.ToString(), () => Navigation.playLevel(level));
+			Level level = new Level(99, pointNum);
+			DebugButton button = new DebugButton(pointNum.ToString(), () => Navigation.playLevel(level));
 			button.backgroundAlpha = 0.5f;
 			button.width = 80;
 			return button;

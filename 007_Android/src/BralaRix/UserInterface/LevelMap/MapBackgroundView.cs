@@ -51,13 +51,13 @@ namespace BralaRix.UserInterface.LevelMap
 			public float distance;
 			public Vector2 basePos;
 			
-			public CloudParticle (int num) : base(LevelMapBundle.map_cloud)
+			public CloudParticle (int index) : base(LevelMapBundle.map_cloud)
 			{
 				distance = RandomUtil.randomFloat();
 				scaleXY = RandomUtil.randomFloat(0.3, 0.5);
 				alpha = RandomUtil.randomFloat(0.3, 0.5);
 				basePos.X = RandomUtil.randomFloat(- halfWidth, appWidth - halfWidth);
-				basePos.Y = (num + 1) * appHeight * PARTICLE_DISTANCE / 9;
+				basePos.Y = (index + 1) * appHeight * PARTICLE_DISTANCE / 9;
 				position = basePos;
 			}
 		}
