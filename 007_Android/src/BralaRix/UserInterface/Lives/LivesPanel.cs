@@ -61,7 +61,7 @@ namespace BralaRix.UserInterface.Lives
 		{
 			var oldVal = _value;
 			_value = _valueGetter ();
-			var isUnlimited = (_value > 5);
+			var isUnlimited = (_value > LivesConfig.MAX_COUNT);
 			_content.txtCount.text = _value.ToString ();
 			_content.txtCount.visible = !isUnlimited;
 			_content.txtCountPlus.text = _value.ToString ();
@@ -83,7 +83,7 @@ namespace BralaRix.UserInterface.Lives
 		private void refreshLayout ()
 		{
 			useParentColor = !isHighlighted ();
-			var unlimited = (_value >= 5);
+			var unlimited = (_value >= LivesConfig.MAX_COUNT);
 			_content.timerBack.visible = !unlimited;
 			_content.btnAddHeart.visible = !unlimited && !UI.dialogExists;
 			_content.txtTimeCounter.visible = !unlimited;

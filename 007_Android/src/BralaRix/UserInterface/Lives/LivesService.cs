@@ -39,7 +39,7 @@ namespace BralaRix.UserInterface.Lives
 			if (!plus && this.areFull) {
 				return;
 			}
-			var newCount = plus ? count + livesToAdd : (count + livesToAdd).claimInt (0, 5);
+			var newCount = plus ? count + livesToAdd : (count + livesToAdd).claimInt (0, LivesConfig.MAX_COUNT);
 			count = newCount;
 			if (!this.areFull) {
 				var dif = now - respawnTime;
@@ -110,7 +110,7 @@ namespace BralaRix.UserInterface.Lives
 		}
 		public bool areFull {
 			get {
-				return count >= 5;
+				return count >= LivesConfig.MAX_COUNT;
 			}
 		}
 	}
