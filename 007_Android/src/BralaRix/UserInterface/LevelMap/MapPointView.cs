@@ -53,7 +53,7 @@ namespace BralaRix.UserInterface.LevelMap
 		private bool hasCoins ()
 		{
 			var dif = level.globalNum - app.progress.reachedLevel.globalNum;
-			return (dif >= 0) && (dif <= 3) && level.hasCoins;
+			return (dif >= 0) && (dif <= MapConfig.LEVEL_COINS_DISTANCE) && level.hasCoins;
 		}
 		private void refresh ()
 		{
