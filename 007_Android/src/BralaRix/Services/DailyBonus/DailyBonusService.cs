@@ -32,12 +32,12 @@ namespace BralaRix.Services.DailyBonus {
 
 
 		private static readonly Dictionary<DailyBonusItem, int> ITEMS_POOL_MAP = new Dictionary<DailyBonusItem, int>{
-			{ new DailyBonusItem{ type="coins", valueNum=0 }, 16 },
-			{ new DailyBonusItem{ type="coins", valueNum=1 },  2 },
-			{ new DailyBonusItem{ type="coins", valueNum=2 },  1 },
-			{ new DailyBonusItem{ type="coins", valueNum=3 },  1 },
-			{ new DailyBonusItem{ type="life" }, 3 },
-			{ new DailyBonusItem{ type="weapon" }, 1 },
+			{ new DailyBonusItem{ type="coins", valueNum=0 }, DailyBonusConfig.COIN_1_ITEMS },
+			{ new DailyBonusItem{ type="coins", valueNum=1 }, DailyBonusConfig.COIN_2_ITEMS },
+			{ new DailyBonusItem{ type="coins", valueNum=2 }, DailyBonusConfig.COIN_3_ITEMS },
+			{ new DailyBonusItem{ type="coins", valueNum=3 }, DailyBonusConfig.COIN_4_ITEMS },
+			{ new DailyBonusItem{ type="life" }, DailyBonusConfig.LIFE_ITEMS },
+			{ new DailyBonusItem{ type="weapon" }, DailyBonusConfig.WEAPON_ITEMS },
 		};
 
 
@@ -80,7 +80,7 @@ namespace BralaRix.Services.DailyBonus {
 				return;
 			}
 			if( bonusState != DailyBonusState.READY && currentTime > state.itemTime ) {
-				tapsLeft = Math.Max(tapsLeft, 2);
+				tapsLeft = Math.Max(tapsLeft, DailyBonusConfig.ATTEMPT_COUNT);
 				bonusState = DailyBonusState.READY;
 				return;
 			}
@@ -101,7 +101,7 @@ namespace BralaRix.Services.DailyBonus {
 
 		private void reset(DateTime currentTime) {
 			resetItems();
-			tapsLeft = Math.Max(tapsLeft, 2);
+			tapsLeft = Math.Max(tapsLeft, DailyBonusConfig.ATTEMPT_COUNT);
 			state.resetTime = currentTime.Date.AddDays(1);
 			state.itemTime = currentTime;
 			this.saveLater();
@@ -143,7 +143,7 @@ namespace BralaRix.Services.DailyBonus {
 			item.isOpened = true;
 			tapsLeft = Math.Max(tapsLeft - 1, 0);
 			if( tapsLeft == 0 ) {
-				state.itemTime = AppContext.app.backend.serverTime + TimeSpan.FromMinutes(90);
+				state.itemTime = AppContext.app.backend.serverTime + TimeSpan.FromMinutes(DailyBonusConfig.WAITING_TIME_MINUTES);
 			}
 			refreshState();
 
