@@ -189,10 +189,10 @@ namespace BralaRix.Services.DailyBonus
             var y1 = _content.mcMix.y;
             var y = y0 + 0.5f*(y1 - y0) - 188;
 
-            for (var row = 0; row < 4; row++)
-            for (var column = 0; column < 6; column++)
+            for (var row = 0; row < DailyBonusService.ROWS; row++)
+            for (var column = 0; column < DailyBonusService.COLUMNS; column++)
             {
-                var item = app.dailyBonus.getItem(row * 6 + column);
+                var item = app.dailyBonus.getItem(row * DailyBonusService.COLUMNS + column);
                 var balloon = new DailyBonusItemView(item, row, column);
                 balloon.x = (x0 + (column + 0.5f)*82).roundToInt();
                 balloon.y = (y +  (row + 0.5f)*94).roundToInt();
