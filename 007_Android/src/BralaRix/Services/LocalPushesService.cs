@@ -83,7 +83,7 @@ namespace BralaRix.Services
 				return;
 			}
 
-			DateTime fireTime = app.lives.respawnTime.ToLocalTime() + TimeSpan.FromMinutes( 5 * LivesConfig.RESTORE_MINUTES );
+			DateTime fireTime = app.lives.respawnTime.ToLocalTime() + TimeSpan.FromMinutes( LivesConfig.MAX_COUNT * LivesConfig.RESTORE_MINUTES );
 			if (fireTime>DateTime.Now)
 			{
 				LocalNotificationApi.schedule( REMIND_LIVES, str.pushLivesRemind, fireTime );

@@ -121,7 +121,7 @@ namespace BralaRix.Services.UserMessages
         
         private void refreshItems()
         {
-            var maxLives = Math.Max(5 - app.lives.count, 0);
+            var maxLives = Math.Max(LivesConfig.MAX_COUNT - app.lives.count, 0);
             var selectedLives = getSelectedLivesCount();
             var selectedKeys = getSelectedKeysCount();
             var timerIsOn = app.cloudGate.isWaitingForQuest;
