@@ -46,8 +46,8 @@ namespace BralaRix.Services
 		protected override void onInitialize()
 		{
 			ButtonBase.defaultSound = SoundEffects.button;
-			music.volume = 0.3f;
-			music.defaultVolume = 0.3f;
+			music.volume = GamePlayConfig.MUSIC_VOLUME;
+			music.defaultVolume = GamePlayConfig.MUSIC_VOLUME;
 			updateEffectsState();
 			updateMusicState();
 		}
