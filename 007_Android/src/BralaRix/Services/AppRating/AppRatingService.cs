@@ -10,7 +10,7 @@ public class AppRatingService : PersistentService<BralaRix.Services.AppRating.Ap
     public bool needShowDialog()
     {
         var delta = (System.DateTime.UtcNow - state.dialogDate).TotalDays;
-        if (state.wasRated || delta < 5)
+        if (state.wasRated || delta < GamePlayConfig.RATE_INTERVAL_DAYS)
         {
             return false;
         }
