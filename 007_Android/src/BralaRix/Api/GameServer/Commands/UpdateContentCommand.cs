@@ -46,11 +46,11 @@ namespace BralaRix.Api.GameServer.Commands
 					client.DownloadFile(_config.content_url, _tempFilePath);
 				}
 			};
-			downloader.RunWorkerCompleted+=dn;
+			downloader.RunWorkerCompleted+=onDownloadCompleted;
 			downloader.RunWorkerAsync();
 		}
 		
-		private void dn(object sender, RunWorkerCompletedEventArgs e)
+		private void onDownloadCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
 			_isExecuting = false;
 			if (e.Error != null)
