@@ -211,10 +211,10 @@ namespace BralaRix.Integrations.QuabeFen.And {
 
         public override void AdAvailabilityResponse(Int32 result, Int32 error) {
             Stage.addEvent(() => {
-                String error2 = QuabeFenApiAndroid.getAdResponseResult(error);
-                Boolean result2 = error == 0 && result == 1;
-                QuabeFenApiAndroid.logger.infoFormat("--> AdAvailabilityResponse: {0}: {1}, {2}", _adZone, error2, result2);
-                QuabeFenApi.setAdsAvailable(_adZone, result2);
+                String responseResult = QuabeFenApiAndroid.getAdResponseResult(error);
+                Boolean isAvailable = error == 0 && result == 1;
+                QuabeFenApiAndroid.logger.infoFormat("--> AdAvailabilityResponse: {0}: {1}, {2}", _adZone, responseResult, isAvailable);
+                QuabeFenApi.setAdsAvailable(_adZone, isAvailable);
             });
         }
     }
