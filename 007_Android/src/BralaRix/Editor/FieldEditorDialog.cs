@@ -75,33 +75,33 @@ namespace BralaRix.Editor
 
             var yPos = height - dim.Y - 40f;
 
-            var shiftLeftButton = new DebugButton(" < ", moveLeft);
-            shiftLeftButton.parent = this;
-            shiftLeftButton.backgroundAlpha = .25f;
-            shiftLeftButton.size = shiftDim;
-            shiftLeftButton.x = 0f;
-            shiftLeftButton.y = yPos - 2.2f * shiftDim.Y;
+            var shiftButton = new DebugButton(" < ", moveLeft);
+            shiftButton.parent = this;
+            shiftButton.backgroundAlpha = .25f;
+            shiftButton.size = shiftDim;
+            shiftButton.x = 0f;
+            shiftButton.y = yPos - 2.2f * shiftDim.Y;
 
-            shiftLeftButton = new DebugButton(" > ", moveRight);
-            shiftLeftButton.parent = this;
-            shiftLeftButton.backgroundAlpha = .25f;
-            shiftLeftButton.size = shiftDim;
-            shiftLeftButton.x = 0f;
-            shiftLeftButton.y = yPos - 1.2f * shiftDim.Y;
+            shiftButton = new DebugButton(" > ", moveRight);
+            shiftButton.parent = this;
+            shiftButton.backgroundAlpha = .25f;
+            shiftButton.size = shiftDim;
+            shiftButton.x = 0f;
+            shiftButton.y = yPos - 1.2f * shiftDim.Y;
 
-            shiftLeftButton = new DebugButton(" up ", moveUp);
-            shiftLeftButton.parent = this;
-            shiftLeftButton.backgroundAlpha = .25f;
-            shiftLeftButton.size = shiftDim;
-            shiftLeftButton.x = width - shiftDim.X;
-            shiftLeftButton.y = yPos - 2.2f * shiftDim.Y;
+            shiftButton = new DebugButton(" up ", moveUp);
+            shiftButton.parent = this;
+            shiftButton.backgroundAlpha = .25f;
+            shiftButton.size = shiftDim;
+            shiftButton.x = width - shiftDim.X;
+            shiftButton.y = yPos - 2.2f * shiftDim.Y;
 
-            shiftLeftButton = new DebugButton(" dn ", moveDown);
-            shiftLeftButton.parent = this;
-            shiftLeftButton.backgroundAlpha = .25f;
-            shiftLeftButton.size = shiftDim;
-            shiftLeftButton.x = width - shiftDim.X;
-            shiftLeftButton.y = yPos - 1.2f * shiftDim.Y;
+            shiftButton = new DebugButton(" dn ", moveDown);
+            shiftButton.parent = this;
+            shiftButton.backgroundAlpha = .25f;
+            shiftButton.size = shiftDim;
+            shiftButton.x = width - shiftDim.X;
+            shiftButton.y = yPos - 1.2f * shiftDim.Y;
 
             var saveButton = new DebugButton(" Save ", onSaveClick);
             saveButton.parent = this;
@@ -119,11 +119,11 @@ namespace BralaRix.Editor
             balloonTypes.Add(BalloonType.BALLOON_CLOWN);
             balloonTypes.Add(BalloonType.BALLOON_RANDOM);
 
-            var modifiersText = ItemsConfig.defaultFieldBalloonMods.Keys;
+            var modifiers = ItemsConfig.defaultFieldBalloonMods.Keys;
 
-            var modifiersCount = modifiersText.Count / 2;
-            var modifiers1 = modifiersText.Take(modifiersCount).ToList();
-            var modifiers2 = modifiersText.Skip(modifiersCount).ToList();
+            var modifiersCount = modifiers.Count / 2;
+            var modifiers1 = modifiers.Take(modifiersCount).ToList();
+            var modifiers2 = modifiers.Skip(modifiersCount).ToList();
 
             var panel = new VerticalBox(this);
             panel.vGap = 2;
