@@ -135,7 +135,7 @@ namespace ActionLib.Services.GameCenter.Google
 			}
 		}
 		
-		void onActivityResult (int requestCode, Result resultCode, Intent arg3)
+		void onActivityResult (int requestCode, Result resultCode, Intent data)
 		{
 			// Not our activity
 			if (requestCode != 9001) return;
@@ -247,12 +247,12 @@ namespace ActionLib.Services.GameCenter.Google
 			var map = new Dictionary<string, double>();
 			if(data.Achievements == null) return map;
 			
-			var iter = data.Achievements;
+			var achievements = data.Achievements;
 			try
 			{
-				for(var id = 0; id < iter.Count; id++)
+				for(var index = 0; index < achievements.Count; index++)
 				{
-					var ach = iter.Get(id).JavaCast<IAchievement>();
+					var ach = achievements.Get(index).JavaCast<IAchievement>();
 					try
 					{
 						map[ach.AchievementId] = (double)ach.CurrentSteps / (double)ach.TotalSteps;
@@ -269,7 +269,7 @@ namespace ActionLib.Services.GameCenter.Google
 			}
 			finally
 			{
-				iter.Close();
+				achievements.Close();
 			}
 			return map;
 		}
