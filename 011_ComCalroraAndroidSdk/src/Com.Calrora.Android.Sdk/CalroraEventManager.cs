@@ -225,7 +225,7 @@ namespace Com.Calrora.Android.Sdk
             if (id_onActivityCreate == System.IntPtr.Zero)
                 id_onActivityCreate = JNIEnv.GetMethodID(class_ref, "onActivityCreate", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/Integer;)V");
             System.IntPtr nativeFbAppId = JNIEnv.NewString(fbAppId);
-            var args = new JValue[] { new JValue((IJavaObject)context), new JValue(nativeFbAppId), new JValue((IJavaObject)nanAppId) };
+            var args = new JValue[] { new JValue(context), new JValue(nativeFbAppId), new JValue(nanAppId) };
             if (GetType() == ThresholdType)
                 JNIEnv.CallVoidMethod(Handle, id_onActivityCreate, args);
             else
@@ -255,7 +255,7 @@ namespace Com.Calrora.Android.Sdk
             if (id_onApplicationCreate == System.IntPtr.Zero)
                 id_onApplicationCreate = JNIEnv.GetMethodID(class_ref, "onApplicationCreate", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/Integer;)V");
             System.IntPtr nativeFbAppId = JNIEnv.NewString(fbAppId);
-            var args = new JValue[] { new JValue((IJavaObject)context), new JValue(nativeFbAppId), new JValue((IJavaObject)nanAppId) };
+            var args = new JValue[] { new JValue(context), new JValue(nativeFbAppId), new JValue(nanAppId) };
             if (GetType() == ThresholdType)
                 JNIEnv.CallVoidMethod(Handle, id_onApplicationCreate, args);
             else
@@ -306,7 +306,7 @@ namespace Com.Calrora.Android.Sdk
         {
             if (id_registerRequestSentListener == System.IntPtr.Zero)
                 id_registerRequestSentListener = JNIEnv.GetMethodID(class_ref, "registerRequestSentListener", "(Lcom/calrora/android/sdk/RequestSentListener;)V");
-            var args = new JValue[] { new JValue((IJavaObject)listener) };
+            var args = new JValue[] { new JValue(listener) };
             if (GetType() == ThresholdType)
                 JNIEnv.CallVoidMethod(Handle, id_registerRequestSentListener, args);
             else
@@ -417,7 +417,7 @@ namespace Com.Calrora.Android.Sdk
                 id_trackAddToCart = JNIEnv.GetMethodID(class_ref, "trackAddToCart", "(Ljava/lang/Float;Ljava/lang/String;Ljava/lang/Double;[Lcom/calrora/android/sdk/CalroraEventParameter;)V");
             System.IntPtr nativeSku = JNIEnv.NewString(sku);
             System.IntPtr nativeParameters = JNIEnv.NewArray<CalroraEventParameter>(parameters);
-            var args = new JValue[] { new JValue((IJavaObject)value), new JValue(nativeSku), new JValue((IJavaObject)quantity), new JValue(nativeParameters) };
+            var args = new JValue[] { new JValue(value), new JValue(nativeSku), new JValue(quantity), new JValue(nativeParameters) };
             if (GetType() == ThresholdType)
                 JNIEnv.CallVoidMethod(Handle, id_trackAddToCart, args);
             else
@@ -587,7 +587,7 @@ namespace Com.Calrora.Android.Sdk
                 id_trackCalroraEvent = JNIEnv.GetMethodID(class_ref, "trackCalroraEvent", "(Lcom/calrora/android/sdk/CalroraEventManager$TYPE;Ljava/lang/String;[Lcom/calrora/android/sdk/CalroraEventParameter;)V");
             System.IntPtr nativeName = JNIEnv.NewString(name);
             System.IntPtr nativeParameters = JNIEnv.NewArray<CalroraEventParameter>(parameters);
-            var args = new JValue[] { new JValue((IJavaObject)type), new JValue(nativeName), new JValue(nativeParameters) };
+            var args = new JValue[] { new JValue(type), new JValue(nativeName), new JValue(nativeParameters) };
             if (GetType() == ThresholdType)
                 JNIEnv.CallVoidMethod(Handle, id_trackCalroraEvent, args);
             else
@@ -626,7 +626,7 @@ namespace Com.Calrora.Android.Sdk
                 id_trackPurchase = JNIEnv.GetMethodID(class_ref, "trackPurchase", "(Ljava/lang/Float;Ljava/lang/String;Ljava/lang/Double;[Lcom/calrora/android/sdk/CalroraEventParameter;)V");
             System.IntPtr nativeSku = JNIEnv.NewString(sku);
             System.IntPtr nativeParameters = JNIEnv.NewArray<CalroraEventParameter>(parameters);
-            var args = new JValue[] { new JValue((IJavaObject)value), new JValue(nativeSku), new JValue((IJavaObject)quantity), new JValue(nativeParameters) };
+            var args = new JValue[] { new JValue(value), new JValue(nativeSku), new JValue(quantity), new JValue(nativeParameters) };
             if (GetType() == ThresholdType)
                 JNIEnv.CallVoidMethod(Handle, id_trackPurchase, args);
             else
