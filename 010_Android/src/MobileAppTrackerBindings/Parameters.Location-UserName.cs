@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace MobileAppTrackerBindings
 {
-	// The getters behind the handlers of Parameters.cs that no piece declares.
+	// The getters behind the handlers in Parameters.Ids.cs that no piece declares.
 	public partial class Parameters : global::Java.Lang.Object
 	{
 		public virtual global::Android.Locations.Location Location {
