@@ -126,7 +126,11 @@ namespace BralaRix.Effects.Lightening
 			_segments4 = new BoltSegment[maxSegmentCount];
 
 			_branchProbability = new bool[100];
+			fillBranchProbability();
+		}
 
+		private void fillBranchProbability()
+		{
 			for (int i = 0; i < _branchProbability.Length; i++)
 			{
 				_branchProbability[i] = RandomUtil.randomFloat(0, 1) < _branchFactor;
@@ -514,11 +518,7 @@ namespace BralaRix.Effects.Lightening
 			{
 
 				_branchFactor = value.claimFloat(0, 1);
-
-				for (int i = 0; i < _branchProbability.Length; i++)
-				{
-					_branchProbability[i] = RandomUtil.randomFloat(0, 1) < _branchFactor;
-				}
+				fillBranchProbability();
 			}
 		}
 
